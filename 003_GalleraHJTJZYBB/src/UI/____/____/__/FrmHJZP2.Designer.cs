@@ -1,0 +1,404 @@
+namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
+{
+    public partial class FrmHJZP2
+    {
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHJZP2));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.radioButton县区 = new System.Windows.Forms.RadioButton();
+            this.radioButton原表 = new System.Windows.Forms.RadioButton();
+            this.radioButton地市 = new System.Windows.Forms.RadioButton();
+            this.radioButton省份 = new System.Windows.Forms.RadioButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.comboBox季度 = new System.Windows.Forms.ComboBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.btn选择字段 = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.btn_查询 = new System.Windows.Forms.Button();
+            this.HJ1001NumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.btn_退出 = new System.Windows.Forms.Button();
+            this.btn_导出数据 = new System.Windows.Forms.Button();
+            this.treeViewHC11 = new System.Windows.Forms.TreeView();
+            this.HJZP2DGV = new System.Windows.Forms.DataGridView();
+            this.label5 = new System.Windows.Forms.Label();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HJZP2DGV)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.radioButton县区);
+            this.groupBox1.Controls.Add(this.radioButton原表);
+            this.groupBox1.Controls.Add(this.radioButton地市);
+            this.groupBox1.Controls.Add(this.radioButton省份);
+            this.groupBox1.Location = new System.Drawing.Point(1, 44);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1013, 50);
+            this.groupBox1.TabIndex = 22;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "查询类型";
+            // 
+            // radioButton县区
+            // 
+            this.radioButton县区.AutoSize = true;
+            this.radioButton县区.Location = new System.Drawing.Point(506, 20);
+            this.radioButton县区.Name = "radioButton县区";
+            this.radioButton县区.Size = new System.Drawing.Size(119, 16);
+            this.radioButton县区.TabIndex = 3;
+            this.radioButton县区.Text = "按县区分类汇总表";
+            this.radioButton县区.UseVisualStyleBackColor = true;
+            this.radioButton县区.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton原表
+            // 
+            this.radioButton原表.AutoSize = true;
+            this.radioButton原表.Checked = true;
+            this.radioButton原表.Location = new System.Drawing.Point(59, 20);
+            this.radioButton原表.Name = "radioButton原表";
+            this.radioButton原表.Size = new System.Drawing.Size(47, 16);
+            this.radioButton原表.TabIndex = 0;
+            this.radioButton原表.TabStop = true;
+            this.radioButton原表.Text = "原表";
+            this.radioButton原表.UseVisualStyleBackColor = true;
+            this.radioButton原表.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton地市
+            // 
+            this.radioButton地市.AutoSize = true;
+            this.radioButton地市.Location = new System.Drawing.Point(333, 20);
+            this.radioButton地市.Name = "radioButton地市";
+            this.radioButton地市.Size = new System.Drawing.Size(119, 16);
+            this.radioButton地市.TabIndex = 2;
+            this.radioButton地市.Text = "按地市分类汇总表";
+            this.radioButton地市.UseVisualStyleBackColor = true;
+            this.radioButton地市.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton省份
+            // 
+            this.radioButton省份.AutoSize = true;
+            this.radioButton省份.Location = new System.Drawing.Point(160, 20);
+            this.radioButton省份.Name = "radioButton省份";
+            this.radioButton省份.Size = new System.Drawing.Size(119, 16);
+            this.radioButton省份.TabIndex = 1;
+            this.radioButton省份.Text = "按省份分类汇总表";
+            this.radioButton省份.UseVisualStyleBackColor = true;
+            this.radioButton省份.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // panel1
+            // 
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.comboBox季度);
+            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.btn选择字段);
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.btn_查询);
+            this.panel1.Controls.Add(this.HJ1001NumericUpDown);
+            this.panel1.Controls.Add(this.btn_退出);
+            this.panel1.Controls.Add(this.btn_导出数据);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1019, 129);
+            this.panel1.TabIndex = 14;
+            // 
+            // comboBox季度
+            // 
+            this.comboBox季度.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBox季度.FormattingEnabled = true;
+            this.comboBox季度.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4"});
+            this.comboBox季度.Location = new System.Drawing.Point(287, 103);
+            this.comboBox季度.Name = "comboBox季度";
+            this.comboBox季度.Size = new System.Drawing.Size(89, 20);
+            this.comboBox季度.TabIndex = 26;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(227, 109);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(53, 12);
+            this.label2.TabIndex = 25;
+            this.label2.Text = "统计季度";
+            // 
+            // btn选择字段
+            // 
+            this.btn选择字段.Location = new System.Drawing.Point(552, 100);
+            this.btn选择字段.Name = "btn选择字段";
+            this.btn选择字段.Size = new System.Drawing.Size(83, 22);
+            this.btn选择字段.TabIndex = 4;
+            this.btn选择字段.Text = "选择字段";
+            this.btn选择字段.UseVisualStyleBackColor = true;
+            this.btn选择字段.Click += new System.EventHandler(this.btn选择字段_Click);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(9, 105);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(53, 12);
+            this.label1.TabIndex = 14;
+            this.label1.Text = "统计年份";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label3.Location = new System.Drawing.Point(250, 16);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(648, 20);
+            this.label3.TabIndex = 21;
+            this.label3.Text = "审 批 项 目 污 染 物 排 放 总 量 增 减 季 报 表(环季专评2表)";
+            // 
+            // btn_查询
+            // 
+            this.btn_查询.Location = new System.Drawing.Point(804, 100);
+            this.btn_查询.Name = "btn_查询";
+            this.btn_查询.Size = new System.Drawing.Size(83, 22);
+            this.btn_查询.TabIndex = 1;
+            this.btn_查询.Text = "查询";
+            this.btn_查询.UseVisualStyleBackColor = true;
+            this.btn_查询.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // HJ1001NumericUpDown
+            // 
+            this.HJ1001NumericUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.HJ1001NumericUpDown.Location = new System.Drawing.Point(64, 100);
+            this.HJ1001NumericUpDown.Maximum = new decimal(new int[] {
+            3000,
+            0,
+            0,
+            0});
+            this.HJ1001NumericUpDown.Name = "HJ1001NumericUpDown";
+            this.HJ1001NumericUpDown.Size = new System.Drawing.Size(107, 21);
+            this.HJ1001NumericUpDown.TabIndex = 17;
+            // 
+            // btn_退出
+            // 
+            this.btn_退出.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btn_退出.BackgroundImage")));
+            this.btn_退出.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_退出.Location = new System.Drawing.Point(930, 100);
+            this.btn_退出.Name = "btn_退出";
+            this.btn_退出.Size = new System.Drawing.Size(83, 22);
+            this.btn_退出.TabIndex = 4;
+            this.btn_退出.UseVisualStyleBackColor = true;
+            this.btn_退出.Click += new System.EventHandler(this.btn_退出_Click);
+            // 
+            // btn_导出数据
+            // 
+            this.btn_导出数据.Location = new System.Drawing.Point(678, 100);
+            this.btn_导出数据.Name = "btn_导出数据";
+            this.btn_导出数据.Size = new System.Drawing.Size(83, 22);
+            this.btn_导出数据.TabIndex = 3;
+            this.btn_导出数据.Text = "导出数据";
+            this.btn_导出数据.UseVisualStyleBackColor = true;
+            this.btn_导出数据.Click += new System.EventHandler(this.btn_导出数据_Click);
+            // 
+            // treeViewHC11
+            // 
+            this.treeViewHC11.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.treeViewHC11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.treeViewHC11.Font = new System.Drawing.Font("宋体", 10.3F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.treeViewHC11.Location = new System.Drawing.Point(0, 0);
+            this.treeViewHC11.Name = "treeViewHC11";
+            this.treeViewHC11.Size = new System.Drawing.Size(181, 506);
+            this.treeViewHC11.TabIndex = 35;
+            this.treeViewHC11.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewHC11_AfterSelect);
+            // 
+            // HJZP2DGV
+            // 
+            this.HJZP2DGV.AllowUserToAddRows = false;
+            this.HJZP2DGV.AllowUserToDeleteRows = false;
+            this.HJZP2DGV.AllowUserToOrderColumns = true;
+            this.HJZP2DGV.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.HJZP2DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.HJZP2DGV.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.HJZP2DGV.Location = new System.Drawing.Point(0, 0);
+            this.HJZP2DGV.Name = "HJZP2DGV";
+            this.HJZP2DGV.ReadOnly = true;
+            this.HJZP2DGV.RowTemplate.Height = 23;
+            this.HJZP2DGV.Size = new System.Drawing.Size(830, 506);
+            this.HJZP2DGV.TabIndex = 0;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            this.label5.Location = new System.Drawing.Point(10, 15);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(125, 12);
+            this.label5.TabIndex = 31;
+            this.label5.Text = "请选择要查询的字段：";
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 129);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.treeViewHC11);
+            this.splitContainer1.Panel1.Controls.Add(this.label5);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.HJZP2DGV);
+            this.splitContainer1.Size = new System.Drawing.Size(1019, 508);
+            this.splitContainer1.SplitterDistance = 183;
+            this.splitContainer1.TabIndex = 15;
+            // 
+            // FrmHJZP2
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1019, 637);
+            this.Controls.Add(this.splitContainer1);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "FrmHJZP2";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "FrmHJZP2";
+            this.Load += new System.EventHandler(this.FrmHJZP2_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HJZP2DGV)).EndInit();
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel1.PerformLayout();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters.HC11TableAdapter HC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet 代码表DataSet;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.HJZP2DataSetTableAdapters.HJZP2TableAdapter HJZP2TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.HJZP2DataSet HJZP2DataSet;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters.UNITTableAdapter UNITTableAdapter;
+        private System.Data.DataTable tbHJZP2 = new System.Data.DataTable();
+        private string strSingle = string.Empty;
+        private string _HC101;
+        private string _HC102;
+        private string _ND;
+        private string _JD;
+        private string _WhereClause;
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton radioButton县区;
+        private System.Windows.Forms.RadioButton radioButton原表;
+        private System.Windows.Forms.RadioButton radioButton地市;
+        private System.Windows.Forms.RadioButton radioButton省份;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btn选择字段;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button btn_查询;
+        private System.Windows.Forms.NumericUpDown HJ1001NumericUpDown;
+        private System.Windows.Forms.Button btn_退出;
+        private System.Windows.Forms.Button btn_导出数据;
+        public string 连接串select = string.Empty;
+        public string 连接串where = string.Empty;
+        private System.Windows.Forms.TreeView treeViewHC11;
+        private System.Windows.Forms.DataGridView HJZP2DGV;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.ComboBox comboBox季度;
+        private System.Windows.Forms.Label label2;
+        public int rowcount = 0;
+        private string sqlnone = string.Empty;
+        private string sqlsum = string.Empty;
+
+
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 地区代码
+        /// </summary>
+        internal string HC101
+        {
+            get { return _HC101; }
+            set { _HC101 = value; }
+        }
+
+        /// <summary>
+        /// 行政区划
+        /// </summary>
+        internal string HC102
+        {
+            get { return _HC102; }
+            set { _HC102 = value; }
+        }
+
+        /// <summary>
+        /// 统计年度
+        /// </summary>
+        internal string ND
+        {
+            get { return _ND; }
+            set { _ND = value; }
+        }
+
+        /// <summary>
+        /// 统计季度
+        /// </summary>
+        internal string JD
+        {
+            get { return _JD; }
+            set { _JD = value; }
+        }
+
+        /// <summary>
+        /// WhereClause 属性
+        /// </summary>
+        internal string WhereClause
+        {
+            get { return _WhereClause; }
+            set { _WhereClause = value; }
+        }
+
+
+    }
+}

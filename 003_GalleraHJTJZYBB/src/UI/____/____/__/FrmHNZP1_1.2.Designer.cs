@@ -1,0 +1,333 @@
+namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
+{
+    partial class FrmHNZP1_1
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmHNZP1_1));
+            this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.radioButton县区 = new System.Windows.Forms.RadioButton();
+            this.radioButton原表 = new System.Windows.Forms.RadioButton();
+            this.radioButton地市 = new System.Windows.Forms.RadioButton();
+            this.radioButton省份 = new System.Windows.Forms.RadioButton();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.label2 = new System.Windows.Forms.Label();
+            this.comboBox行业 = new System.Windows.Forms.ComboBox();
+            this.btn选择字段 = new System.Windows.Forms.Button();
+            this.label1 = new System.Windows.Forms.Label();
+            this.label3 = new System.Windows.Forms.Label();
+            this.btn_查询 = new System.Windows.Forms.Button();
+            this.btn_导出数据 = new System.Windows.Forms.Button();
+            this.HJ1001NumericUpDown = new System.Windows.Forms.NumericUpDown();
+            this.btn_退出 = new System.Windows.Forms.Button();
+            this.treeViewHC11 = new System.Windows.Forms.TreeView();
+            this.HNZP1_1DGV = new System.Windows.Forms.DataGridView();
+            this.label5 = new System.Windows.Forms.Label();
+            this.splitContainer1 = new System.Windows.Forms.SplitContainer();
+            this.groupBox1.SuspendLayout();
+            this.panel1.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HNZP1_1DGV)).BeginInit();
+            this.splitContainer1.Panel1.SuspendLayout();
+            this.splitContainer1.Panel2.SuspendLayout();
+            this.splitContainer1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox1
+            // 
+            this.groupBox1.Controls.Add(this.radioButton县区);
+            this.groupBox1.Controls.Add(this.radioButton原表);
+            this.groupBox1.Controls.Add(this.radioButton地市);
+            this.groupBox1.Controls.Add(this.radioButton省份);
+            this.groupBox1.Location = new System.Drawing.Point(1, 48);
+            this.groupBox1.Name = "groupBox1";
+            this.groupBox1.Size = new System.Drawing.Size(1016, 44);
+            this.groupBox1.TabIndex = 22;
+            this.groupBox1.TabStop = false;
+            this.groupBox1.Text = "查询类型";
+            // 
+            // radioButton县区
+            // 
+            this.radioButton县区.AutoSize = true;
+            this.radioButton县区.Location = new System.Drawing.Point(579, 22);
+            this.radioButton县区.Name = "radioButton县区";
+            this.radioButton县区.Size = new System.Drawing.Size(119, 16);
+            this.radioButton县区.TabIndex = 3;
+            this.radioButton县区.Text = "按县区分类汇总表";
+            this.radioButton县区.UseVisualStyleBackColor = true;
+            this.radioButton县区.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton原表
+            // 
+            this.radioButton原表.AutoSize = true;
+            this.radioButton原表.Checked = true;
+            this.radioButton原表.Location = new System.Drawing.Point(84, 22);
+            this.radioButton原表.Name = "radioButton原表";
+            this.radioButton原表.Size = new System.Drawing.Size(47, 16);
+            this.radioButton原表.TabIndex = 0;
+            this.radioButton原表.TabStop = true;
+            this.radioButton原表.Text = "原表";
+            this.radioButton原表.UseVisualStyleBackColor = true;
+            this.radioButton原表.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton地市
+            // 
+            this.radioButton地市.AutoSize = true;
+            this.radioButton地市.Location = new System.Drawing.Point(390, 22);
+            this.radioButton地市.Name = "radioButton地市";
+            this.radioButton地市.Size = new System.Drawing.Size(119, 16);
+            this.radioButton地市.TabIndex = 2;
+            this.radioButton地市.Text = "按地市分类汇总表";
+            this.radioButton地市.UseVisualStyleBackColor = true;
+            this.radioButton地市.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // radioButton省份
+            // 
+            this.radioButton省份.AutoSize = true;
+            this.radioButton省份.Location = new System.Drawing.Point(201, 22);
+            this.radioButton省份.Name = "radioButton省份";
+            this.radioButton省份.Size = new System.Drawing.Size(119, 16);
+            this.radioButton省份.TabIndex = 1;
+            this.radioButton省份.Text = "按省份分类汇总表";
+            this.radioButton省份.UseVisualStyleBackColor = true;
+            this.radioButton省份.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // panel1
+            // 
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.panel1.Controls.Add(this.label2);
+            this.panel1.Controls.Add(this.comboBox行业);
+            this.panel1.Controls.Add(this.btn选择字段);
+            this.panel1.Controls.Add(this.groupBox1);
+            this.panel1.Controls.Add(this.label1);
+            this.panel1.Controls.Add(this.label3);
+            this.panel1.Controls.Add(this.btn_查询);
+            this.panel1.Controls.Add(this.btn_导出数据);
+            this.panel1.Controls.Add(this.HJ1001NumericUpDown);
+            this.panel1.Controls.Add(this.btn_退出);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panel1.Location = new System.Drawing.Point(0, 0);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(1019, 133);
+            this.panel1.TabIndex = 14;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new System.Drawing.Point(204, 105);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(53, 12);
+            this.label2.TabIndex = 1020;
+            this.label2.Text = "行业名称";
+            // 
+            // comboBox行业
+            // 
+            this.comboBox行业.FormattingEnabled = true;
+            this.comboBox行业.Location = new System.Drawing.Point(263, 103);
+            this.comboBox行业.Name = "comboBox行业";
+            this.comboBox行业.Size = new System.Drawing.Size(225, 20);
+            this.comboBox行业.TabIndex = 1019;
+            // 
+            // btn选择字段
+            // 
+            this.btn选择字段.Location = new System.Drawing.Point(768, 101);
+            this.btn选择字段.Name = "btn选择字段";
+            this.btn选择字段.Size = new System.Drawing.Size(78, 22);
+            this.btn选择字段.TabIndex = 19;
+            this.btn选择字段.Text = "选择字段";
+            this.btn选择字段.UseVisualStyleBackColor = true;
+            this.btn选择字段.Click += new System.EventHandler(this.btn选择字段_Click);
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new System.Drawing.Point(26, 105);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(53, 12);
+            this.label1.TabIndex = 14;
+            this.label1.Text = "统计年份";
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Font = new System.Drawing.Font("宋体", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.label3.Location = new System.Drawing.Point(141, 15);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(775, 20);
+            this.label3.TabIndex = 21;
+            this.label3.Text = "各 地 区 建 设 项 目 环 境 影 响 评 价 执 行 情 况（一）(环年专评1-1表）";
+            // 
+            // btn_查询
+            // 
+            this.btn_查询.Location = new System.Drawing.Point(504, 101);
+            this.btn_查询.Name = "btn_查询";
+            this.btn_查询.Size = new System.Drawing.Size(78, 22);
+            this.btn_查询.TabIndex = 1;
+            this.btn_查询.Text = "查询";
+            this.btn_查询.UseVisualStyleBackColor = true;
+            this.btn_查询.Click += new System.EventHandler(this.btn_查询_Click);
+            // 
+            // btn_导出数据
+            // 
+            this.btn_导出数据.Location = new System.Drawing.Point(636, 101);
+            this.btn_导出数据.Name = "btn_导出数据";
+            this.btn_导出数据.Size = new System.Drawing.Size(78, 22);
+            this.btn_导出数据.TabIndex = 3;
+            this.btn_导出数据.Text = "导出数据";
+            this.btn_导出数据.UseVisualStyleBackColor = true;
+            this.btn_导出数据.Click += new System.EventHandler(this.btn_导出数据_Click);
+            // 
+            // HJ1001NumericUpDown
+            // 
+            this.HJ1001NumericUpDown.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.HJ1001NumericUpDown.Location = new System.Drawing.Point(85, 102);
+            this.HJ1001NumericUpDown.Maximum = new decimal(new int[] {
+            3000,
+            0,
+            0,
+            0});
+            this.HJ1001NumericUpDown.Name = "HJ1001NumericUpDown";
+            this.HJ1001NumericUpDown.Size = new System.Drawing.Size(107, 21);
+            this.HJ1001NumericUpDown.TabIndex = 17;
+            // 
+            // btn_退出
+            // 
+            this.btn_退出.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btn_退出.BackgroundImage")));
+            this.btn_退出.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
+            this.btn_退出.Location = new System.Drawing.Point(900, 101);
+            this.btn_退出.Name = "btn_退出";
+            this.btn_退出.Size = new System.Drawing.Size(78, 22);
+            this.btn_退出.TabIndex = 4;
+            this.btn_退出.UseVisualStyleBackColor = true;
+            this.btn_退出.Click += new System.EventHandler(this.btn_退出_Click);
+            // 
+            // treeViewHC11
+            // 
+            this.treeViewHC11.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.treeViewHC11.Font = new System.Drawing.Font("宋体", 10.3F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.treeViewHC11.Location = new System.Drawing.Point(3, 134);
+            this.treeViewHC11.Name = "treeViewHC11";
+            this.treeViewHC11.Size = new System.Drawing.Size(221, 523);
+            this.treeViewHC11.TabIndex = 37;
+            // 
+            // HNZP1_1DGV
+            // 
+            this.HNZP1_1DGV.AllowUserToAddRows = false;
+            this.HNZP1_1DGV.AllowUserToDeleteRows = false;
+            this.HNZP1_1DGV.AllowUserToOrderColumns = true;
+            this.HNZP1_1DGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.HNZP1_1DGV.Location = new System.Drawing.Point(2, 134);
+            this.HNZP1_1DGV.Name = "HNZP1_1DGV";
+            this.HNZP1_1DGV.ReadOnly = true;
+            this.HNZP1_1DGV.RowTemplate.Height = 23;
+            this.HNZP1_1DGV.Size = new System.Drawing.Size(809, 525);
+            this.HNZP1_1DGV.TabIndex = 0;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+            this.label5.Location = new System.Drawing.Point(10, 15);
+            this.label5.Name = "label5";
+            this.label5.Size = new System.Drawing.Size(125, 12);
+            this.label5.TabIndex = 31;
+            this.label5.Text = "请选择要查询的字段：";
+            // 
+            // splitContainer1
+            // 
+            this.splitContainer1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.splitContainer1.Location = new System.Drawing.Point(0, 0);
+            this.splitContainer1.Name = "splitContainer1";
+            // 
+            // splitContainer1.Panel1
+            // 
+            this.splitContainer1.Panel1.Controls.Add(this.treeViewHC11);
+            this.splitContainer1.Panel1.Controls.Add(this.label5);
+            // 
+            // splitContainer1.Panel2
+            // 
+            this.splitContainer1.Panel2.Controls.Add(this.HNZP1_1DGV);
+            this.splitContainer1.Size = new System.Drawing.Size(1019, 662);
+            this.splitContainer1.SplitterDistance = 202;
+            this.splitContainer1.TabIndex = 15;
+            // 
+            // FrmHNZP1_1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1019, 662);
+            this.Controls.Add(this.panel1);
+            this.Controls.Add(this.splitContainer1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "FrmHNZP1_1";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
+            this.Text = "FrmHNZP1_1";
+            this.Load += new System.EventHandler(this.FrmHNZP1_1_Load);
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.panel1.ResumeLayout(false);
+            this.panel1.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.HJ1001NumericUpDown)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.HNZP1_1DGV)).EndInit();
+            this.splitContainer1.Panel1.ResumeLayout(false);
+            this.splitContainer1.Panel1.PerformLayout();
+            this.splitContainer1.Panel2.ResumeLayout(false);
+            this.splitContainer1.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.RadioButton radioButton县区;
+        private System.Windows.Forms.RadioButton radioButton原表;
+        private System.Windows.Forms.RadioButton radioButton地市;
+        private System.Windows.Forms.RadioButton radioButton省份;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.Button btn选择字段;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.Button btn_查询;
+        private System.Windows.Forms.Button btn_导出数据;
+        private System.Windows.Forms.NumericUpDown HJ1001NumericUpDown;
+        private System.Windows.Forms.Button btn_退出;
+        private System.Windows.Forms.TreeView treeViewHC11;
+        private System.Windows.Forms.DataGridView HNZP1_1DGV;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.SplitContainer splitContainer1;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.ComboBox comboBox行业;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters.HC11TableAdapter HC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet 代码表DataSet;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.HNZP1_1DataSetTableAdapters.HNZP1_1TableAdapter HNZP1_1TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.HNZP1_1DataSet HNZP1_1DataSet;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters.UNITTableAdapter UNITTableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters.HC2TableAdapter HC2TableAdapter;
+    }
+}
