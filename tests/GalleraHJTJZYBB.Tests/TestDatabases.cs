@@ -1,0 +1,25 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>
+    /// Copies the built databases into a fresh folder and points the program at the copies.
+    /// </summary>
+    internal static class TestDatabases
+    {
+        public static readonly string Built = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "003_GalleraHJTJZYBB", "DataBase"));
+
+        public static string Use()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "hjtj-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            foreach (string f in Directory.GetFiles(Built, "*.mdb"))
+                File.Copy(f, Path.Combine(dir, Path.GetFileName(f)));
+            Program.NBPath = Path.Combine(dir, "专业年报数据库.mdb");
+            Program.JBPath = Path.Combine(dir, "专业季报数据库.mdb");
+            return dir;
+        }
+    }
+}
