@@ -81,10 +81,12 @@ namespace System.Data.OleDb
                 Type type = JetSql.TypeOf(_inner.GetDataTypeName(ordinal));
                 if (type == null)
                 {
-                    // An expression column: the type of SQLite's value; Jet has no 64-bit integers.
+                    // An expression column takes the type of SQLite's first value. A whole number there
+                    // (a sum that came out even) does not mean the later rows are whole, and Jet has no
+                    // 64-bit integers: it is read as Double.
                     type = _inner.GetFieldType(ordinal);
                     if (type == typeof(long))
-                        type = typeof(int);
+                        type = typeof(double);
                 }
                 _types[ordinal] = type;
             }

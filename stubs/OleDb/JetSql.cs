@@ -14,7 +14,9 @@ namespace System.Data.OleDb
     /// create proc → CREATE VIEW; DELETE * FROM → DELETE FROM; SELECT … INTO T FROM → CREATE TABLE T AS SELECT;
     /// [;Database=path].T and T IN 'path' → a table of an ATTACHed database; alter table T alter C type and
     /// ADD/DROP CONSTRAINT → the table rebuilt with the new declaration; LEFT(/RIGHT( → [LEFT](/[RIGHT](;
-    /// '+' beside a quoted string → '||'; '?' → the parameters in order.
+    /// '+' beside a quoted string → '||'; a number run into a keyword ("ND = 2008and") → spaced; '?' → the
+    /// parameters in order. The Jet functions the SQL calls
+    /// (LEFT, RIGHT, MID, CSTR, FORMAT of a date) are added to SQLite; IIF is SQLite's own.
     /// </summary>
     internal static class JetSql
     {
@@ -117,6 +119,7 @@ namespace System.Data.OleDb
                 segments[int.Parse(match.Groups[2].Value)].StartsWith("'") ? match.Groups[1].Value + match.Groups[3].Value + "||" : match.Value);
             m = Regex.Replace(m, "\\+(\\s*)(\u0001(\\d+)\u0002)", match =>
                 segments[int.Parse(match.Groups[3].Value)].StartsWith("'") ? "||" + match.Groups[1].Value + match.Groups[2].Value : match.Value);
+            m = Regex.Replace(m, @"(?<![\w.])(\d+(?:\.\d+)?)(?=[A-Za-z_])", "$1 ");
             m = Regex.Replace(m, @"\?", match => "@p" + statement.Placeholders++);
             statement.Sql = Unmask(m, segments);
             return statement;
@@ -344,6 +347,7 @@ namespace System.Data.OleDb
                 SqliteFunction.RegisterFunction(typeof(JetRight));
                 SqliteFunction.RegisterFunction(typeof(JetMid));
                 SqliteFunction.RegisterFunction(typeof(JetCStr));
+                SqliteFunction.RegisterFunction(typeof(JetFormat));
                 _registered = true;
             }
         }
@@ -389,6 +393,22 @@ namespace System.Data.OleDb
                 int start = Math.Min(s.Length, Convert.ToInt32(args[1]) - 1);
                 int length = args.Length > 2 ? Math.Min(s.Length - start, Convert.ToInt32(args[2])) : s.Length - start;
                 return s.Substring(start, length);
+            }
+        }
+
+        /// <summary>Jet's Format of a date ('yyyy-mm-dd'); SQLite's own format() is printf.</summary>
+        [SqliteFunction(Name = "FORMAT", Arguments = 2, FuncType = FunctionType.Scalar)]
+        private sealed class JetFormat : SqliteFunction
+        {
+            public override object Invoke(object[] args)
+            {
+                if (args[0] is DBNull || args[0] == null)
+                    return DBNull.Value;
+                DateTime date;
+                if (!DateTime.TryParse(Text(args[0]), CultureInfo.InvariantCulture, DateTimeStyles.None, out date))
+                    return Text(args[0]);
+                string format = Text(args[1]).Replace('m', 'M').Replace("nn", "mm").Replace("hh", "HH");
+                return date.ToString(format, CultureInfo.InvariantCulture);
             }
         }
 
