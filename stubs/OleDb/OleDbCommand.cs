@@ -90,14 +90,9 @@ namespace System.Data.OleDb
         {
         }
 
-        public new OleDbParameter CreateParameter()
-        {
-            return new OleDbParameter();
-        }
-
         protected override DbParameter CreateDbParameter()
         {
-            return CreateParameter();
+            return new OleDbParameter();
         }
 
         public override int ExecuteNonQuery()

@@ -120,14 +120,9 @@ namespace System.Data.OleDb
             return new OleDbTransaction(this, Inner.BeginTransaction());
         }
 
-        public new OleDbCommand CreateCommand()
-        {
-            return new OleDbCommand(null, this);
-        }
-
         protected override DbCommand CreateDbCommand()
         {
-            return CreateCommand();
+            return new OleDbCommand(null, this);
         }
 
         /// <summary>
