@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using Gallera.HJTJ.ZYBB.DataAccess;
-using Gallera.HJTJ.ZYBB.DataAccess.JDataDelete;
+using static Gallera.HJTJ.ZYBB.DataAccess.JDataDelete;
 
 namespace Gallera.HJTJ.ZYBB.BusinessRules
 {
