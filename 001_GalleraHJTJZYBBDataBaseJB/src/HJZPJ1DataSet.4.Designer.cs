@@ -3,19 +3,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 	/// <summary>
 	/// 表示从 XML 架构中生成的强类型 DataSet。
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-	[global::System.Serializable()]
-	[global::System.ComponentModel.DesignerCategoryAttribute("code")]
-	[global::System.ComponentModel.ToolboxItem(true)]
-	[global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-	[global::System.Xml.Serialization.XmlRootAttribute("HJZPJ1DataSet")]
-	[global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
 	public partial class HJZPJ1DataSet : global::System.Data.DataSet {
 		
 		/// <summary>
 		///这个类是类型化数据表的强类型行。
 		///</summary>
-		[global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
 		public partial class HNZPJ1_4Row : global::System.Data.DataRow {
 			
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

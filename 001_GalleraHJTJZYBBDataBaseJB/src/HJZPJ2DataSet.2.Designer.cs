@@ -433,50 +433,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
                 }
             }
             
-            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.j += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.j -= value;
-                }
-            }
-            
-            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.k += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.k -= value;
-                }
-            }
-            
-            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.l += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.l -= value;
-                }
-            }
-            
-            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.m += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.m -= value;
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHNZPJ2_2Row(HNZPJ2_2Row row) {
                 this.Rows.Add(row);

@@ -402,13 +402,13 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
             
             private global::System.Data.DataColumn columnHNZPJ2_360;
             
-            private global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanging;
+            public event global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanging;
             
-            private global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanged;
+            public event global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanged;
             
-            private global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleting;
+            public event global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleting;
             
-            private global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleted;
+            public event global::Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSet.HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HNZPJ2_3DataTable() {

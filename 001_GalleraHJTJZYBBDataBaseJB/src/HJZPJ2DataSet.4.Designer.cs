@@ -1,15 +1,5 @@
 namespace Gallera.HJTJ.ZYBB.DataBase.JB {
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("HJZPJ2DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class HJZPJ2DataSet : global::System.Data.DataSet {
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HNZPJ2_3DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
 #pragma warning disable 0612, 1591
@@ -278,10 +268,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
         /// <summary>
         ///表示 HNZPJ2_1 表中的强类型行。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HNZPJ2_1Row : global::System.Data.DataRow {
             
-            private HNZPJ2_1DataTable tableHNZPJ2_1;
 
 #pragma warning disable 0612, 1591
             

@@ -513,13 +513,13 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
             
             private global::System.Data.DataColumn columnHNZPJ2_260;
             
-            private HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanging;
+            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanging;
             
-            private HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanged;
+            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowChanged;
             
-            private HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleting;
+            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleting;
             
-            private HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleted;
+            public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HNZPJ2_2DataTable() {

@@ -258,58 +258,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
                 }
             }
             
-            public event HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanging {
-                // The accessors are synchronized so that two threads subscribing or unsubscribing
-                // at the same time do not lose a handler when the delegate chain is rebuilt.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    // Delegate.Combine creates a new chain instead of changing the old one, so a
-                    // handler added while the event is being raised takes effect from the next
-                    // raise onward.
-                    this.n = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Combine(this.n, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    // Delegate.Remove drops the last matching entry only, and a handler that was
-                    // never added leaves the chain unchanged. Once the last handler is removed the
-                    // field becomes null again.
-                    this.n = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Remove(this.n, value)));
-                }
-            }
-            
-            public event HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.o = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Combine(this.o, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.o = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Remove(this.o, value)));
-                }
-            }
-            
-            public event HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.p = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Combine(this.p, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.p = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Remove(this.p, value)));
-                }
-            }
-            
-            public event HNZPJ2_3RowChangeEventHandler HNZPJ2_3RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.q = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Combine(this.q, value)));
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.q = ((HNZPJ2_3RowChangeEventHandler)(global::System.Delegate.Remove(this.q, value)));
-                }
-            }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHNZPJ2_3Row(HNZPJ2_3Row row) {
                 // Attaches a row made earlier with NewRow. A row that already belongs to this or

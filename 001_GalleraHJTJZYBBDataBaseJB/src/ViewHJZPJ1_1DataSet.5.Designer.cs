@@ -2,18 +2,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
     /// <summary>
     ///表示类型化数据集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ViewHJZPJ1_1DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ViewHJZPJ1_1DataSet : global::System.Data.DataSet {
         /// <summary>
         ///表示类型化 DataRow。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ViewHNZPJ1_1Row : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

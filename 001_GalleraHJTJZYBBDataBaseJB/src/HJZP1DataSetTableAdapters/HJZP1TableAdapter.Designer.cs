@@ -1,0 +1,305 @@
+#pragma warning disable 1591
+
+namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZP1DataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///表示用于数据表 &quot;HJZP1&quot; 的表适配器。
+    ///</summary>
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigne" +
+        "r, Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    public partial class HJZP1TableAdapter : global::System.ComponentModel.Component {
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+
+        private global::System.Data.OleDb.OleDbConnection _connection;
+
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+
+        private bool _clearBeforeFill;
+
+        public string creatstr = string.Empty;
+
+        public string insertstr1 = string.Empty;
+
+        public string insertstr2 = string.Empty;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HJZP1TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.OleDb.OleDbCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "HJZP1";
+            tableMapping.ColumnMappings.Add("ND", "ND");
+            tableMapping.ColumnMappings.Add("JD", "JD");
+            tableMapping.ColumnMappings.Add("HC101", "HC101");
+            tableMapping.ColumnMappings.Add("HC102", "HC102");
+            tableMapping.ColumnMappings.Add("HC201", "HC201");
+            tableMapping.ColumnMappings.Add("HC202", "HC202");
+            tableMapping.ColumnMappings.Add("HJZP101", "HJZP101");
+            tableMapping.ColumnMappings.Add("HJZP102", "HJZP102");
+            tableMapping.ColumnMappings.Add("HJZP103", "HJZP103");
+            tableMapping.ColumnMappings.Add("HJZP104", "HJZP104");
+            tableMapping.ColumnMappings.Add("HJZP105", "HJZP105");
+            tableMapping.ColumnMappings.Add("HJZP106", "HJZP106");
+            tableMapping.ColumnMappings.Add("HJZP107", "HJZP107");
+            tableMapping.ColumnMappings.Add("HJZP108", "HJZP108");
+            tableMapping.ColumnMappings.Add("HJZP109", "HJZP109");
+            tableMapping.ColumnMappings.Add("HJZP110", "HJZP110");
+            tableMapping.ColumnMappings.Add("HJZP111", "HJZP111");
+            tableMapping.ColumnMappings.Add("HJZP112", "HJZP112");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::Gallera.HJTJ.ZYBB.DataBase.JB.Properties.Settings.Default.专业季报数据库ConnectionString1;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT ND, JD, HC101, HC102, HC201, HC202, HJZP101, HJZP102, HJZP103, HJZP104, H" +
+                "JZP105, HJZP106, HJZP107, HJZP108, HJZP109, HJZP110, HJZP111, HJZP112 FROM HJZP1";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual int Fill(HJZP1DataSet.HJZP1DataTable dataTable, string WhereClause) {
+            string txtSql = "SELECT ND, JD, HC101, HC102, HC201, HC202, HJZP101, HJZP102, HJZP103, HJZP104, H" +
+                "JZP105, HJZP106, HJZP107, HJZP108, HJZP109, HJZP110, HJZP111, HJZP112 FROM HJZP1";
+            txtSql = txtSql + WhereClause;
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+
+        //刪除
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public void Delete(string WhereClause) {
+            if (!(this.Connection.State == global::System.Data.ConnectionState.Open)) {
+                this.Connection.Open();
+            }
+            string txtSql = "delete * FROM HJZP1" + WhereClause;
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.ExecuteNonQuery();
+            this.Connection.Close();
+        }
+
+        //国家统计
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable FillAsChinese国家(int ND, string HC101, int JD, string HC201, string sqlnone, string sqlsum) {
+            this.creatstr = string.Empty;
+            this.insertstr1 = string.Empty;
+            this.insertstr2 = string.Empty;
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+
+            this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + "  into temptable FROM HJZP1  where ND = " + ND + " and JD = " + JD + " and HC201 = '" + HC201.Replace("'", "''") + "'" + " group by ND ";
+            this.insertstr1 = " insert into temptable select ND as 年度,HC102+'本级' as 单位名称," + sqlnone + " FROM HJZP1  where ND = " + ND + " and HC101 = '100000' and JD = " + JD + " and HC201 = '" + HC201.Replace("'", "''") + "'";
+            this.insertstr2 = " insert into temptable SELECT ND as 年度, HC1.HC102  as 单位名称 ," + sqlsum + " FROM HJZP1,HC1  where ND = " + ND + " and HC1.HC101 = left(HJZP1.HC101,2)+'0000' and HJZP1.HC101<>'100000' and HJZP1.JD = " + JD + " and HJZP1.HC201 = '" + HC201.Replace("'", "''") + "'" + " GROUP BY ND, left(HJZP1.HC101,2),HC1.HC102 ";
+            string txtSql = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HJZP1  where ND = ? and JD = ? and HC201 = ?" + " group by ND "
+                + " union select ND as 年度,hc101,HC102+'本级' as 单位名称," + sqlnone + " FROM HJZP1  where ND = ? and HC101 = '100000' and JD = ? and HC201 = ?"
+                + " union SELECT ND as 年度,left(HJZP1.HC101,2) as hc101, HC1.HC102  as 单位名称 ," + sqlsum + " FROM HJZP1,HC1  where ND = ? and HC1.HC101 = left(HJZP1.HC101,2)+'0000' and HJZP1.HC101<>'100000' and HJZP1.JD = ? and HJZP1.HC201 = ?" + " GROUP BY ND, left(HJZP1.HC101,2),HC1.HC102 ";
+            global::System.Data.OleDb.OleDbCommand command = new global::System.Data.OleDb.OleDbCommand(txtSql, this.Connection);
+            command.Parameters.AddWithValue("P0", ND);
+            command.Parameters.AddWithValue("P1", JD);
+            command.Parameters.AddWithValue("P2", HC201);
+            command.Parameters.AddWithValue("P3", ND);
+            command.Parameters.AddWithValue("P4", JD);
+            command.Parameters.AddWithValue("P5", HC201);
+            command.Parameters.AddWithValue("P6", ND);
+            command.Parameters.AddWithValue("P7", JD);
+            command.Parameters.AddWithValue("P8", HC201);
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        //省级统计
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable FillAsChinese省级(int ND, string HC101, int JD, string HC201, string sqlnone, string sqlsum) {
+            this.creatstr = string.Empty;
+            this.insertstr1 = string.Empty;
+            this.insertstr2 = string.Empty;
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+
+            this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HJZP1  where ND = " + ND + " and HC101 like '" + HC101.Substring(0, 2).Replace("'", "''") + "%' and JD = " + JD + " and HC201 = '" + HC201.Replace("'", "''") + "'" + " group by ND ";
+            this.insertstr1 = " insert into temptable SELECT ND as 年度, HC102+'本级'  as 单位名称, " + sqlnone + " FROM HJZP1 where ND =  " + ND + " and HC101 = '" + HC101.Replace("'", "''") + "' and JD = " + JD + " and HC201 = '" + HC201.Replace("'", "''") + "'";
+            this.insertstr2 = " insert into temptable SELECT ND as 年度, HC1.HC102   as 单位名称, " + sqlsum + " FROM HJZP1,HC1  where ND = " + ND + " and HJZP1.HC101 like '" + HC101.Substring(0, 2).Replace("'", "''") + "%' and right(HJZP1.HC101,4)<> '0000'  and HC1.HC101 = left(HJZP1.HC101,4)+'00' and HJZP1.JD = " + JD + " and HJZP1.HC201 = '" + HC201.Replace("'", "''") + "'" + " GROUP BY ND, left(HJZP1.HC101,4),HC1.HC102 ";
+            string txtSql = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HJZP1  where ND = ? and HC101 like ? and JD = ? and HC201 = ?" + " group by ND "
+                + " union SELECT ND as 年度, hc101,HC102+'本级'  as 单位名称, " + sqlnone + " FROM HJZP1 where ND = ? and HC101 = ? and JD = ? and HC201 = ?"
+                + " union SELECT ND as 年度,left(HJZP1.HC101,4) as hc101, HC1.HC102   as 单位名称, " + sqlsum + " FROM HJZP1,HC1  where ND = ? and HJZP1.HC101 like ? and right(HJZP1.HC101,4)<> '0000'  and HC1.HC101 = left(HJZP1.HC101,4)+'00' and HJZP1.JD = ? and HJZP1.HC201 = ?" + "  GROUP BY ND, left(HJZP1.HC101,4),HC1.HC102 ";
+            global::System.Data.OleDb.OleDbCommand command = new global::System.Data.OleDb.OleDbCommand(txtSql, this.Connection);
+            command.Parameters.AddWithValue("P0", ND);
+            command.Parameters.AddWithValue("P1", HC101.Substring(0, 2) + "%");
+            command.Parameters.AddWithValue("P2", JD);
+            command.Parameters.AddWithValue("P3", HC201);
+            command.Parameters.AddWithValue("P4", ND);
+            command.Parameters.AddWithValue("P5", HC101);
+            command.Parameters.AddWithValue("P6", JD);
+            command.Parameters.AddWithValue("P7", HC201);
+            command.Parameters.AddWithValue("P8", ND);
+            command.Parameters.AddWithValue("P9", HC101.Substring(0, 2) + "%");
+            command.Parameters.AddWithValue("P10", JD);
+            command.Parameters.AddWithValue("P11", HC201);
+            this.Adapter.SelectCommand = command;
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        //市级统计
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable FillAsChinese市级(string WhereClause, string sqlnone, string sqlsum) {
+            WhereClause = WhereClause.Replace("HC101", "HJZP1.HC101");
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.creatstr = string.Empty;
+            this.insertstr1 = string.Empty;
+            this.insertstr2 = string.Empty;
+            this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HJZP1 " + WhereClause + " group by ND ";
+            this.insertstr1 = "insert into temptable SELECT ND as 年度, HC102+'本级'  as 单位名称 ," + sqlnone + " FROM HJZP1  " + WhereClause;
+            string txtSql = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HJZP1 " + WhereClause + " group by ND  union SELECT ND as 年度, hc101,HC102+'本级'  as 单位名称 ," + sqlnone + " FROM HJZP1  " + WhereClause;
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        //区县统计
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable FillAsChinese区县(string WhereClause, string sqlnone) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.creatstr = string.Empty;
+            this.insertstr1 = string.Empty;
+            this.insertstr2 = string.Empty;
+            this.creatstr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " into temptable from HJZP1 " + WhereClause + " order by HC101";
+            string txtSql = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " from HJZP1 " + WhereClause + " order by HC101";
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable FillSingleFieldAsChinese原表(string Fileds, string WhereClause) {
+            this.creatstr = string.Empty;
+            this.insertstr1 = string.Empty;
+            this.insertstr2 = string.Empty;
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.creatstr = "SELECT  ND as 年度, HC101, HC102+'本级' as 单位名称," + Fileds + " into temptable FROM HJZP1  " + WhereClause + " order by HC101 ";
+            string txtSql = "SELECT  ND as 年度, HC101, HC102+'本级' as 单位名称," + Fileds + "  FROM HJZP1  " + WhereClause + " order by HC101 ";
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Data.DataTable Fill累计(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            string txtSql = "SELECT sum(IIF(HJZP101 is null,0,HJZP101)),sum(IIF(HJZP102 is null,0,HJZP102)),s" +
+                "um(IIF(HJZP103 is null,0,HJZP103)),sum(IIF(HJZP104 is null,0,HJZP104)),sum(IIF(H" +
+                "JZP105 is null,0,HJZP105)),sum(IIF(HJZP106 is null,0,HJZP106)),sum(IIF(HJZP107 i" +
+                "s null,0,HJZP107)),sum(IIF(HJZP108 is null,0,HJZP108)),sum(IIF(HJZP109 is null,0" +
+                ",HJZP109)),sum(IIF(HJZP110 is null,0,HJZP110)),sum(IIF(HJZP111 is null,0,HJZP111" +
+                ")),sum(IIF(HJZP112 is null,0,HJZP112)) FROM HJZP1" + WhereClause;
+            this.CommandCollection[0].CommandText = txtSql;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+    }
+}
+
+#pragma warning restore 1591
