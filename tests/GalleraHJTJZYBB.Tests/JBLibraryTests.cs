@@ -1,0 +1,102 @@
+using System.Data;
+using Gallera.HJTJ.ZYBB.DataBase.JB;
+using Gallera.HJTJ.ZYBB.DataBase.JB.HJZB2DataSetTableAdapters;
+using Gallera.HJTJ.ZYBB.DataBase.JB.HJZP1DataSetTableAdapters;
+using Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>
+    /// The quarterly library's adapters on a copy of the built quarterly database.
+    /// </summary>
+    public class JBLibraryTests
+    {
+        // Seeds rows straight into the database copy (the adapters the jobs use only read these tables).
+        private static void Execute(string sql, params object[] values)
+        {
+            using (var connection = new SqliteConnection("Data Source=" + Program.JBPath))
+            using (var command = new SqliteCommand(sql, connection))
+            {
+                foreach (object value in values)
+                    command.Parameters.Add(new SqliteParameter { Value = value });
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        // FrmHJZPJ2 saves a new project through Update(table) and reads it back with Fill(table, where).
+        [Fact]
+        public void BaseTableRowIsInsertedUpdatedAndDeletedThroughUpdate()
+        {
+            TestDatabases.Use();
+            const string where = " where ND = 2026 and JD = 1 and HC101 = '110101'";
+            var adapter = new HNZPJ2_1TableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+
+            var entered = new HJZPJ2DataSet();
+            DataRow row = entered.HNZPJ2_1.NewRow();
+            row["ND"] = 2026; row["JD"] = 1; row["HC101"] = "110101"; row["HC102"] = "东城区";
+            row["HNZPJ201"] = "P001"; row["HNZPJ202"] = "污水处理厂";
+            entered.HNZPJ2_1.Rows.Add(row);
+            Assert.Equal(1, adapter.Update(entered.HNZPJ2_1));
+
+            var read = new HJZPJ2DataSet();
+            Assert.Equal(1, adapter.Fill(read.HNZPJ2_1, where));
+            Assert.Equal("污水处理厂", read.HNZPJ2_1.Rows[0]["HNZPJ202"]);
+
+            read.HNZPJ2_1.Rows[0]["HNZPJ202"] = "垃圾填埋场";
+            Assert.Equal(1, adapter.Update(read.HNZPJ2_1));
+            var again = new HJZPJ2DataSet();
+            adapter.Fill(again.HNZPJ2_1, where);
+            Assert.Equal("垃圾填埋场", again.HNZPJ2_1.Rows[0]["HNZPJ202"]);
+
+            again.HNZPJ2_1.Rows[0].Delete();
+            Assert.Equal(1, adapter.Update(again.HNZPJ2_1));
+            Assert.Equal(0, adapter.Fill(new HJZPJ2DataSet().HNZPJ2_1, where));
+        }
+
+        // FrmHJZP1's city-level query: a 合计 row with the sums, then each unit's own row.
+        [Fact]
+        public void CityLevelQuerySumsTheUnitsBelowTheCity()
+        {
+            TestDatabases.Use();
+            const string insert = "INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HC202, HJZP101, HJZP104) VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
+            Execute(insert, 2026, 1, "110100", "市本级", "1", "本季度", 2, 10);
+            Execute(insert, 2026, 1, "110101", "东城区", "1", "本季度", 3, 20);
+            Execute(insert, 2026, 1, "110102", "西城区", "1", "本季度", 5, 40);
+            Execute(insert, 2026, 2, "110102", "西城区", "1", "本季度", 100, 100);
+
+            var adapter = new HJZP1TableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+            DataTable result = adapter.FillAsChinese市级(" where ND = 2026 and JD = 1 and HC101 like '1101%' and HC201 = '1'",
+                " HJZP101 as [受理],HJZP104 as [审批] ", " sum(HJZP101) as [受理],sum(HJZP104) as [审批] ");
+
+            Assert.Equal(4, result.Rows.Count);
+            DataRow total = result.Select("单位名称 = '合计'")[0];
+            Assert.Equal(10.0, System.Convert.ToDouble(total["受理"]));
+            Assert.Equal(70.0, System.Convert.ToDouble(total["审批"]));
+            Assert.Contains("insert into temptable", adapter.insertstr1);
+        }
+
+        // JDataDelete deletes a quarter's rows with Delete(where) and counts what is left with Fill(table, where).
+        [Fact]
+        public void DeleteRemovesOnlyTheChosenQuarter()
+        {
+            TestDatabases.Use();
+            const string insert = "INSERT INTO HJZB2 (ND, HC101, HC102, JD, HJZB201) VALUES (?, ?, ?, ?, ?)";
+            Execute(insert, 2026, "110101", "东城区", 1, 1);
+            Execute(insert, 2026, "110101", "东城区", 2, 2);
+
+            var adapter = new HJZB2TableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+            adapter.Delete(" where ND = 2026 and JD = 1 and HC101 = '110101'");
+
+            var ds = new HJZB2DataSet();
+            Assert.Equal(0, adapter.Fill(ds.HJZB2, " where ND = 2026 and JD = 1 and HC101 = '110101'"));
+            Assert.Equal(1, adapter.Fill(ds.HJZB2, " where ND = 2026 and HC101 = '110101'"));
+            Assert.Equal(2m, ds.HJZB2.Rows[0]["JD"]);
+        }
+    }
+}
