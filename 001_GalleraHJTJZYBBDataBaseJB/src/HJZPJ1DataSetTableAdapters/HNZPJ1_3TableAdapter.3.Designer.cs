@@ -86,7 +86,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ1DataSetTableAdapters {
 
         public int JudgeChoosed(HJZPJ1DataSet.HNZPJ1_3DataTable dataTable,string path,string WhereClause)
         {
-            if (VersionDataSet.QueryTable("HNZB2",path))
+            if (VersionDataSet.QueryTable("HNZPJ1_3",path))
             {
                 string selectstr = "SELECT HNZPJ1_3.*  FROM HNZPJ1_3 IN '" + (path ?? string.Empty).Replace("'", "''") + "'" + WhereClause + "";
                 this.CommandCollection[0].CommandText = selectstr;
