@@ -8,7 +8,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Diagnostics.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
     [global::System.ComponentModel.ToolboxItem(true)]
     [global::System.ComponentModel.DataObjectAttribute(true)]
     [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
