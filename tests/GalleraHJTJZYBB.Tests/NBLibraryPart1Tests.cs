@@ -35,7 +35,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
-        public void HNZR1RowIsFilledByWhereClauseAndInsertedUpdatedDeletedThroughUpdate()
+        public void HNZR1RowsAreFilledByWhereClauseSavedThroughUpdateAndDeletedByWhereClause()
         {
             TestDatabases.Use();
             var adapter = new HNZR1TableAdapter();
@@ -68,6 +68,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
             adapter.Update(shown.HNZR1);
             DataTable left = adapter.Fill(where);
             Assert.Equal("3", left.Rows.Cast<DataRow>().Single()["flagcode"]);
+
+            adapter.Delete(where);
+            Assert.Equal(0, adapter.Fill(where).Rows.Count);
         }
 
         [Fact]
