@@ -1,0 +1,251 @@
+#pragma warning disable 1591
+
+namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZKong1DataSetTableAdapters {
+    
+    
+    /// <summary>
+    ///Represents the connection and commands used to retrieve and save data.
+    ///</summary>
+    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
+    [global::System.ComponentModel.ToolboxItem(true)]
+    [global::System.ComponentModel.DataObjectAttribute(true)]
+    [global::System.ComponentModel.DesignerAttribute("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner" +
+        ", Version=8.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+    public partial class HNZKong1TableAdapter : global::System.ComponentModel.Component {
+        
+        private global::System.Data.OleDb.OleDbDataAdapter _adapter;
+        
+        private global::System.Data.OleDb.OleDbConnection _connection;
+        
+        private global::System.Data.OleDb.OleDbCommand[] _commandCollection;
+        
+        private bool _clearBeforeFill;
+        
+        public string CreatStr = string.Empty;
+        public string InsertStr1 = string.Empty;
+        public string InsertStr2 = string.Empty;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public HNZKong1TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.OleDb.OleDbDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public global::System.Data.OleDb.OleDbConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+            set {
+                this._connection = value;
+                if ((this.Adapter.InsertCommand != null)) {
+                    this.Adapter.InsertCommand.Connection = value;
+                }
+                if ((this.Adapter.DeleteCommand != null)) {
+                    this.Adapter.DeleteCommand.Connection = value;
+                }
+                if ((this.Adapter.UpdateCommand != null)) {
+                    this.Adapter.UpdateCommand.Connection = value;
+                }
+                for (int i = 0; (i < this.CommandCollection.Length); i = (i + 1)) {
+                    if ((this.CommandCollection[i] != null)) {
+                        ((global::System.Data.OleDb.OleDbCommand)(this.CommandCollection[i])).Connection = value;
+                    }
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected global::System.Data.OleDb.OleDbCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.OleDb.OleDbDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "HNZKong1";
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitConnection() {
+            this._connection = new global::System.Data.OleDb.OleDbConnection();
+            this._connection.ConnectionString = global::Gallera.HJTJ.ZYBB.DataBase.NB.Properties.Settings.Default.专业年报数据库ConnectionString2;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
+            this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZKong101, HNZKong102, HNZKong103, HNZKong104, HNZKong105, HNZKong106, " +
+                "HNZKong107, HNZKong108, HNZKong109, HNZKong110, HNZKong111, HNZKong112, HNZKong113, HNZKong114, " +
+                "HNZKong115, HNZKong116, HNZKong117, HNZKong118_1, HNZKong118_2, HNZKong119, HNZKong120, HNZKong121, " +
+                "HNZKong122, HNZKong123 FROM HNZKong1";
+            this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
+        }
+        
+        private global::System.Data.DataTable FillWithValues(string sqlStr, params object[] values) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            this.CommandCollection[0].CommandText = sqlStr;
+            for (int i = 0; (i < values.Length); i = (i + 1)) {
+                this.CommandCollection[0].Parameters.AddWithValue(("p" + i), values[i]);
+            }
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            try {
+                this.Adapter.Fill(dataTable);
+            }
+            finally {
+                this.CommandCollection[0].Parameters.Clear();
+            }
+            return dataTable;
+        }
+        
+        public int Fill(HNZKong1DataSet.HNZKong1DataTable dataTable, string WhereClause) {
+            string sqlStr = "SELECT ND, HC101, HC102, HNZKong101, HNZKong102, HNZKong103, HNZKong104, HNZKong105, HNZKong106, " +
+                "HNZKong107, HNZKong108, HNZKong109, HNZKong110, HNZKong111, HNZKong112, HNZKong113, HNZKong114, " +
+                "HNZKong115, HNZKong116, HNZKong117, HNZKong118_1, HNZKong118_2, HNZKong119, HNZKong120, HNZKong121, " +
+                "HNZKong122, HNZKong123 FROM HNZKong1 " + WhereClause;
+            this.CommandCollection[0].CommandText = sqlStr;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+        
+        public global::System.Data.DataTable Fill(string WhereClause) {
+            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
+            string sqlStr = "SELECT ND, HC101, HC102, HNZKong101, HNZKong102, HNZKong103, HNZKong104, HNZKong105, HNZKong106, " +
+                "HNZKong107, HNZKong108, HNZKong109, HNZKong110, HNZKong111, HNZKong112, HNZKong113, HNZKong114, " +
+                "HNZKong115, HNZKong116, HNZKong117, HNZKong118_1, HNZKong118_2, HNZKong119, HNZKong120, HNZKong121, " +
+                "HNZKong122, HNZKong123 FROM HNZKong1 " + WhereClause;
+            this.CommandCollection[0].CommandText = sqlStr;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+        
+        public global::System.Data.DataTable FillAsChinese国家(int ND, string HC101, string sqlnone, string sqlsum) {
+            this.CreatStr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HNZKong1 where ND = " + ND + " group by ND ";
+            this.InsertStr1 = " insert into temptable select ND as 年度,HC102+'本级' as 单位名称," + sqlnone + " FROM HNZKong1 where ND = " + ND + " and HC101 = '100000'";
+            this.InsertStr2 = " insert into temptable SELECT ND as 年度, HC1.HC102 as 单位名称 ," + sqlsum + " FROM HNZKong1,HC1 where ND = " + ND + 
+                " and HC1.HC101 = left(HNZKong1.HC101,2)+'0000' and HNZKong1.HC101<>'100000' GROUP BY ND, left(HNZKong1.HC101,2),HC1.HC102 ";
+            string sqlStr = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZKong1 where ND = ? group by ND" + 
+                " union select ND as 年度,hc101,HC102+'本级' as 单位名称," + sqlnone + " FROM HNZKong1 where ND = ? and HC101 = '100000'" + 
+                " union SELECT ND as 年度,left(HNZKong1.HC101,2) as hc101, HC1.HC102 as 单位名称 ," + sqlsum + " FROM HNZKong1,HC1 where ND = ?" + 
+                " and HC1.HC101 = left(HNZKong1.HC101,2)+'0000' and HNZKong1.HC101<>'100000' GROUP BY ND, left(HNZKong1.HC101,2),HC1.HC102 ";
+            return this.FillWithValues(sqlStr, ND, ND, ND);
+        }
+        
+        public global::System.Data.DataTable FillAsChinese省级(int ND, string HC101, string sqlnone, string sqlsum) {
+            string province = HC101.Substring(0, 2).Replace("'", "''");
+            this.CreatStr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HNZKong1 where ND = " + ND + " and HC101 like '" + province + "%' group by ND ";
+            this.InsertStr1 = " insert into temptable SELECT ND as 年度, HC102+'本级' as 单位名称, " + sqlnone + " FROM HNZKong1 where ND = " + ND + " and HC101 = '" + HC101.Replace("'", "''") + "'";
+            this.InsertStr2 = " insert into temptable SELECT ND as 年度, HC1.HC102 as 单位名称, " + sqlsum + " FROM HNZKong1,HC1 where ND = " + ND + " and HNZKong1.HC101 like '" + province + 
+                "%' and right(HNZKong1.HC101,4)<> '0000' and HC1.HC101 = left(HNZKong1.HC101,4)+'00' GROUP BY ND, left(HNZKong1.HC101,4),HC1.HC102 ";
+            string sqlStr = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZKong1 where ND = ? and HC101 like ? group by ND" + 
+                " union SELECT ND as 年度,hc101, HC102+'本级' as 单位名称, " + sqlnone + " FROM HNZKong1 where ND = ? and HC101 = ?" + 
+                " union SELECT ND as 年度,left(HNZKong1.HC101,4) as hc101, HC1.HC102 as 单位名称, " + sqlsum + " FROM HNZKong1,HC1 where ND = ? and HNZKong1.HC101 like ?" + 
+                " and right(HNZKong1.HC101,4)<> '0000' and HC1.HC101 = left(HNZKong1.HC101,4)+'00' GROUP BY ND, left(HNZKong1.HC101,4),HC1.HC102 ";
+            return this.FillWithValues(sqlStr, ND, HC101.Substring(0, 2) + "%", ND, HC101, ND, HC101.Substring(0, 2) + "%");
+        }
+        
+        public global::System.Data.DataTable FillAsChinese市级(string WhereClause, string sqlnone, string sqlsum) {
+            WhereClause = WhereClause.Replace("HC101", "HNZKong1.HC101");
+            this.CreatStr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HNZKong1 " + WhereClause + " group by ND ";
+            this.InsertStr1 = "insert into temptable SELECT ND as 年度, HC102+'本级' as 单位名称 ," + sqlnone + " FROM HNZKong1 " + WhereClause;
+            this.InsertStr2 = string.Empty;
+            string sqlStr = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZKong1 " + WhereClause + " group by ND" + 
+                " union SELECT ND as 年度,hc101, HC102+'本级' as 单位名称 ," + sqlnone + " FROM HNZKong1 " + WhereClause;
+            return this.FillWithValues(sqlStr);
+        }
+        
+        public global::System.Data.DataTable FillAsChinese区县(string WhereClause, string sqlnone) {
+            this.CreatStr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " into temptable from HNZKong1 " + WhereClause + " order by HC101";
+            this.InsertStr1 = string.Empty;
+            this.InsertStr2 = string.Empty;
+            string sqlStr = "SELECT Round(ND,9) as [年度],HC101,HC102 as [单位名称]," + sqlnone + " from HNZKong1 " + WhereClause + " order by HC101";
+            return this.FillWithValues(sqlStr);
+        }
+        
+        public global::System.Data.DataTable FillSingleFieldsAsChinese(string filed, string WhereClause) {
+            this.CreatStr = "SELECT ND as 年度,hc101, HC102+'本级' as 单位名称," + filed + " into temptable FROM HNZKong1 " + WhereClause + " order by HC101 ";
+            this.InsertStr1 = string.Empty;
+            this.InsertStr2 = string.Empty;
+            string sqlStr = "SELECT ND as 年度,hc101, HC102+'本级' as 单位名称," + filed + " FROM HNZKong1 " + WhereClause + " order by HC101 ";
+            return this.FillWithValues(sqlStr);
+        }
+        
+        public void Delete(string WhereClause) {
+            if ((this.Connection.State != global::System.Data.ConnectionState.Open)) {
+                this.Connection.Open();
+            }
+            string sqlStr = ("delete * FROM HNZKong1" + WhereClause);
+            this.CommandCollection[0].CommandText = sqlStr;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.ExecuteNonQuery();
+            this.Connection.Close();
+        }
+        
+        public int JudgeChoosed(HNZKong1DataSet.HNZKong1DataTable dataTable, string path, string WhereClause) {
+            if ((VersionDataSet.QueryTable("HNZKong1", path) == true)) {
+                string sqlStr = ("SELECT HNZKong1.*  FROM [;DataBase=" + path + "].HNZKong1" + WhereClause);
+                this.CommandCollection[0].CommandText = sqlStr;
+                this.Adapter.SelectCommand = this.CommandCollection[0];
+                if ((this.ClearBeforeFill == true)) {
+                    dataTable.Clear();
+                }
+                int returnValue = this.Adapter.Fill(dataTable);
+                return returnValue;
+            }
+            else {
+                return 0;
+            }
+        }
+        
+        public void Import(HNZKong1DataSet.HNZKong1DataTable dataTable, string path, string WhereClause) {
+            string sqlStr = ("INSERT INTO HNZKong1 SELECT HNZKong1.*  FROM [;DataBase=" + path + "].HNZKong1" + WhereClause);
+            this.CommandCollection[0].CommandText = sqlStr;
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            this.Adapter.Fill(dataTable);
+        }
+    }
+}
+
+#pragma warning restore 1591
