@@ -6,13 +6,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("HNZPJ1DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class HNZPJ1DataSet : global::System.Data.DataSet {
         /// <summary>
         ///Represents the strongly named DataTable class.
@@ -348,16 +341,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             private global::System.Data.DataColumn columnHNZPJ1_374;
             private global::System.Data.DataColumn columnHNZPJ1_375;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event HNZPJ1_3RowChangeEventHandler HNZPJ1_3RowChanging;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event HNZPJ1_3RowChangeEventHandler HNZPJ1_3RowChanged;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event HNZPJ1_3RowChangeEventHandler HNZPJ1_3RowDeleting;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public event HNZPJ1_3RowChangeEventHandler HNZPJ1_3RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

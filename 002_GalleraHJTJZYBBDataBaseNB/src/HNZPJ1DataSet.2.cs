@@ -532,13 +532,9 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
             /// field means nobody is listening, and the matching On... override skips raising that
             /// event.
             /// </summary>
-            private HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanging;
 
-            private HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanged;
 
-            private HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleting;
 
-            private HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleted;
 
             #endregion
 

@@ -18,169 +18,87 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             /// holds a column only after it has been bound to this instance's Columns, which is why
             /// Clone rebinds them on the copy.
             /// </summary>
-            private global::System.Data.DataColumn columnHNZPJ1_410;
             
-            private global::System.Data.DataColumn columnHNZPJ1_411;
             
-            private global::System.Data.DataColumn columnHNZPJ1_412;
             
-            private global::System.Data.DataColumn columnHNZPJ1_413;
             
-            private global::System.Data.DataColumn columnHNZPJ1_414;
             
-            private global::System.Data.DataColumn columnHNZPJ1_415;
             
-            private global::System.Data.DataColumn columnHNZPJ1_416;
             
-            private global::System.Data.DataColumn columnHNZPJ1_417;
             
-            private global::System.Data.DataColumn columnHNZPJ1_418;
             
-            private global::System.Data.DataColumn columnHNZPJ1_419;
             
-            private global::System.Data.DataColumn columnHNZPJ1_420;
             
-            private global::System.Data.DataColumn columnHNZPJ1_421;
             
-            private global::System.Data.DataColumn columnHNZPJ1_422;
             
-            private global::System.Data.DataColumn columnHNZPJ1_423;
             
-            private global::System.Data.DataColumn columnHNZPJ1_424;
             
-            private global::System.Data.DataColumn columnHNZPJ1_425;
             
-            private global::System.Data.DataColumn columnHNZPJ1_426;
             
-            private global::System.Data.DataColumn columnHNZPJ1_427;
             
-            private global::System.Data.DataColumn columnHNZPJ1_428;
             
-            private global::System.Data.DataColumn columnHNZPJ1_429;
             
-            private global::System.Data.DataColumn columnHNZPJ1_430;
             
-            private global::System.Data.DataColumn columnHNZPJ1_431;
             
-            private global::System.Data.DataColumn columnHNZPJ1_432;
             
-            private global::System.Data.DataColumn columnHNZPJ1_433;
             
-            private global::System.Data.DataColumn columnHNZPJ1_434;
             
-            private global::System.Data.DataColumn columnHNZPJ1_435;
             
-            private global::System.Data.DataColumn columnHNZPJ1_436;
             
-            private global::System.Data.DataColumn columnHNZPJ1_437;
             
-            private global::System.Data.DataColumn columnHNZPJ1_438;
             
-            private global::System.Data.DataColumn columnHNZPJ1_439;
             
-            private global::System.Data.DataColumn columnHNZPJ1_440;
             
-            private global::System.Data.DataColumn columnHNZPJ1_441;
             
-            private global::System.Data.DataColumn columnHNZPJ1_442;
             
-            private global::System.Data.DataColumn columnHNZPJ1_443;
             
-            private global::System.Data.DataColumn columnHNZPJ1_444;
             
-            private global::System.Data.DataColumn columnHNZPJ1_445;
             
-            private global::System.Data.DataColumn columnHNZPJ1_446;
             
-            private global::System.Data.DataColumn columnHNZPJ1_447;
             
-            private global::System.Data.DataColumn columnHNZPJ1_448;
             
-            private global::System.Data.DataColumn columnHNZPJ1_449;
             
-            private global::System.Data.DataColumn columnHNZPJ1_450;
             
-            private global::System.Data.DataColumn columnHNZPJ1_451;
             
-            private global::System.Data.DataColumn columnHNZPJ1_452;
             
-            private global::System.Data.DataColumn columnHNZPJ1_453;
             
-            private global::System.Data.DataColumn columnHNZPJ1_454;
             
-            private global::System.Data.DataColumn columnHNZPJ1_455;
             
-            private global::System.Data.DataColumn columnHNZPJ1_456;
             
-            private global::System.Data.DataColumn columnHNZPJ1_457;
             
-            private global::System.Data.DataColumn columnHNZPJ1_458;
             
-            private global::System.Data.DataColumn columnHNZPJ1_459;
             
-            private global::System.Data.DataColumn columnHNZPJ1_460;
             
-            private global::System.Data.DataColumn columnHNZPJ1_461;
             
-            private global::System.Data.DataColumn columnHNZPJ1_462;
             
-            private global::System.Data.DataColumn columnHNZPJ1_463;
             
-            private global::System.Data.DataColumn columnHNZPJ1_464;
             
-            private global::System.Data.DataColumn columnHNZPJ1_465;
             
-            private global::System.Data.DataColumn columnHNZPJ1_466;
             
-            private global::System.Data.DataColumn columnHNZPJ1_467;
             
-            private global::System.Data.DataColumn columnHNZPJ1_468;
             
-            private global::System.Data.DataColumn columnHNZPJ1_469;
             
-            private global::System.Data.DataColumn columnHNZPJ1_470;
             
-            private global::System.Data.DataColumn columnHNZPJ1_471;
             
-            private global::System.Data.DataColumn columnHNZPJ1_472;
             
-            private global::System.Data.DataColumn columnHNZPJ1_473;
             
-            private global::System.Data.DataColumn columnHNZPJ1_474;
             
-            private global::System.Data.DataColumn columnHNZPJ1_475;
             
-            private global::System.Data.DataColumn columnHNZPJ1_476;
             
-            private global::System.Data.DataColumn columnHNZPJ1_477;
             
-            private global::System.Data.DataColumn columnHNZPJ1_478;
             
-            private global::System.Data.DataColumn columnHNZPJ1_479;
             
-            private global::System.Data.DataColumn columnHNZPJ1_480;
             
-            private global::System.Data.DataColumn columnHNZPJ1_481;
             
-            private global::System.Data.DataColumn columnHNZPJ1_482;
             
-            private global::System.Data.DataColumn columnHNZPJ1_483;
             
-            private global::System.Data.DataColumn columnHNZPJ1_484;
             
-            private global::System.Data.DataColumn columnHNZPJ1_485;
             
-            private global::System.Data.DataColumn columnHNZPJ1_486;
             
-            private global::System.Data.DataColumn columnHNZPJ1_487;
             
-            private global::System.Data.DataColumn columnHNZPJ1_488;
             
-            private global::System.Data.DataColumn columnHNZPJ1_489;
             
-            private global::System.Data.DataColumn columnHNZPJ1_490;
             
-            private global::System.Data.DataColumn columnHNZPJ1_491;
             
             /// <summary>
             /// These delegate fields hold the subscribers of the four row events. Each one is null
@@ -808,53 +726,13 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             /// Subscribing and unsubscribing only combine or remove delegates, and removing a
             /// handler that was never added has no effect.
             /// </summary>
-            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanging {
-                // Synchronized makes each add and remove accessor lock on this table instance.
-                // Handlers subscribed from several threads at once are then not lost from the
-                // delegate field. Any other code that locks on the same table waits behind these
-                // accessors.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.HNZPJ1_4RowChangingEvent += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.HNZPJ1_4RowChangingEvent -= value;
-                }
-            }
+            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanging;
             
-            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.HNZPJ1_4RowChangedEvent += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.HNZPJ1_4RowChangedEvent -= value;
-                }
-            }
+            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowChanged;
             
-            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.HNZPJ1_4RowDeletingEvent += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.HNZPJ1_4RowDeletingEvent -= value;
-                }
-            }
+            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleting;
             
-            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.HNZPJ1_4RowDeletedEvent += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.HNZPJ1_4RowDeletedEvent -= value;
-                }
-            }
+            public event global::Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSet.HNZPJ1_4RowChangeEventHandler HNZPJ1_4RowDeleted;
             
             /// <summary>
             /// This overload does not copy the row. The caller's row object itself becomes part of

@@ -324,7 +324,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HNZPJ1_4Row : global::System.Data.DataRow {
             
             private HNZPJ1_4DataTable tableHNZPJ1_4;

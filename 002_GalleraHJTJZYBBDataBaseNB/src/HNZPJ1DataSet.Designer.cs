@@ -235,9 +235,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             }
         }
 
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.Serializable()]
         public partial class HNZPJ1_2DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnND;
@@ -382,13 +379,9 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             
             private global::System.Data.DataColumn columnHNZPJ1_267;
 
-            private HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanging;
             
-            private HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanged;
             
-            private HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleting;
             
-            private HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HNZPJ1_2DataTable() {

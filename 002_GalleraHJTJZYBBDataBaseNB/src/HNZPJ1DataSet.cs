@@ -169,56 +169,13 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
                 }
             }
             
-            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanging {
-                // Synchronized accessors lock the table instance, so subscribing and unsubscribing
-                // from several threads cannot lose a handler. Raising the event is not covered by
-                // this lock.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.n += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.n -= value;
-                }
-            }
+            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanging;
             
-            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanged {
-                // Same locking rule as HNZPJ1_2RowChanging. A handler added here stays attached
-                // until it is removed with the same delegate.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.o += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.o -= value;
-                }
-            }
+            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowChanged;
             
-            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleting {
-                // Same locking rule as HNZPJ1_2RowChanging.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.p += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.p -= value;
-                }
-            }
+            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleting;
             
-            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleted {
-                // Same locking rule as HNZPJ1_2RowChanging.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.q += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.q -= value;
-                }
-            }
+            public event HNZPJ1_2RowChangeEventHandler HNZPJ1_2RowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHNZPJ1_2Row(HNZPJ1_2Row row) {

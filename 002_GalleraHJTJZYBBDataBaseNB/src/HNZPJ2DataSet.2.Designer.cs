@@ -10,9 +10,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class HNZPJ2_1DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
             
             private global::System.Data.DataColumn columnND;
@@ -103,13 +100,9 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             
             private global::System.Data.DataColumn columnHNZPJ2_137;
             
-            public event HNZPJ2_1RowChangeEventHandler HNZPJ2_1RowChanging;
             
-            public event HNZPJ2_1RowChangeEventHandler HNZPJ2_1RowChanged;
             
-            public event HNZPJ2_1RowChangeEventHandler HNZPJ2_1RowDeleting;
             
-            public event HNZPJ2_1RowChangeEventHandler HNZPJ2_1RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HNZPJ2_1DataTable() {

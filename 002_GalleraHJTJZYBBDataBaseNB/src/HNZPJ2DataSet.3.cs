@@ -4,26 +4,17 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("HNZPJ2DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class HNZPJ2DataSet : global::System.Data.DataSet {
         
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HNZPJ2_2Row : global::System.Data.DataRow {
             
             /// <summary>
             /// Typed table this row belongs to. Every accessor takes its column objects from here,
             /// so cells are looked up by DataColumn rather than by column name.
             /// </summary>
-            private HNZPJ2DataSet.HNZPJ2_2DataTable tableHNZPJ2_2;
 
             
             /// <summary>

@@ -21,7 +21,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
         ///</summary>
         public partial class HNZPJ2_1Row : global::System.Data.DataRow {
             
-            private HNZPJ2_1DataTable tableHNZPJ2_1;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public decimal HNZPJ2_123 {

@@ -1,7 +1,6 @@
 namespace Gallera.HJTJ.ZYBB.DataBase.NB {
     public partial class HNZPJ2DataSet : global::System.Data.DataSet {
         public partial class HNZPJ2_2DataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
             public event HNZPJ2_2RowChangeEventHandler HNZPJ2_2RowDeleted;
 

@@ -869,49 +869,13 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
                 }
             }
             
-            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowChanging {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.a += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.a -= value;
-                }
-            }
+            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowChanging;
             
-            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.b += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.b -= value;
-                }
-            }
+            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowChanged;
             
-            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.c += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.c -= value;
-                }
-            }
+            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowDeleting;
             
-            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.d += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.d -= value;
-                }
-            }
+            public event ViewHNZPJ1_1RowChangeEventHandler ViewHNZPJ1_1RowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddViewHNZPJ1_1Row(ViewHNZPJ1_1Row row) {

@@ -10,7 +10,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public delegate void ViewHNZPJ1_1RowChangeEventHandler(object sender, ViewHNZPJ1_1RowChangeEvent e);
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class ViewHNZPJ1_1Row : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCode()]

@@ -4,13 +4,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
     /// <summary>
     ///表示内容的强类型集。
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("ViewHNZPJ1_1DataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class ViewHNZPJ1_1DataSet : global::System.Data.DataSet {
         private ViewHNZPJ1_1DataTable tableViewHNZPJ1_1;
         

@@ -794,70 +794,25 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
             /// proposed values or throw to cancel the change. The accessors never touch the row
             /// data itself, only the list of subscribers.
             /// </summary>
-            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowChanging {
-                // Synchronized makes the runtime lock this table instance for the whole accessor.
-                // Delegate += and -= read the current invocation list, build a new one and store
-                // it back, so without the lock two threads subscribing at once could each store a
-                // list that lacks the other's handler.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.az += value;
-                }
-                // Removing a handler that was never added leaves the list unchanged and does not
-                // throw, so unsubscribing twice is harmless. The same lock as the add accessor
-                // applies.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.az -= value;
-                }
-            }
+            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowChanging;
 
             /// <summary>
             /// Raised after a row change is committed. Handlers that edit the same row from here
             /// will start another change cycle.
             /// </summary>
-            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ba += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ba -= value;
-                }
-            }
+            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowChanged;
 
             /// <summary>
             /// Raised before a row is marked deleted, while its current values can still be read.
             /// </summary>
-            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.bb += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.bb -= value;
-                }
-            }
+            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowDeleting;
 
             /// <summary>
             /// Raised after the row is marked deleted. Reading its current-version values from a
             /// handler throws DeletedRowInaccessibleException, so only the original version is
             /// readable here.
             /// </summary>
-            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowDeleted {
-                // Because the lock is taken on the table instance, other code that locks on this
-                // table will contend with subscribe and unsubscribe calls on all four events.
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.bc += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.bc -= value;
-                }
-            }
+            public event ViewHNZPJ2RowChangeEventHandler ViewHNZPJ2RowDeleted;
 
             /// <summary>
             /// Appends a row that the caller has already filled in. The row must come from this
