@@ -5,7 +5,10 @@ namespace System.Data.OleDb
     /// <summary>The OLE DB types the adapters declare their parameters with (values as OLE DB's DBTYPE).</summary>
     public enum OleDbType
     {
+        SmallInt = 2,
         Integer = 3,
+        Single = 4,
+        Date = 7,
         Decimal = 14,
         Numeric = 131,
         VarWChar = 202
