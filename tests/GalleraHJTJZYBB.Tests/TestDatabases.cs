@@ -1,6 +1,10 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Xunit;
+
+// The program keeps its database paths and connection strings in static members: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
