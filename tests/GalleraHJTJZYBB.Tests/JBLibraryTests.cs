@@ -3,6 +3,7 @@ using Gallera.HJTJ.ZYBB.DataBase.JB;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZB2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZP1DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters;
+using Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -97,6 +98,37 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.Equal(0, adapter.Fill(ds.HJZB2, " where ND = 2026 and JD = 1 and HC101 = '110101'"));
             Assert.Equal(1, adapter.Fill(ds.HJZB2, " where ND = 2026 and HC101 = '110101'"));
             Assert.Equal(2m, ds.HJZB2.Rows[0]["JD"]);
+        }
+
+        // DataSummary's quarterly HJZP1 path: delete, sum the base-table projects by industry and for
+        // the quarter, then FrmHJZP1 reads the quarter's running total with Fill累计.
+        [Fact]
+        public void QuarterSummaryOfTheBaseTablesGivesTheProjectCountsAndInvestments()
+        {
+            TestDatabases.Use();
+            foreach (object[] p in new[] { new object[] { "110101", "P1", "04", 20000, 5000 }, new object[] { "110102", "P2", "15", 30000, 10000 } })
+            {
+                Execute("INSERT INTO HNZPJ1_1 (ND, JD, HC101, HC102, HNZPJ101, HC201, HNZPJ1_105, HNZPJ1_106) VALUES (2026, 1, ?, '区', ?, ?, ?, ?)", p);
+                Execute("INSERT INTO HNZPJ1_2 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
+                Execute("INSERT INTO HNZPJ1_3 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
+            }
+            const string where = " where ND = 2026 and JD = 1 and HC101 like '11%'";
+            var hjzp1 = new HJZP1TableAdapter();
+            hjzp1.Connection.ConnectionString = Program.JBGxConString;
+            var view = new ViewHNZPJ1_1TableAdapter();
+            view.Connection.ConnectionString = Program.JBGxConString;
+
+            hjzp1.Delete(where);
+            view.Summary(where);
+            view.SummaryEx(where);
+
+            var ds = new HJZP1DataSet();
+            Assert.Equal(2, hjzp1.Fill(ds.HJZP1, where + " and HC201 = '1'"));
+            Assert.Equal(2, hjzp1.Fill(ds.HJZP1, where + " and HC201 in ('3', '4')"));
+            DataTable total = hjzp1.Fill累计(where + " and HC201 = '1'");
+            Assert.Equal(2.0, System.Convert.ToDouble(total.Rows[0][3]));   // HJZP104: projects approved
+            Assert.Equal(5.0, System.Convert.ToDouble(total.Rows[0][4]));   // HJZP105: investment, 亿元
+            Assert.Equal(1.5, System.Convert.ToDouble(total.Rows[0][8]));   // HJZP109: environmental investment
         }
     }
 }
