@@ -42,22 +42,26 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void AlterColumnsTypeChangesTheTypeAndKeepsTheRows()
         {
             UseNB();
-            NB.VersionDataSet.AlterColumnsType("HNZP1_1", "HNZP1_108", "Double");
-            DataTable t = NB.ConvertoExcel.InsertTable("select HC102, HNZP1_108, HNZP1_109 from HNZP1_1 where left(HC101,2)+'0000' = '110000'");
-            Assert.Equal(typeof(double), t.Columns["HNZP1_108"].DataType);
-            Assert.Equal(typeof(float), t.Columns["HNZP1_109"].DataType);
-            Assert.Equal("北京", t.Rows[0]["HC102"]);
-            Assert.Equal(1.5, t.Rows[0]["HNZP1_108"]);
+            NB.VersionDataSet.CreateTable();
+            NB.ConvertoExcel.InsertTable("insert into HNZPJ2_1 (ND, HC101, HC102, HNZPJ201, HNZPJ2_103) values (1999, '990000', '测试', '1', 12.5)");
+            NB.VersionDataSet.AlterColumnsType("HNZPJ2_1", "HNZPJ2_103", "String");
+            DataTable t = NB.ConvertoExcel.InsertTable("select HC102, HNZPJ2_103 from HNZPJ2_1 where left(HC101,2)+'0000' = '990000'");
+            Assert.Equal(typeof(string), t.Columns["HNZPJ2_103"].DataType);
+            Assert.Equal("测试", t.Rows[0]["HC102"]);
+            Assert.Equal("12.5", t.Rows[0]["HNZPJ2_103"]);
         }
 
         [Fact]
         public void DisposeErrorRemakesTheKeyWithoutXH()
         {
             UseNB();
+            string row = "insert into HNZS2 (ND, HC101, HNZS201) values (1999, '990000', '1')";
+            NB.ConvertoExcel.InsertTable(row);
             NB.VersionDataSet.DisposeError();
-            DataTable t = NB.ConvertoExcel.InsertTable("select * from HNZS2");
+            DataTable t = NB.ConvertoExcel.InsertTable("select * from HNZS2 where ND = 1999");
             Assert.Equal(1, t.Rows.Count);
             Assert.False(t.Columns.Contains("XH"));
+            Assert.ThrowsAny<DbException>(() => NB.ConvertoExcel.InsertTable(row));
         }
 
         [Fact]
@@ -66,12 +70,16 @@ namespace Gallera.HJTJ.ZYBB.Tests
             // UpdateCodeTable's statements; its template path follows Application.StartupPath, which
             // under the test host is not the program's bin, so they go through ConvertoExcel.InsertTable.
             string dir = TestDatabases.Use();
+            string templatePath = Path.Combine(dir, "专业年报数据库代码表模板.mdb");
+            NB.ConvertoExcel.ConString = @"Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=True; Data Source=" + templatePath;
+            DataTable template = NB.ConvertoExcel.InsertTable("select HC101 from HC1 order by HC101");
             NB.ConvertoExcel.ConString = Program.NBGxConString;
-            string templatePath = Path.Combine(dir, "专业年报数据库代码表模板.mdb").Replace('/', '\\');
-            NB.ConvertoExcel.InsertTable("DELETE * FROM HC11");
-            NB.ConvertoExcel.InsertTable("INSERT INTO HC11 SELECT HC11.*  FROM [;Database=" + templatePath + "].HC11;");
-            DataTable t = NB.ConvertoExcel.InsertTable("select HC101 from HC11 order by HC101");
-            Assert.Equal(new object[] { "110000", "110100" }, new object[] { t.Rows[0][0], t.Rows[1][0] });
+            NB.ConvertoExcel.InsertTable("DELETE * FROM HC1");
+            NB.ConvertoExcel.InsertTable("INSERT INTO HC1 SELECT HC1.*  FROM [;Database=" + templatePath.Replace('/', '\\') + "].HC1;");
+            DataTable t = NB.ConvertoExcel.InsertTable("select HC101 from HC1 order by HC101");
+            Assert.NotEqual(0, template.Rows.Count);
+            Assert.Equal(template.Rows.Count, t.Rows.Count);
+            Assert.Equal(template.Rows[0][0], t.Rows[0][0]);
         }
 
         [Fact]
