@@ -10,12 +10,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>The SQLite stand-in for Jet, seen through the databases' own VersionDataSet calls.</summary>
     public class OleDbThroughVersionDataSetTests
     {
-        private static string UseNB()
+        private static void UseNB()
         {
             TestDatabases.Use();
             NB.VersionDataSet.ConString = Program.NBGxConString;
             NB.ConvertoExcel.ConString = Program.NBGxConString;
-            return Program.NBPath;
         }
 
         [Fact]
