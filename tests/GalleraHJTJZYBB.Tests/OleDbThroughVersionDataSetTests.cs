@@ -5,10 +5,6 @@ using System.IO;
 using Xunit;
 using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
-// Program.NBPath/JBPath and the libraries' connection strings are static: test classes that point
-// them at their own copies of the databases must not run side by side.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Gallera.HJTJ.ZYBB.Tests
 {
     /// <summary>The SQLite stand-in for Jet, seen through the databases' own VersionDataSet calls.</summary>
