@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
+using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
 using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表

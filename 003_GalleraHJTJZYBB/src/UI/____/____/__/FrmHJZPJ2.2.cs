@@ -5,7 +5,7 @@ using System.Data;
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入;
 using Gallera.HJTJ.ZYBB.BusinessInterface.数据管理.数据录入;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
-using Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
+using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
 using Gallera.HJTJ.ZYBB.BusinessRules.DBRules;
 using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 using Gallera.HJTJ.ZYBB.SqlServerDAL.ZHTJSoftDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
+using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
 
 #endregion
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报

@@ -5,7 +5,7 @@ using Gallera.HJTJ.ZYBB.DataBase.NB;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ2DataSetTableAdapters;
 using System.Data;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
+using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
 using Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.Message;
 
