@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using Gallera.GXP1.MainForm;
-using Gallera.HJTJ.ZYBB.StaData;
-using Gallera.HJTJ.ZYBB.StaData.YISubTableOfStaQuarter;
 
 
 namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
