@@ -253,7 +253,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // query falls back to the defaults.
             this.sqlnone = string.Empty;
             this.sqlsum = string.Empty;
-            UI.Frm选择字段 frm = new UI.Frm选择字段();
+            Frm选择字段 frm = new Frm选择字段();
             frm.type = "N";
             // Offers only numeric HNZG fields, leaving out the units listed here.
             frm.Sqlwhere = " where 表名='HNZG' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";

@@ -310,7 +310,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // back to the default column list.
             this.sqlnone = string.Empty;
             this.sqlsum = string.Empty;
-            数据查询.Frm选择字段 form = new 数据查询.Frm选择字段();
+            Frm选择字段 form = new Frm选择字段();
             form.type = "N";
             // Key columns are excluded from the selectable fields.
             form.Sqlwhere = " where 表名='HNZS2' and 字段名 not in ('ND','HC101','HC102','HNZS201')";

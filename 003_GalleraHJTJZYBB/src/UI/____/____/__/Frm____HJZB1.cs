@@ -1,6 +1,7 @@
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 {
     using Gallera.HJTJ.ZYBB.DataBase.NB;
+    using UNITDataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.NB.UNITDataSetTableAdapters;
     using System;
     using System.ComponentModel;
     using System.Data;
