@@ -1,0 +1,63 @@
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
+using Xunit;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>
+    /// The check rules the entry forms rest on before saving, and the text-entry validators.
+    /// </summary>
+    public class SharedPiecesTests
+    {
+        // FrmHNZKe3 saves only after CheckAll: 1=2+3.
+        [Fact]
+        public void HNZKe3TotalMustEqualItsParts()
+        {
+            var check = new CheckHNZKe3 { HNZKe301 = "10", HNZKe302 = "4", HNZKe303 = "6" };
+            Assert.Equal("", check.CheckAll());
+            check.HNZKe303 = "7";
+            Assert.Equal("1=2+3，", check.CheckAll());
+        }
+
+        // FrmHNZJ4: enterprises with automatic monitoring (3) cannot exceed the enterprises (2).
+        [Fact]
+        public void HNZJ4MonitoredCannotExceedExisting()
+        {
+            var check = new CheckHNZJ4 { HNZJ401_1 = "10", HNZJ402_1 = "5", HNZJ403_1 = "5", HNZJ405_1 = "5", HNZJ406_1 = "5" };
+            Assert.Equal("", check.CheckAll());
+            check.HNZJ403_1 = "6";
+            Assert.Equal("2≥3(企业)，", check.CheckAll());
+        }
+
+        // FrmHJZPJ2 / 基表 FrmHNZPJ2: waste water 6 = 8 + 11 + 12 and 1 + 4 = 5 + 8 + 9 + 11.
+        [Fact]
+        public void HNZPJ2WasteWaterBalances()
+        {
+            var check = new CheckHNZPJ2 { HNZPJ2_201 = "5", HNZPJ2_206 = "10", HNZPJ2_208 = "2", HNZPJ2_211 = "3", HNZPJ2_212 = "5" };
+            Assert.Equal("", check.CheckAll());
+            check.HNZPJ2_212 = "4";
+            Assert.Equal("12=6-8-11(废水)，", check.CheckAll());
+            check.HNZPJ2_212 = "5";
+            check.HNZPJ2_201 = "6";
+            Assert.Equal("9=4-5-8-11+1(废水)，", check.CheckAll());
+        }
+
+        [Theory]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.IntOrNull, "+12", true)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.IntOrNull, "", true)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.IntOrNull, "-3", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.IntOrNull, "1.5", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.decimal2OrNull, "12.34", true)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.decimal2OrNull, "12.345", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.decimal2OrNull, "-1", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.decimal1OrNull, "3.", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.negativedecimal3OrNull, "-1.234", true)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.negativedecimal3OrNull, "-1.2345", false)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.negativedecimal4OrNull, "-1.2345", true)]
+        [InlineData(RegularExpressionRules.RegularExpressionRule.decimal5OrNull, "1,5", false)]
+        public void ValidatorsAcceptAndRefuse(RegularExpressionRules.RegularExpressionRule rule, string text, bool ok)
+        {
+            Assert.Equal(ok, RegularExpressionRules.validating(rule, text));
+        }
+    }
+}
