@@ -228,7 +228,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void btn_导出数据_Click(object sender, EventArgs e)
         {
             // The connection string must be set before the create and insert statements run.
-            Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.ConString = Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.ConString = Gallera.HJTJ.ZYBB.Program.NBGxConString;
             // These statements come from the adapter's most recent fill, so export reflects the
             // last query that was run.
             string creatstr = HNZB1TableAdapter.creatstr;
@@ -248,7 +248,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             }
             if (this.HNZB1DGV.RowCount!=0)
             {
-                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZB1 ", this.连接串select, this.连接串where, UI.Program.NBPath, "环年专办1表查询结果" + DateTime.Now.ToString( ).Replace(":", "-"));
+                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZB1 ", this.连接串select, this.连接串where, Program.NBPath, "环年专办1表查询结果" + DateTime.Now.ToString( ).Replace(":", "-"));
                 // The work table is dropped only after a non-empty export. When the grid is empty,
                 // the created table is left in place.
                 Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();

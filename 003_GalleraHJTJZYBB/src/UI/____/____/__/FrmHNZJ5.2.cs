@@ -1,6 +1,6 @@
 using System;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.DataBase;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 {

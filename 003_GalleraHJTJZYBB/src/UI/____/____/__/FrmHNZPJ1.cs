@@ -104,19 +104,19 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             ViewHNZPJ1_1TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter();
             // Every adapter is pointed at the same connection string before any query runs.
             // Leaving one out would make that adapter use its design-time connection.
-            ViewHNZPJ1_1TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            ViewHNZPJ1_1TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.Program.NBGxConString;
             ViewHNZPJ1BindingSource1_1 = new System.Windows.Forms.BindingSource();
             ViewHNZPJ1_2DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_2DataSet();
             ViewHNZPJ1_2TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_2DataSetTableAdapters.ViewHNZPJ1_2TableAdapter();
-            ViewHNZPJ1_2TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            ViewHNZPJ1_2TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.Program.NBGxConString;
             ViewHNZPJ1BindingSource1_2 = new System.Windows.Forms.BindingSource();
             HC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
             代码表DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet();
-            HC11TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            HC11TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.Program.NBGxConString;
             hC11BindingSource = new System.Windows.Forms.BindingSource();
             HNZB1DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZB1DataSet();
             HNZB1TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZB1DataSetTableAdapters.HNZB1TableAdapter();
-            HNZB1TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            HNZB1TableAdapter.Connection.ConnectionString = Gallera.HJTJ.ZYBB.Program.NBGxConString;
             hNZB1BindingSource = new System.Windows.Forms.BindingSource();
         }
         #endregion

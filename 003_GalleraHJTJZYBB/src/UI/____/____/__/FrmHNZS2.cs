@@ -29,11 +29,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             InitializeComponent();
             HC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
-            HC11TableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            HC11TableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.Program.NBGxConString;
             代码表DataSet = new HJTJ.ZYBB.DataBase.NB.代码表DataSet();
 
             UNITTableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.UNITDataSetTableAdapters.UNITTableAdapter();
-            UNITTableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            UNITTableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.Program.NBGxConString;
 
             HNZS2TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZS2DataSetTableAdapters.HNZS2TableAdapter();
             HNZS2DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZS2DataSet();
