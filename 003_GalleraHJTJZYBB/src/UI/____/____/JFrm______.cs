@@ -7,7 +7,7 @@ using Gallera.HJTJ.ZYBB.BusinessRules;
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
 {
     /// <summary>
-    /// 设置校验规则：勾选HERR中参与逻辑校验的规则（选中状态），保存时逐条写回。
+    /// 设置校验规则：勾选HERR中参与逻辑校验的规则（选中状态），确定时逐条写回。
     /// </summary>
     public partial class JFrm设置校验规则 : Form
     {
@@ -50,8 +50,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             }
         }
 
-        //保存：只写回选中状态改变了的规则
-        private void btn保存_Click(object sender, EventArgs e)
+        //确定：只写回选中状态改变了的规则，然后关闭
+        private void btn确定_Click(object sender, EventArgs e)
         {
             dataGridViewHERR.EndEdit();
             BindingContext[TbHERR].EndCurrentEdit();
@@ -64,7 +64,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                 }
             }
             TbHERR.AcceptChanges();
-            MessageBox.Show("校验规则保存成功！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            this.Close();
         }
 
         /// <summary>

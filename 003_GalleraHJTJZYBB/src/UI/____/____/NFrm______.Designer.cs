@@ -21,7 +21,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             this.panel1 = new System.Windows.Forms.Panel();
             this.btn全选 = new System.Windows.Forms.Button();
             this.btn全不选 = new System.Windows.Forms.Button();
-            this.btn保存 = new System.Windows.Forms.Button();
+            this.btn确定 = new System.Windows.Forms.Button();
             this.btn退出 = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewHERR)).BeginInit();
             this.panel1.SuspendLayout();
@@ -44,7 +44,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel1.Controls.Add(this.btn全选);
             this.panel1.Controls.Add(this.btn全不选);
-            this.panel1.Controls.Add(this.btn保存);
+            this.panel1.Controls.Add(this.btn确定);
             this.panel1.Controls.Add(this.btn退出);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel1.Location = new System.Drawing.Point(0, 520);
@@ -72,15 +72,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             this.btn全不选.UseVisualStyleBackColor = true;
             this.btn全不选.Click += new System.EventHandler(this.btn全不选_Click);
             // 
-            // btn保存
+            // btn确定
             // 
-            this.btn保存.Location = new System.Drawing.Point(600, 8);
-            this.btn保存.Name = "btn保存";
-            this.btn保存.Size = new System.Drawing.Size(75, 23);
-            this.btn保存.TabIndex = 2;
-            this.btn保存.Text = "保存";
-            this.btn保存.UseVisualStyleBackColor = true;
-            this.btn保存.Click += new System.EventHandler(this.btn保存_Click);
+            this.btn确定.Location = new System.Drawing.Point(600, 8);
+            this.btn确定.Name = "btn确定";
+            this.btn确定.Size = new System.Drawing.Size(75, 23);
+            this.btn确定.TabIndex = 2;
+            this.btn确定.Text = "确定";
+            this.btn确定.UseVisualStyleBackColor = true;
+            this.btn确定.Click += new System.EventHandler(this.btn确定_Click);
             // 
             // btn退出
             // 
@@ -115,7 +115,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Button btn全选;
         private System.Windows.Forms.Button btn全不选;
-        private System.Windows.Forms.Button btn保存;
+        private System.Windows.Forms.Button btn确定;
         private System.Windows.Forms.Button btn退出;
     }
 }
