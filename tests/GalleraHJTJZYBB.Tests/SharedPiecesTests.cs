@@ -1,14 +1,46 @@
+using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
+using Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
     /// <summary>
-    /// The check rules the entry forms rest on before saving, and the text-entry validators.
+    /// The field chooser of the query forms, the check rules the entry forms rest on before
+    /// saving, and the text-entry validators.
     /// </summary>
     public class SharedPiecesTests
     {
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        // FrmHJZB2's 选择字段: type "J" reads the quarterly UNIT table, the annual one has no HJZB2.
+        [Fact]
+        public void FieldChooserBuildsTheChosenColumnsFromTheUnitTableOfItsType()
+        {
+            TestDatabases.Use();
+            const string where = " where 表名='HJZB2' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
+            using (var chooser = new Frm选择字段 { type = "J", Sqlwhere = where })
+            {
+                chooser.Show();
+                ListBox all = Find<ListBox>(chooser, "listBoxAll");
+                all.SelectedValue = "HJZB202";
+                Find<Button>(chooser, "btn多条增加").PerformClick();
+                Assert.Equal(1, Find<ListBox>(chooser, "listBoxLocal").Items.Count);
+                Find<Button>(chooser, "btn确定").PerformClick();
+                Assert.Equal("HJZB202 as [来访人次()]", chooser.Sqlnone);
+                Assert.Equal("sum(HJZB202) as [来访人次()]", chooser.Sqlsum);
+            }
+            using (var chooser = new Frm选择字段 { type = "N", Sqlwhere = where })
+            {
+                chooser.Show();
+                Assert.Equal(0, Find<ListBox>(chooser, "listBoxAll").Items.Count);
+            }
+        }
+
         // FrmHNZKe3 saves only after CheckAll: 1=2+3.
         [Fact]
         public void HNZKe3TotalMustEqualItsParts()
