@@ -1,0 +1,81 @@
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.DataAccess;
+using Xunit;
+using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The shipped databases (DataBase/*.sql built into .mdb) read through the program's code-table readers.</summary>
+    public class CodeTableTests
+    {
+        [Fact]
+        public void AreaGivesTheReportYearQuarterAndOwnUnitFromTheCodeTables()
+        {
+            TestDatabases.Use();
+            Area area = new Area();
+            Assert.Equal(2010, area.GetYear());
+            Assert.Equal(new[] { "2010", "4", "110000", "北京市" }, (string[])area.GetQuarter());
+            Assert.Equal("110000", area.GetHC101());
+            Assert.Equal("北京市", area.GetHC102());
+        }
+
+        [Fact]
+        public void FirstLoginStepsConvertTheShippedDatabases()
+        {
+            // LoginForm's order; UpdateTable reads the templates beside the program's bin, which the
+            // test host has not.
+            TestDatabases.Use();
+            NInitialTable n = new NInitialTable();
+            Assert.Equal(0, NB.VersionDataSet.QueryTable("HNZPJ1_1"));
+            n.CreateTable();
+            Assert.Null(NB.VersionDataSet.QueryVersion());
+            n.AddField();
+            n.AlterTable();
+            NB.ConvertoExcel.ConString = Program.NBGxConString;
+            DataTable t = NB.ConvertoExcel.InsertTable("select HNZP1_108, HNZKong123, HNZPJ2_103 from HNZP1_1, HNZKong1, HNZPJ2_1");
+            Assert.Equal(new[] { typeof(double), typeof(double), typeof(string) },
+                new[] { t.Columns[0].DataType, t.Columns[1].DataType, t.Columns[2].DataType });
+            Assert.Equal(0, System.Convert.ToInt32(NB.VersionDataSet.QueryCount("ViewHNZPJ2", "").Rows[0][0]));
+
+            new JInitialTable().AlterTable();
+            NB.ConvertoExcel.ConString = Program.JBGxConString;
+            t = NB.ConvertoExcel.InsertTable("select HJZP102, HJZP303 from HJZP1, HJZP3");
+            Assert.Equal(new[] { typeof(double), typeof(decimal) }, new[] { t.Columns[0].DataType, t.Columns[1].DataType });
+        }
+
+        [Fact]
+        public void UnitTreeGroupsEachCitysCountiesUnderIt()
+        {
+            TestDatabases.Use();
+            NB.代码表DataSet ds = new NB.代码表DataSet();
+            NB.代码表DataSetTableAdapters.HC11TableAdapter adapter = new NB.代码表DataSetTableAdapters.HC11TableAdapter();
+            adapter.Connection.ConnectionString = Program.NBGxConString;
+            adapter.Fill(ds.HC11);
+            using (TreeView tree = new TreeView())
+            {
+                TreeViewRules.Fill("110000", tree, ds.HC11);
+                TreeNode province = Assert.Single(tree.Nodes.Cast<TreeNode>());
+                Assert.Equal("北京市本级", province.Text);
+                Assert.Equal(new[] { "110100", "110200" }, province.Nodes.Cast<TreeNode>().Select(c => (string)c.Tag));
+                Assert.Equal("110228", province.Nodes[1].Nodes[0].Tag);
+            }
+        }
+
+        [Fact]
+        public void FieldChooserListsOnlyTheSummableFieldsOfATable()
+        {
+            TestDatabases.Use();
+            JB.UNITDataSetTableAdapters.UNITTableAdapter adapter = new JB.UNITDataSetTableAdapters.UNITTableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+            // FrmHJZB1's filter
+            DataTable t = adapter.Fill(" where 表名='HJZB1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')");
+            string[] fields = t.Rows.Cast<DataRow>().Select(r => (string)r["字段名"]).ToArray();
+            Assert.Equal(63, fields.Length);
+            Assert.All(fields, f => Assert.StartsWith("HJZB1", f));
+        }
+    }
+}
