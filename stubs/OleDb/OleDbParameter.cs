@@ -80,7 +80,10 @@ namespace System.Data.OleDb
             {
                 switch (_oleDbType)
                 {
+                    case OleDbType.SmallInt: return DbType.Int16;
                     case OleDbType.Integer: return DbType.Int32;
+                    case OleDbType.Single: return DbType.Single;
+                    case OleDbType.Date: return DbType.DateTime;
                     case OleDbType.Decimal:
                     case OleDbType.Numeric: return DbType.Decimal;
                     default: return DbType.String;
