@@ -1,6 +1,11 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
+using Xunit;
+
+// Use() repoints the program's static paths (and the libraries' static connection strings follow them),
+// so the test classes run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
