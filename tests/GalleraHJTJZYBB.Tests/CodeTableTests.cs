@@ -13,14 +13,17 @@ namespace Gallera.HJTJ.ZYBB.Tests
     public class CodeTableTests
     {
         [Fact]
-        public void AreaGivesTheReportYearQuarterAndOwnUnitFromTheCodeTables()
+        public void AreaRulesGiveTheReportYearQuarterAndOwnUnitFromTheCodeTables()
         {
             TestDatabases.Use();
-            Area area = new Area();
-            Assert.Equal(2010, area.GetYear());
-            Assert.Equal(new[] { "2010", "4", "110000", "北京市" }, (string[])area.GetQuarter());
-            Assert.Equal("110000", area.GetHC101());
-            Assert.Equal("北京市", area.GetHC102());
+            Assert.Equal(new object[] { 2010, "110000", "北京市" }, new object[] { NAreaRules.ND, NAreaRules.HC101, NAreaRules.HC102 });
+            Assert.Equal(new object[] { 2010, 4, "110000", "北京市" }, new object[] { JAreaRules.ND, JAreaRules.JD, JAreaRules.HC101, JAreaRules.HC102 });
+
+            // the logic check's unit list: the province and its cities
+            NB.代码表DataSetTableAdapters.HC11TableAdapter adapter = new NB.代码表DataSetTableAdapters.HC11TableAdapter();
+            adapter.Connection.ConnectionString = Program.NBGxConString;
+            DataTable units = adapter.FillUnite(NAreaRules.GetConditon_HC101查询(NAreaRules.HC101));
+            Assert.Equal(new[] { "110000", "110100", "110200" }, units.Rows.Cast<DataRow>().Select(r => (string)r["hc101"]));
         }
 
         [Fact]
