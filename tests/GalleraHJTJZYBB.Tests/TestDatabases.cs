@@ -3,8 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Xunit;
 
-// Use() repoints the program's static paths (and the libraries' static connection strings follow them),
-// so the test classes run one after another.
+// The program keeps its database paths and connection strings in static members: one test at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Gallera.HJTJ.ZYBB.Tests
