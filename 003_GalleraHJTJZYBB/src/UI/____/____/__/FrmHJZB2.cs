@@ -11,7 +11,9 @@ using Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
+#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报;
+#endif
 
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 {
@@ -411,6 +413,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
             // The full name is needed because the data-entry form has the same class name as this
             // form.
+#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB2 frm录入表HJZB2 = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB2();
             // CurrentCell must not be null. The grid must also have the 年度, 单位代码 and 季度 columns,
             // which the raw-table query supplies.
@@ -420,6 +423,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             frm录入表HJZB2.HJZB2State = "单记录显示";
             frm录入表HJZB2.MdiParent = this.ParentForm;
             frm录入表HJZB2.Show();
+#endif
         }
 
         private void btn_导出数据_Click(object sender, EventArgs e)

@@ -124,6 +124,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
     /// </summary>
     private void btn_单记录显示_Click(object sender, EventArgs e)
     {
+#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
       Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZJ1 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZJ1();
       // Reads the current row, so the grid must expose columns named 年度, 单位代码 and 季度. CurrentCell
       // must not be null.
@@ -136,6 +137,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
       // Attaching to the same MDI parent keeps the entry form inside the main window.
       frm.MdiParent = this.ParentForm;//this.ParentForm确定了父窗口之后再打开数据录入窗口则不会出现访问被禁止得窗体/
       frm.Show();
+#endif
       
     }
 

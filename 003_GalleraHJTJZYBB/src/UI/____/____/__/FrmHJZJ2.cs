@@ -12,6 +12,7 @@ using Gallera.HJTJ.ZYBB.DataBase.JB.HJZJ2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
+using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
     #endregion
     
     public partial class FrmHJZJ2 : Form
@@ -405,6 +406,7 @@ using Gallera.HJTJ.ZYBB.DataBase.NB;
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
+#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
             数据管理.数据录入.季报.FrmHJZJ2 m_HJZJ2Input = new 数据管理.数据录入.季报.FrmHJZJ2();
             // The grid must expose "年度", "单位代码" and "季度" columns, and a current cell must exist.
             // Otherwise these lines throw.
@@ -414,6 +416,7 @@ using Gallera.HJTJ.ZYBB.DataBase.NB;
             m_HJZJ2Input.HJZJ2State = "单记录显示";
             m_HJZJ2Input.MdiParent = this.ParentForm;
             m_HJZJ2Input.Show();
+#endif
         }
         /// <summary>
         /// Wired to Click rather than CheckedChanged, so choosing a summary level runs the query
