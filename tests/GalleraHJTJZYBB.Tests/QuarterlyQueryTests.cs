@@ -1,0 +1,136 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.UI.主界面;
+using Mono.Data.Sqlite;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The quarterly queries (数据查询.专表查询.季报), opened from JMdiForm's menu on a copy of the quarterly database.</summary>
+    public class QuarterlyQueryTests
+    {
+        static void Execute(string sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + Program.JBPath))
+            {
+                c.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static Form Open(JMdiForm mdi, ToolStripMenuItem item)
+        {
+            mdi.Show();
+            item.PerformClick();
+            Application.DoEvents();
+            return mdi.MdiChildren.Last();
+        }
+
+        static DataTable Grid(Form f, string name)
+        {
+            return (DataTable)Get<DataGridView>(f, name).DataSource;
+        }
+
+        static void Select(Form f, string hc101)
+        {
+            TreeView tree = Get<TreeView>(f, "treeViewHC11");
+            tree.SelectedNode = Flatten(tree.Nodes).First(n => n.Tag.ToString() == hc101);
+        }
+
+        static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in Flatten(n.Nodes)) yield return c;
+            }
+        }
+
+        /// <summary>While a modal dialog runs, types <paramref name="file"/> into the save dialog and confirms it, then closes the message box.</summary>
+        static Timer AnswerDialogs(string file)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal) continue;
+                    ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        name.Text = file;
+                        Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            t.Start();
+            return t;
+        }
+
+        static System.Collections.Generic.IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Controls(x)) yield return y;
+            }
+        }
+
+        [Fact]
+        public void HJZB1QueryShowsRawRowsLevelSumsNothingForAnEmptyUnitAndExports()
+        {
+            string dir = TestDatabases.Use();
+            // two counties of 110100, quarters 3 and 4 of the report year 2010 (JAreaRules: 2010, 4, 110000)
+            Execute("INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1) VALUES (2010, '110101', '东城区', 4, 5), (2010, '110102', '西城区', 4, 7), (2010, '110101', '东城区', 3, 100), (2010, '110102', '西城区', 3, 200)");
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HJZB1ToolStripMenuItem);
+                Assert.Equal("Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报.FrmHJZB1", q.GetType().FullName);
+
+                // the province's level sum (地市, checked for 110000): the total, the province itself, each city
+                DataTable sums = Grid(q, "dataGridViewHJZB1");
+                Assert.Equal(12m, Convert.ToDecimal(sums.Rows[0]["来信合计"]));
+                Assert.Equal("合计", sums.Rows[0]["单位名称"]);
+                Assert.Contains(sums.Rows.Cast<DataRow>(), r => (string)r["单位名称"] == "市辖区" && Convert.ToDecimal(r["来信合计"]) == 12m);
+
+                // raw rows of quarter 3
+                Get<ComboBox>(q, "jDComboBox").SelectedValue = "3";
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                DataTable raw = Grid(q, "dataGridViewHJZB1");
+                Assert.Equal(new[] { 100m, 200m }, raw.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["来信合计"])));
+
+                // export what the raw query shows and read the sheet back
+                string xls = Path.Combine(dir, "HJZB1.xls");
+                Timer t = AnswerDialogs(xls);
+                try { Get<Button>(q, "btn_导出数据").PerformClick(); }
+                finally { t.Stop(); }
+                using (FileStream s = File.OpenRead(xls))
+                {
+                    HSSFWorkbook book = new HSSFWorkbook(s);
+                    NPOI.SS.UserModel.ISheet sheet = book.GetSheetAt(0);
+                    Assert.Equal("来信合计", sheet.GetRow(0).Cells.Select(c => c.ToString()).First(v => v == "来信合计"));
+                    Assert.Equal(3, sheet.PhysicalNumberOfRows);
+                }
+
+                // a unit with no rows
+                Select(q, "110200");
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(0, Grid(q, "dataGridViewHJZB1").Rows.Count);
+                Assert.False(Get<Button>(q, "btn_导出数据").Enabled);
+            }
+        }
+    }
+}
