@@ -132,5 +132,30 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.False(Get<Button>(q, "btn_导出数据").Enabled);
             }
         }
+
+        [Fact]
+        public void HJZPJ1_1QueryShowsTheCheckedLevelsRowsOfOneQuarter()
+        {
+            TestDatabases.Use();
+            // the province and one county, quarters 3 and 4; the view joins the three parts of the base table
+            foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
+                Execute("INSERT INTO " + t + " (ND, JD, HC101, HNZPJ101) VALUES (2010, 4, '110000', 'P1'), (2010, 3, '110000', 'P2'), (2010, 4, '110101', 'P3'), (2010, 3, '110101', 'P4')");
+            Execute("UPDATE HNZPJ1_1 SET HC102 = '北京市', HNZPJ102 = '项目' || HNZPJ101");
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HJZPJ1_1ToolStripMenuItem);
+                Assert.Equal("Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报.FrmHJZPJ1_1", q.GetType().FullName);
+
+                // on opening: the province level of the report quarter 4
+                Assert.Equal(new[] { "P1" }, Grid(q, "HNZR2DGv").Rows.Cast<DataRow>().Select(r => (string)r["项目代码"]));
+
+                // the counties of quarter 3
+                Get<CheckBox>(q, "checkBox省级").Checked = false;
+                Get<CheckBox>(q, "checkBox区县").Checked = true;
+                Get<NumericUpDown>(q, "mnuJD").Value = 3;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(new[] { "P4" }, Grid(q, "HNZR2DGv").Rows.Cast<DataRow>().Select(r => (string)r["项目代码"]));
+            }
+        }
     }
 }
