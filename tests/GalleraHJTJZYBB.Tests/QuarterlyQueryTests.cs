@@ -157,5 +157,28 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal(new[] { "P4" }, Grid(q, "HNZR2DGv").Rows.Cast<DataRow>().Select(r => (string)r["项目代码"]));
             }
         }
+
+        [Fact]
+        public void EveryQuarterlyQueryOpensFromTheMenuAndShowsTheReportQuarter()
+        {
+            TestDatabases.Use();
+            Execute("INSERT INTO HJZB2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            Execute("INSERT INTO HJZJ1 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            Execute("INSERT INTO HJZJ2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            foreach (string t in new[] { "HJZP1", "HJZP2", "HJZP3" })
+                Execute("INSERT INTO " + t + " (ND, HC101, HC102, JD, HC201) VALUES (2010, '110000', '北京市', 4, '1')");
+            foreach (string t in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                Execute("INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P1')");
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                foreach (ToolStripMenuItem item in new[] { mdi.查询HJZB2ToolStripMenuItem, mdi.查询HJZJ1ToolStripMenuItem, mdi.查询HJZJ2ToolStripMenuItem, mdi.查询HJZP1ToolStripMenuItem, mdi.查询HJZP2ToolStripMenuItem, mdi.查询HJZP3ToolStripMenuItem, mdi.查询HJZPJ2ToolStripMenuItem })
+                {
+                    Form q = Open(mdi, item);
+                    Assert.Same(mdi, q.MdiParent);
+                    DataGridView grid = Controls(q).OfType<DataGridView>().Single();
+                    Assert.True(grid.Rows.Cast<DataGridViewRow>().Any(r => !r.IsNewRow), q.GetType().Name);
+                }
+            }
+        }
     }
 }
