@@ -120,7 +120,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 {
                     HSSFWorkbook book = new HSSFWorkbook(s);
                     NPOI.SS.UserModel.ISheet sheet = book.GetSheetAt(0);
-                    Assert.Equal("来信合计", sheet.GetRow(0).Cells.Select(c => c.ToString()).First(v => v == "来信合计"));
+                    Assert.Contains("来信合计", sheet.GetRow(0).Cells.Select(c => c.ToString()));
                     Assert.Equal(3, sheet.PhysicalNumberOfRows);
                 }
 
@@ -178,6 +178,37 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     DataGridView grid = Controls(q).OfType<DataGridView>().Single();
                     Assert.True(grid.Rows.Cast<DataGridViewRow>().Any(r => !r.IsNewRow), q.GetType().Name);
                 }
+            }
+        }
+
+        [Fact]
+        public void HJZB1QueryShowsTheFieldsChosenInTheFieldChooser()
+        {
+            TestDatabases.Use();
+            Execute("INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1, HJZB101_3) VALUES (2010, '110101', '东城区', 4, 5, 1), (2010, '110102', '西城区', 4, 7, 1)");
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HJZB1ToolStripMenuItem);
+                // in the chooser: add the first field (合计) for the default channel (来信) and confirm
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += delegate
+                {
+                    Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段HJZB1");
+                    if (chooser == null) return;
+                    t.Stop();
+                    Get<ListBox>(chooser, "listBoxAll").SelectedIndex = 0;
+                    Get<Button>(chooser, "btn多条增加").PerformClick();
+                    Get<Button>(chooser, "btn确定").PerformClick();
+                };
+                t.Start();
+                Get<Button>(q, "btn选择字段").PerformClick();
+                t.Stop();
+                Get<Button>(q, "btn_查询").PerformClick();
+
+                DataTable sums = Grid(q, "dataGridViewHJZB1");
+                DataColumn chosen = sums.Columns.Cast<DataColumn>().Single(c => c.ColumnName.StartsWith("来信：合计"));
+                Assert.Equal(12m, Convert.ToDecimal(sums.Rows[0][chosen]));
+                Assert.DoesNotContain(sums.Columns.Cast<DataColumn>(), c => c.ColumnName == "电话合计");
             }
         }
     }
