@@ -6,6 +6,7 @@ using System.Data.OleDb;
 using Gallera.HJTJ.ZYBB.DataAccess;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 
+using Gallera.HJTJ.ZYBB.DataBase.NB;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters;
 
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataBase;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 using Gallera.HJTJ.ZYBB.Message;
 
 namespace Gallera.HJTJ.ZYBB.DataAccess
