@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.DataAccess;
 
 namespace Gallera.HJTJ.ZYBB.UI.主界面
 {
@@ -17,6 +20,40 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             //登录窗体只是隐藏,关闭主界面即退出系统
             Application.Exit();
+        }
+
+        private void 基表导出ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "数据文件(*.mdb)|*.mdb";
+            if (sfd.ShowDialog() == DialogResult.OK)
+                基表导出(sfd.FileName);
+        }
+
+        /// <summary>
+        /// 导出本单位及下级本季度的基表到所选文件：文件从空的导出模板库复制，导出后删去未选的表
+        /// </summary>
+        internal static void 基表导出(string path)
+        {
+            File.Copy(Program.JBPath.Replace("专业季报数据库.mdb", "专业季报数据库导出模板.mdb"), path, true);
+            JBNDataExport export = new JBNDataExport();
+            export.FullPath = path;
+            export.tableChoosedZ = JBNDataExport.ExportTable.全选;
+            export.HC101 = JAreaRules.HC101;
+            export.HC102 = JAreaRules.HC102;
+            export.ND = JAreaRules.ND.ToString();
+            export.JD = JAreaRules.JD.ToString();
+            export.Export();
+        }
+
+        private void 数据库备份ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            JDataBackUp.UnZipBackUp();
+        }
+
+        private void 数据库压缩备份ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            JDataBackUp.ZipBackUp();
         }
     }
 }

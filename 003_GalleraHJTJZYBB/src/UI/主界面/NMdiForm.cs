@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.DataAccess;
 
 namespace Gallera.HJTJ.ZYBB.UI.主界面
 {
@@ -17,6 +20,86 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             //登录窗体只是隐藏,关闭主界面即退出系统
             Application.Exit();
+        }
+
+        private void 年报导入ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "数据文件(*.mdb;*.zip)|*.mdb;*.zip";
+            if (ofd.ShowDialog() == DialogResult.OK)
+                年报导入(ofd.FileName);
+        }
+
+        /// <summary>
+        /// 导入所选文件中本单位及下级本年度的年报数据（全选）；.zip 先解压，导入后删去解压的文件
+        /// </summary>
+        internal static void 年报导入(string path)
+        {
+            NDataImport import = new NDataImport();
+            import.FullPath = path;
+            import.modeChoosed = path.EndsWith(".zip", StringComparison.OrdinalIgnoreCase) ? NDataImport.ImportMode.压缩 : NDataImport.ImportMode.非压缩;
+            if (import.modeChoosed == NDataImport.ImportMode.压缩) import.GetFullPath();
+            import.tableChoosed = NDataImport.ImportTable.全选;
+            import.HC101 = NAreaRules.HC101;
+            import.HC102 = NAreaRules.HC102;
+            import.ND = NAreaRules.ND.ToString();
+            import.Import();
+            if (import.modeChoosed == NDataImport.ImportMode.压缩) import.DeletePath();
+        }
+
+        private void 基表导入ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.Filter = "数据文件(*.mdb;*.zip)|*.mdb;*.zip";
+            if (ofd.ShowDialog() == DialogResult.OK)
+                基表导入(ofd.FileName);
+        }
+
+        internal static void 基表导入(string path)
+        {
+            BDataImport import = new BDataImport();
+            import.FullPath = path;
+            import.modeChoosed = path.EndsWith(".zip", StringComparison.OrdinalIgnoreCase) ? BDataImport.ImportMode.压缩 : BDataImport.ImportMode.非压缩;
+            if (import.modeChoosed == BDataImport.ImportMode.压缩) import.GetFullPath();
+            import.tableChoosedZ = BDataImport.ImportTable.全选;
+            import.HC101 = NAreaRules.HC101;
+            import.HC102 = NAreaRules.HC102;
+            import.ND = NAreaRules.ND.ToString();
+            import.Import();
+            if (import.modeChoosed == BDataImport.ImportMode.压缩) import.DeletePath();
+        }
+
+        private void 基表导出ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.Filter = "数据文件(*.mdb)|*.mdb";
+            if (sfd.ShowDialog() == DialogResult.OK)
+                基表导出(sfd.FileName);
+        }
+
+        /// <summary>
+        /// 导出本单位及下级本年度的基表到所选文件：文件从空的导出模板库复制，导出后删去未选的表
+        /// </summary>
+        internal static void 基表导出(string path)
+        {
+            File.Copy(Program.NBPath.Replace("专业年报数据库.mdb", "专业年报数据库导出模板.mdb"), path, true);
+            BNDataExport export = new BNDataExport();
+            export.FullPath = path;
+            export.tableChoosedZ = BNDataExport.ExportTable.全选;
+            export.HC101 = NAreaRules.HC101;
+            export.HC102 = NAreaRules.HC102;
+            export.ND = NAreaRules.ND.ToString();
+            export.Export();
+        }
+
+        private void 数据库备份ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            NDataBackUp.UnZipBackUp();
+        }
+
+        private void 数据库压缩备份ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            NDataBackUp.ZipBackUp();
         }
     }
 }
