@@ -109,7 +109,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT  FROM HNZX";
+            this._commandCollection[0].CommandText = "SELECT * FROM HNZX";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -130,7 +130,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
         }
         
         public int Fill(HNZXDataSet.HNZXDataTable dataTable, string WhereClause) {
-            string sqlStr = "SELECT  FROM HNZX " + WhereClause;
+            string sqlStr = "SELECT * FROM HNZX " + WhereClause;
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -142,7 +142,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
         
         public global::System.Data.DataTable Fill(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            string sqlStr = "SELECT  FROM HNZX " + WhereClause;
+            string sqlStr = "SELECT * FROM HNZX " + WhereClause;
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.Fill(dataTable);
