@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.Message;
 
 namespace Gallera.HJTJ.ZYBB.UI.主界面
 {
@@ -11,6 +12,11 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         public JMdiForm()
         {
             InitializeComponent();
+        }
+
+        private void JMdiForm_Load(object sender, EventArgs e)
+        {
+            new StatusBarMessage(this).InitNDJDHC102();
         }
 
         private void JMdiForm_FormClosed(object sender, FormClosedEventArgs e)

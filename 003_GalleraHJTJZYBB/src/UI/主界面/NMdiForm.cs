@@ -1,5 +1,6 @@
 using System;
 using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.Message;
 
 namespace Gallera.HJTJ.ZYBB.UI.主界面
 {
@@ -11,6 +12,11 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         public NMdiForm()
         {
             InitializeComponent();
+        }
+
+        private void NMdiForm_Load(object sender, EventArgs e)
+        {
+            new StatusBarMessage(this).InitNDHC102();
         }
 
         private void NMdiForm_FormClosed(object sender, FormClosedEventArgs e)
