@@ -3,6 +3,7 @@ using System.IO;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataAccess;
+using Gallera.HJTJ.ZYBB.Message;
 
 namespace Gallera.HJTJ.ZYBB.UI.主界面
 {
@@ -14,6 +15,11 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         public NMdiForm()
         {
             InitializeComponent();
+        }
+
+        private void NMdiForm_Load(object sender, EventArgs e)
+        {
+            new StatusBarMessage(this).InitNDHC102();
         }
 
         private void NMdiForm_FormClosed(object sender, FormClosedEventArgs e)
