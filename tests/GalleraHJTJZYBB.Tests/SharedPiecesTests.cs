@@ -1,7 +1,10 @@
+using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 using Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报;
+using Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -39,6 +42,23 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 chooser.Show();
                 Assert.Equal(0, Find<ListBox>(chooser, "listBoxAll").Items.Count);
             }
+        }
+
+        // NFrm逻辑校验 runs the rules DataCheck.GetErrTable(表名, "true") returns; the settings window picks them.
+        [Fact]
+        public void RuleSettingsTurnARuleOffForTheLogicCheck()
+        {
+            TestDatabases.Use();
+            using (var settings = new NFrm设置校验规则())
+            {
+                settings.Show();
+                var rules = (DataTable)Find<DataGridView>(settings, "dataGridViewHERR").DataSource;
+                rules.Select("表名='HNZB1' and 序号=1")[0]["选中状态"] = false;
+                Find<Button>(settings, "btn确定").PerformClick();
+            }
+            DataTable active = DataCheck.GetErrTable("HNZB1", "true");
+            Assert.Equal(new[] { "2" }, active.Select().Select(r => r["序号"].ToString()).ToArray());
+            Assert.Equal(1, DataCheck.GetErrTable("HNZB1", "false").Rows.Count);
         }
 
         // FrmHNZKe3 saves only after CheckAll: 1=2+3.
