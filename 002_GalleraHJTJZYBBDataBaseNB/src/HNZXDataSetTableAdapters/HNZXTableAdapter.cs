@@ -191,7 +191,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
             this._commandCollection = new global::System.Data.OleDb.OleDbCommand[1];
             this._commandCollection[0] = new global::System.Data.OleDb.OleDbCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT  FROM HNZX";
+            this._commandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08, HNZX09, HNZX10, HNZX11, HNZX12, HNZX13, HNZX14, HNZX15, HNZX16, HNZX17, HNZX18, HNZX19, HNZX20, HNZX21, HNZX22, HNZX23, HNZX24 FROM HNZX";
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
@@ -212,7 +212,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
         }
         
         public int Fill(HNZXDataSet.HNZXDataTable dataTable, string WhereClause) {
-            string sqlStr = "SELECT  FROM HNZX " + WhereClause;
+            string sqlStr = "SELECT ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08, HNZX09, HNZX10, HNZX11, HNZX12, HNZX13, HNZX14, HNZX15, HNZX16, HNZX17, HNZX18, HNZX19, HNZX20, HNZX21, HNZX22, HNZX23, HNZX24 FROM HNZX " + WhereClause;
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -224,7 +224,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters {
         
         public global::System.Data.DataTable Fill(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            string sqlStr = "SELECT  FROM HNZX " + WhereClause;
+            string sqlStr = "SELECT ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08, HNZX09, HNZX10, HNZX11, HNZX12, HNZX13, HNZX14, HNZX15, HNZX16, HNZX17, HNZX18, HNZX19, HNZX20, HNZX21, HNZX22, HNZX23, HNZX24 FROM HNZX " + WhereClause;
             this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.Fill(dataTable);
