@@ -11,11 +11,11 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
     internal class DataSummary
     {
         private ViewHNZPJ1_1DataSet ViewHNZPJ1_1DataSet = null;
-        private ViewHNZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter ViewHNZPJ1_1TableAdapter = null;
+        private DataBase.NB.ViewHNZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter ViewHNZPJ1_1TableAdapter = null;
         private ViewHNZPJ1_2DataSet ViewHNZPJ1_2DataSet = null;
-        private ViewHNZPJ1_2DataSetTableAdapters.ViewHNZPJ1_2TableAdapter ViewHNZPJ1_2TableAdapter = null;
+        private DataBase.NB.ViewHNZPJ1_2DataSetTableAdapters.ViewHNZPJ1_2TableAdapter ViewHNZPJ1_2TableAdapter = null;
         private ViewHNZPJ2ataSet ViewHNZPJ2ataSet = null;
-        private ViewHNZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter ViewHNZPJ2TableAdapter = null;
+        private DataBase.NB.ViewHNZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter ViewHNZPJ2TableAdapter = null;
 
         private DataBase.JB.ViewHJZPJ1_1DataSet ViewHJZPJ1_1DataSet = null;
         private DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter ViewHJZPJ1_1TableAdapter = null;
