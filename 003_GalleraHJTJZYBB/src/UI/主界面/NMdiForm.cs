@@ -18,5 +18,44 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             //登录窗体只是隐藏,关闭主界面即退出系统
             Application.Exit();
         }
+
+        private void 年报数据删除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据删除.NFrm数据删除 frm = new UI.数据管理.数据删除.NFrm数据删除();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 基表数据删除ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            //当前地区、年度的全部基表数据
+            DataAccess.BDataDelete bDataDelete = new DataAccess.BDataDelete();
+            bDataDelete.HC101 = BusinessRules.NAreaRules.HC101;
+            bDataDelete.HC102 = BusinessRules.NAreaRules.HC102;
+            bDataDelete.ND = BusinessRules.NAreaRules.ND.ToString();
+            BusinessRules.NAreaRules.modeDelChoosed = DataAccess.NDataDelete.DeleteMode.全部;
+            bDataDelete.tableChoosed = DataAccess.BDataDelete.DeleteTable.全选;
+            bDataDelete.Delete();
+        }
+
+        private void 数据汇总ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            //当前地区、年度的基表汇总到环评综表
+            DataAccess.DataSummary dataSummary = new DataAccess.DataSummary();
+            dataSummary.HC101 = BusinessRules.NAreaRules.HC101;
+            dataSummary.ND = BusinessRules.NAreaRules.ND.ToString();
+            foreach (DataAccess.DataSummary.SummaryTable table in new DataAccess.DataSummary.SummaryTable[] { DataAccess.DataSummary.SummaryTable.HNZP1_1, DataAccess.DataSummary.SummaryTable.HNZP1_2, DataAccess.DataSummary.SummaryTable.HNZP2 })
+            {
+                dataSummary.tableChoosed = table;
+                dataSummary.Execute();
+            }
+        }
+
+        private void 数据上报情况ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据上报情况.NFrm数据上报情况 frm = new UI.数据管理.数据上报情况.NFrm数据上报情况();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }
