@@ -25,7 +25,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 dir.Create();
                 // Replacing "bin" turns the startup folder into the DataBase folder; any other
                 // "bin" in the path is replaced too.
-                FileInfo file = new FileInfo(Application.StartupPath.Replace("bin", "DataBase\\专业季报数据库.mdb"));
+                FileInfo file = new FileInfo(Program.JBPath);
                 string strNewPath = dir.FullName + "\\专业季报数据库.mdb";
                 // Throws if the target folder already contains this file.
                 file.CopyTo(strNewPath);
@@ -48,7 +48,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             {
                 string strPath = sfd.FileName.ToString();
                 string[] files = new string[2];
-                files[0] = Application.StartupPath.Replace("bin", "DataBase\\专业季报数据库.mdb");
+                files[0] = Program.JBPath;
                 // The archive is written beside the chosen name with ".zip" added.
                 files[1] = strPath + ".zip";
                 DataBaseZip dbzip = new DataBaseZip();

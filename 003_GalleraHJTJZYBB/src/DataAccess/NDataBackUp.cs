@@ -28,7 +28,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 dir.Create();
                 // The database path is derived by replacing "bin" in the startup folder, so every
                 // "bin" in that path is replaced, not just the last folder.
-                FileInfo file = new FileInfo(Application.StartupPath.Replace("bin", "DataBase\\专业年报数据库.mdb"));
+                FileInfo file = new FileInfo(Program.NBPath);
                 string strNewPath = dir.FullName + "\\专业年报数据库.mdb";
                 // CopyTo without overwrite throws if the folder already holds this file.
                 file.CopyTo(strNewPath);
@@ -53,7 +53,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 string[] files = new string[2];
                 // Index 0 is the source file and index 1 the archive path; the chosen name gets
                 // ".zip" appended.
-                files[0] = Application.StartupPath.Replace("bin", "DataBase\\专业年报数据库.mdb");
+                files[0] = Program.NBPath;
                 files[1] = strPath + ".zip";
                 DataBaseZip dbzip = new DataBaseZip();
                 dbzip.ZipFile(files, "专业年报数据库.mdb");
