@@ -29,11 +29,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             InitializeComponent();
             HC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
-            HC11TableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            HC11TableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.Program.NBGxConString;
             代码表DataSet = new HJTJ.ZYBB.DataBase.NB.代码表DataSet();
 
             UNITTableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.UNITDataSetTableAdapters.UNITTableAdapter();
-            UNITTableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.UI.Program.NBGxConString;
+            UNITTableAdapter.Connection.ConnectionString = global::Gallera.HJTJ.ZYBB.Program.NBGxConString;
 
             HNZS2TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZS2DataSetTableAdapters.HNZS2TableAdapter();
             HNZS2DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.HNZS2DataSet();
@@ -310,7 +310,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // back to the default column list.
             this.sqlnone = string.Empty;
             this.sqlsum = string.Empty;
-            数据查询.Frm选择字段 form = new 数据查询.Frm选择字段();
+            Frm选择字段 form = new Frm选择字段();
             form.type = "N";
             // Key columns are excluded from the selectable fields.
             form.Sqlwhere = " where 表名='HNZS2' and 字段名 not in ('ND','HC101','HC102','HNZS201')";
