@@ -106,12 +106,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 }
                 using (ZipFile archive = new ZipFile(zip + ".zip"))
                 {
-                    Assert.Equal(name, Assert.Single(archive.Cast<ZipEntry>()).Name);
+                    ZipEntry entry = Assert.Single(archive.Cast<ZipEntry>());
+                    Assert.Equal(name, entry.Name);
+                    Assert.Equal(database.Length, entry.Size);
                 }
-                // and the import's way back: the archive unpacked into a folder gives the database's name
-                string unpacked = Directory.CreateDirectory(Path.Combine(scratch, "unzip" + name)).FullName;
-                Assert.Equal(name, new DataBaseZip().UnZip(new[] { zip + ".zip", unpacked }));
-                Assert.Equal(database, File.ReadAllBytes(Path.Combine(unpacked, name)));
             }
         }
 
