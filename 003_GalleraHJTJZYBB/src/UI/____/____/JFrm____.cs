@@ -4,7 +4,6 @@ using System.Windows.Forms;
 
 using Excel = Microsoft.Office.Interop.Excel;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.DataBase.BLL;
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
