@@ -237,5 +237,15 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 原表输出年报ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new UI.报表输出.原表输出.年报.FrmReportPrint().ShowDialog(this);
+        }
+
+        private void 原表输出基表ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            new UI.报表输出.原表输出.基表.FrmReportPrint().ShowDialog(this);
+        }
     }
 }

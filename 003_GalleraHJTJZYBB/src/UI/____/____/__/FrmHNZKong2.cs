@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
+using HNZKong2DataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.NB.HNZKong2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 
 namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.Entity.ValueObject;
 
 using Microsoft.Reporting.WinForms;
 

@@ -3,6 +3,9 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
     using Gallera.HJTJ.ZYBB.BusinessRules;
     using Gallera.HJTJ.ZYBB.DataAccess;
     using Gallera.HJTJ.ZYBB.DataBase.NB;
+    using 代码表DataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters;
+    using ViewHNZPJ1_1DataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_1DataSetTableAdapters;
+    using ViewHNZPJ2ataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ2ataSetTableAdapters;
     using System;
     using System.ComponentModel;
     using System.Data;

@@ -1,0 +1,140 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using System.Threading;
+using Microsoft.Reporting.WinForms;
+using Mono.Data.Sqlite;
+using Xunit;
+using 年报 = Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>报表输出 › 原表输出 › 年报: FrmReportPrint's 打印 through NDataPrint to the report forms.</summary>
+    public class AnnualReportTests
+    {
+        /// <summary>What a modal window opened by click showed: the window, its title, the report's path and first data source.</summary>
+        private sealed class Shown
+        {
+            public Form Form;
+            public string Text;
+            public LocalReport Report;
+            public DataTable Rows;
+        }
+
+        private static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>
+        /// Runs click; the modal window it opens (report preview or message box) is read and closed when idle.
+        /// The test host's start-up path has no "bin" to replace, so the forms' report path names no file here:
+        /// the report's data are read from the data sources the form set before that path is read.
+        /// </summary>
+        private static Shown Click(Form owner, Action click)
+        {
+            Shown shown = null;
+            ThreadExceptionEventHandler noDefinition = (s, e) => Assert.IsType<LocalProcessingException>(e.Exception);
+            EventHandler idle = delegate
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != owner && x.Modal && x.Visible && x.IsHandleCreated);
+                if (f == null || shown != null) return;
+                shown = new Shown { Form = f, Text = f.Text };
+                ReportViewer viewer = f.Controls.OfType<ReportViewer>().FirstOrDefault();
+                if (viewer != null)
+                {
+                    shown.Report = viewer.LocalReport;
+                    shown.Rows = (DataTable)viewer.LocalReport.DataSources[0].Value;
+                }
+                f.BeginInvoke((Action)f.Close);
+            };
+            Application.Idle += idle;
+            Application.ThreadException += noDefinition;
+            try { click(); }
+            finally { Application.Idle -= idle; Application.ThreadException -= noDefinition; }
+            return shown;
+        }
+
+        private static void Execute(string sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + Program.NBPath))
+            {
+                c.Open();
+                new SqliteCommand(sql, c).ExecuteNonQuery();
+            }
+        }
+
+        private static Shown Preview(年报.FrmReportPrint frm, string hc101, string table, bool root)
+        {
+            TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+            tree.ExpandAll();
+            tree.SelectedNode = Flatten(tree.Nodes).First(n => (string)n.Tag == hc101);
+            Get<RadioButton>(frm, "RadioButton" + table).Checked = true;
+            Get<RadioButton>(frm, root ? "radioButtonRoot" : "radioButtonTotal").Checked = true;
+            return Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+        }
+
+        private static TreeNode[] Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes))).ToArray();
+        }
+
+        [Fact]
+        public void PreviewShowsOwnRowOrTheSumsAndSaysWhenThereIsNoData()
+        {
+            TestDatabases.Use();
+            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 3, 1)");
+            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110228', '密云县', 4, 2)");
+            Execute("INSERT INTO HNZG (ND, HC101, HC102) VALUES (2010, '110102', '西城区')");
+            using (年报.FrmReportPrint frm = new 年报.FrmReportPrint())
+            {
+                frm.Show();
+
+                // 本级数据 of a county: its own row, named with 本级
+                Shown own = Preview(frm, "110101", "HNZF", true);
+                Assert.IsType<年报.FrmHNZF>(own.Form);
+                Assert.Equal(new object[] { "110101", "东城区本级", 3.0 }, Row(own.Rows, "HC101", "HC102", "HNZF01"));
+                Assert.Single(own.Rows.Rows);
+
+                // 合计数据 of the province: the sums of its counties under the province's name
+                Shown sum = Preview(frm, "110000", "HNZF", false);
+                Assert.Equal(new object[] { "110000", "北京市", 7.0, 3.0 }, Row(sum.Rows, "HC101", "HC102", "HNZF01", "HNZF02"));
+
+                // HNZG gives 合计 only: the rows of all units under the province
+                Shown g = Preview(frm, "110000", "HNZG", false);
+                Assert.IsType<年报.FrmHNZG>(g.Form);
+                Assert.Equal(new object[] { "110102" }, Row(g.Rows, "HC101"));
+
+                // a unit with no data: the message, no report
+                Shown none = Preview(frm, "110102", "HNZF", true);
+                Assert.Equal("信息提示", none.Text);
+            }
+        }
+
+        private static object[] Row(DataTable t, params string[] columns)
+        {
+            return columns.Select(c => t.Rows[0][c] is string ? t.Rows[0][c] : (object)Convert.ToDouble(t.Rows[0][c])).ToArray();
+        }
+
+        [Fact]
+        public void PrintRendersTheReportPages()
+        {
+            TestDatabases.Use();
+            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01) VALUES (2010, '110101', '东城区', 3)");
+            年报.FrmHNZF report = new 年报.FrmHNZF { mode = "本级数据", HC101 = "110101", HC102 = "东城区", ND = "2010", whereClause = NAreaRules.GetRootConditon("110101", "2010") };
+            LocalReport shown = Click(null, () => report.ShowDialog()).Report;
+
+            // the pages Print() sends to the printer (EMFStreamPrintDocument renders them so), on the
+            // report read from the program's Report folder, as bitmaps: there is no printer here
+            shown.ReportPath = System.IO.Path.Combine(TestDatabases.Built, "..", "Report", "ReportHNZF.rdlc");
+            System.Collections.Generic.List<System.IO.Stream> pages = new System.Collections.Generic.List<System.IO.Stream>();
+            Warning[] warnings;
+            shown.Render("Image", "<DeviceInfo><OutputFormat>PNG</OutputFormat></DeviceInfo>", (n, x, e, m, w) => { pages.Add(new System.IO.MemoryStream()); return pages[pages.Count - 1]; }, out warnings);
+            pages[0].Position = 0;
+            Assert.True(new System.Drawing.Bitmap(pages[0]).Height > 0);
+        }
+    }
+}
