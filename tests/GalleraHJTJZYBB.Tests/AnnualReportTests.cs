@@ -9,6 +9,7 @@ using Microsoft.Reporting.WinForms;
 using Mono.Data.Sqlite;
 using Xunit;
 using 年报 = Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报;
+using 基表 = Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
@@ -47,7 +48,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 if (viewer != null)
                 {
                     shown.Report = viewer.LocalReport;
-                    shown.Rows = (DataTable)viewer.LocalReport.DataSources[0].Value;
+                    shown.Rows = viewer.LocalReport.DataSources[0].Value as DataTable;
                 }
                 f.BeginInvoke((Action)f.Close);
             };
@@ -135,6 +136,27 @@ namespace Gallera.HJTJ.ZYBB.Tests
             shown.Render("Image", "<DeviceInfo><OutputFormat>PNG</OutputFormat></DeviceInfo>", (n, x, e, m, w) => { pages.Add(new System.IO.MemoryStream()); return pages[pages.Count - 1]; }, out warnings);
             pages[0].Position = 0;
             Assert.True(new System.Drawing.Bitmap(pages[0]).Height > 0);
+        }
+
+        [Fact]
+        public void BaseTablePreviewOpensTheChosenProjectsRegister()
+        {
+            TestDatabases.Use();
+            new DataAccess.NInitialTable().CreateTable();
+            foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
+                Execute("INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', 'P1')");
+            Execute("UPDATE HNZPJ1_1 SET HNZPJ102 = '项目甲'");
+            using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
+            {
+                frm.Show();
+                ListBox projects = Get<ListBox>(frm, "listBox1");
+                Assert.Equal("项目甲", projects.GetItemText(projects.Items[0]));
+                projects.SelectedIndex = 0;
+                frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
+                Shown register = Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+                Assert.IsType<基表.FrmHNZPJ1>(register.Form);
+                Assert.Equal("P1", Get<string>(register.Form, "_ID"));
+            }
         }
     }
 }
