@@ -95,6 +95,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             // HC101, ND and JD are set on the form before ShowDialog, so the form
                             // can load the same unit and period that Judge checked.
                             this.FrmHJZP1.HC101 = this._HC101;
+                            this.FrmHJZP1.HC102 = this._HC102;
                             this.FrmHJZP1.ND = this._ND;
                             this.FrmHJZP1.JD = this._JD;
                             this.FrmHJZP1.ShowDialog();
@@ -102,6 +103,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZP2:
                             this.FrmHJZP2.HC101 = this._HC101;
+                            this.FrmHJZP2.HC102 = this._HC102;
                             this.FrmHJZP2.ND = this._ND;
                             this.FrmHJZP2.JD = this._JD;
                             this.FrmHJZP2.ShowDialog();
@@ -109,6 +111,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZP3:
                             this.FrmHJZP3.HC101 = this._HC101;
+                            this.FrmHJZP3.HC102 = this._HC102;
                             this.FrmHJZP3.ND = this._ND;
                             this.FrmHJZP3.JD = this._JD;
                             this.FrmHJZP3.ShowDialog();
@@ -116,6 +119,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZB1:
                             this.FrmHJZB1.HC101 = this._HC101;
+                            this.FrmHJZB1.HC102 = this._HC102;
                             this.FrmHJZB1.ND = this._ND;
                             this.FrmHJZB1.JD = this._JD;
                             this.FrmHJZB1.ShowDialog();
@@ -123,6 +127,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZB2:
                             this.FrmHJZB2.HC101 = this._HC101;
+                            this.FrmHJZB2.HC102 = this._HC102;
                             this.FrmHJZB2.ND = this._ND;
                             this.FrmHJZB2.JD = this._JD;
                             this.FrmHJZB2.ShowDialog();
@@ -130,6 +135,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZJ1:
                             this.FrmHJZJ1.HC101 = this._HC101;
+                            this.FrmHJZJ1.HC102 = this._HC102;
                             this.FrmHJZJ1.ND = this._ND;
                             this.FrmHJZJ1.JD = this._JD;
                             this.FrmHJZJ1.ShowDialog();
@@ -137,6 +143,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZJ2:
                             this.FrmHJZJ2.HC101 = this._HC101;
+                            this.FrmHJZJ2.HC102 = this._HC102;
                             this.FrmHJZJ2.ND = this._ND;
                             this.FrmHJZJ2.JD = this._JD;
                             this.FrmHJZJ2.ShowDialog();
@@ -169,11 +176,13 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             this.FrmHJZP1.ND = this._ND;
                             this.FrmHJZP1.JD = this._JD;
                             this.FrmHJZP1.HC101 = this._HC101;
+                            this.FrmHJZP1.HC102 = this._HC102;
                             this.FrmHJZP1.Print();
                             break;
 
                         case PrintTable.HJZP2:
                             this.FrmHJZP2.HC101 = this._HC101;
+                            this.FrmHJZP2.HC102 = this._HC102;
                             this.FrmHJZP2.ND = this._ND;
                             this.FrmHJZP2.JD = this._JD;
                             this.FrmHJZP2.Print();
@@ -181,6 +190,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                         case PrintTable.HJZP3:
                             this.FrmHJZP3.HC101 = this._HC101;
+                            this.FrmHJZP3.HC102 = this._HC102;
                             this.FrmHJZP3.ND = this._ND;
                             this.FrmHJZP3.JD = this._JD;
                             this.FrmHJZP3.Print();
@@ -190,6 +200,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             this.FrmHJZB1.ND = this._ND;
                             this.FrmHJZB1.JD = this._JD;
                             this.FrmHJZB1.HC101 = this._HC101;
+                            this.FrmHJZB1.HC102 = this._HC102;
                             this.FrmHJZB1.Print();
                             break;
 
@@ -197,6 +208,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             this.FrmHJZB2.ND = this._ND;
                             this.FrmHJZB2.JD = this._JD;
                             this.FrmHJZB2.HC101 = this._HC101;
+                            this.FrmHJZB2.HC102 = this._HC102;
                             this.FrmHJZB2.Print();
                             break;
 
@@ -204,6 +216,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             this.FrmHJZJ1.ND = this._ND;
                             this.FrmHJZJ1.JD = this._JD;
                             this.FrmHJZJ1.HC101 = this._HC101;
+                            this.FrmHJZJ1.HC102 = this._HC102;
                             this.FrmHJZJ1.Print();
                             break;
 
@@ -211,6 +224,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                             this.FrmHJZJ2.ND = this._ND;
                             this.FrmHJZJ2.JD = this._JD;
                             this.FrmHJZJ2.HC101 = this._HC101;
+                            this.FrmHJZJ2.HC102 = this._HC102;
                             this.FrmHJZJ2.Print();
                             break;
                     }

@@ -159,5 +159,47 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        /// <summary>
+        /// 季报原表输出：一个 DataPrintHJZP，其各报表窗体每次重用
+        /// </summary>
+        private DataPrintHJZP dataPrintHJZP = new DataPrintHJZP();
+
+        /// <summary>
+        /// 报表输出 › 原表输出 › 季报：当前地区、年度、季度的所选表（菜单项的 Tag）
+        /// </summary>
+        private void 打印季报ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dataPrintHJZP.tableChoosed = (DataPrintHJZP.PrintTable)((ToolStripItem)sender).Tag;
+            dataPrintHJZP.HC101 = JAreaRules.HC101;
+            dataPrintHJZP.HC102 = JAreaRules.HC102;
+            dataPrintHJZP.ND = JAreaRules.ND.ToString();
+            dataPrintHJZP.JD = JAreaRules.JD.ToString();
+            dataPrintHJZP.ExcutePreview();
+        }
+
+        /// <summary>
+        /// 报表输出 › 原表输出 › 基表：当前地区、年度、季度的第一个建设项目的竣工环境保护验收登记表
+        /// </summary>
+        private void 打印HJZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string whereClause = JAreaRules.GetRootConditon(JAreaRules.HC101, JAreaRules.ND.ToString(), JAreaRules.JD.ToString());
+            DataBase.JB.ViewHJZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter adapter = new DataBase.JB.ViewHJZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+            System.Data.DataTable projects = adapter.Fill(whereClause);
+            if (projects.Rows.Count == 0)
+            {
+                MessageBox.Show("不存在需要打印的数据！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            UI.报表输出.原表输出.基表.FrmHJZPJ2 frm = new UI.报表输出.原表输出.基表.FrmHJZPJ2();
+            frm.HC101 = JAreaRules.HC101;
+            frm.HC102 = JAreaRules.HC102;
+            frm.ND = JAreaRules.ND.ToString();
+            frm.JD = JAreaRules.JD.ToString();
+            frm.ID = projects.Rows[0]["HNZPJ201"].ToString();
+            frm.whereClause = whereClause;
+            frm.ShowDialog();
+        }
     }
 }

@@ -3,6 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataBase.JB;
+using HJZJ1DataSetTableAdapters = Gallera.HJTJ.ZYBB.DataBase.JB.HJZJ1DataSetTableAdapters;
 using Microsoft.Reporting.WinForms;
 namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
 {
