@@ -159,5 +159,54 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void hJZB1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZB1 frm = new UI.数据管理.数据录入.季报.FrmHJZB1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZB2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZB2 frm = new UI.数据管理.数据录入.季报.FrmHJZB2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZJ1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZJ1 frm = new UI.数据管理.数据录入.季报.FrmHJZJ1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZJ2 frm = new UI.数据管理.数据录入.季报.FrmHJZJ2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP1 frm = new UI.数据管理.数据录入.季报.FrmHJZP1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP2 frm = new UI.数据管理.数据录入.季报.FrmHJZP2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP3 frm = new UI.数据管理.数据录入.季报.FrmHJZP3();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }

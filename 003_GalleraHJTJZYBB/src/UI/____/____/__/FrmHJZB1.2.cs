@@ -159,17 +159,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         #region 单记录显示
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
-#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB1 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB1();
-            // The grid must contain the columns 年度, 单位代码 and 季度. CurrentCell is null when there
+            // The grid must contain the columns 年度, HC101 and 季度. CurrentCell is null when there
             // are no rows, and SetState disables this button when the count is 0.
             frm.NDShow = this.dataGridViewHJZB1["年度", dataGridViewHJZB1.CurrentCell.RowIndex].Value.ToString();
-            frm.HC101Show = this.dataGridViewHJZB1["单位代码", dataGridViewHJZB1.CurrentCell.RowIndex].Value.ToString();
+            frm.HC101Show = this.dataGridViewHJZB1["HC101", dataGridViewHJZB1.CurrentCell.RowIndex].Value.ToString();
             frm.JDShow = this.dataGridViewHJZB1["季度", dataGridViewHJZB1.CurrentCell.RowIndex].Value.ToString();
             frm.HJZB1State = "单记录显示";
             frm.MdiParent = this.ParentForm;
             frm.Show();
-#endif
         }
 
         #endregion

@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报 {
-    public partial class FrmHJZB1 : Form {
+    public partial class FrmHJZB1 : FrmHJZEntry {
         /// <summary>
         /// Each handler passes its own cell, the "IntOrNull" rule, the related cell and the "非整数"
         /// text to ValidTextBox. The related cell is always the same row one column to the left, so

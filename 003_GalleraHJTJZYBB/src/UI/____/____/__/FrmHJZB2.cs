@@ -11,9 +11,7 @@ using Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
-#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报;
-#endif
 
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 {
@@ -413,17 +411,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
             // The full name is needed because the data-entry form has the same class name as this
             // form.
-#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB2 frm录入表HJZB2 = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZB2();
-            // CurrentCell must not be null. The grid must also have the 年度, 单位代码 and 季度 columns,
-            // which the raw-table query supplies.
+            // CurrentCell must not be null. The grid must also have the 年度 and HC101 columns, which
+            // every query supplies; the quarter is the one queried.
             frm录入表HJZB2.NDShow = dataGridViewHJZB2["年度", dataGridViewHJZB2.CurrentCell.RowIndex].Value.ToString();
-            frm录入表HJZB2.HC101Show = dataGridViewHJZB2["单位代码", dataGridViewHJZB2.CurrentCell.RowIndex].Value.ToString();
-            frm录入表HJZB2.JDShow = dataGridViewHJZB2["季度", dataGridViewHJZB2.CurrentCell.RowIndex].Value.ToString();
+            frm录入表HJZB2.HC101Show = dataGridViewHJZB2["HC101", dataGridViewHJZB2.CurrentCell.RowIndex].Value.ToString();
+            frm录入表HJZB2.JDShow = JD;
             frm录入表HJZB2.HJZB2State = "单记录显示";
             frm录入表HJZB2.MdiParent = this.ParentForm;
             frm录入表HJZB2.Show();
-#endif
         }
 
         private void btn_导出数据_Click(object sender, EventArgs e)

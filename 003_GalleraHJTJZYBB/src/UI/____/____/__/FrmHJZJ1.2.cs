@@ -124,12 +124,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
     /// </summary>
     private void btn_单记录显示_Click(object sender, EventArgs e)
     {
-#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
       Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZJ1 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报.FrmHJZJ1();
-      // Reads the current row, so the grid must expose columns named 年度, 单位代码 and 季度. CurrentCell
+      // Reads the current row, so the grid must expose columns named 年度, HC101 and 季度. CurrentCell
       // must not be null.
       frm.NDShow = dataGridViewHJZJ1["年度", dataGridViewHJZJ1.CurrentCell.RowIndex].Value.ToString();
-      frm.HC101Show = dataGridViewHJZJ1["单位代码", dataGridViewHJZJ1.CurrentCell.RowIndex].Value.ToString();
+      frm.HC101Show = dataGridViewHJZJ1["HC101", dataGridViewHJZJ1.CurrentCell.RowIndex].Value.ToString();
       frm.JDShow = dataGridViewHJZJ1["季度", dataGridViewHJZJ1.CurrentCell.RowIndex].Value.ToString();
      
       frm.HJZJ1State = "单记录显示";
@@ -137,7 +136,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
       // Attaching to the same MDI parent keeps the entry form inside the main window.
       frm.MdiParent = this.ParentForm;//this.ParentForm确定了父窗口之后再打开数据录入窗口则不会出现访问被禁止得窗体/
       frm.Show();
-#endif
       
     }
 
@@ -230,8 +228,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
       //隐藏HC101单位代码
       if (dataGridViewHJZJ1.DataSource != null)
       {
-        // Requires every result table to carry an hc101 column. The single-record button reads
-        // 单位代码 instead.
+        // Requires every result table to carry an hc101 column; the single-record button reads it
+        // too.
         this.dataGridViewHJZJ1.Columns["hc101"].Visible = false;
       }
     }

@@ -4,17 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
-using Gallera.HJTJ.ZYBB.DataAccess.DataEntity;
-using Gallera.HJTJ.ZYBB.DataAccess.DataEntity.季报;
 
-using Gallera.HJTJ.ZYBB.DataAccess.DataEntity.TransDataBase;
-using Gallera.HJTJ.ZYBB.BusinessRules.业务管理;
 
-using 季报数据访问组件 = Gallera.HJTJ.ZYBB.DataAccess.JBDataBase;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 {
-    public partial class FrmHJZJ1 : Form
+    public partial class FrmHJZJ1 : FrmHJZEntry
     {
         #region 数据检查
         /// <summary>

@@ -406,17 +406,16 @@ using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
-#if QUARTERLY_ENTRY // the quarterly entry forms (数据管理.数据录入.季报) are not in the build yet
             数据管理.数据录入.季报.FrmHJZJ2 m_HJZJ2Input = new 数据管理.数据录入.季报.FrmHJZJ2();
-            // The grid must expose "年度", "单位代码" and "季度" columns, and a current cell must exist.
+            // The grid must expose "年度" and "HC101" columns, and a current cell must exist; the quarter
+            // is the one queried.
             // Otherwise these lines throw.
             m_HJZJ2Input.NDShow = this.dataGridViewHJZJ2["年度", this.dataGridViewHJZJ2.CurrentCell.RowIndex].Value.ToString();
-            m_HJZJ2Input.HC101Show = this.dataGridViewHJZJ2["单位代码", this.dataGridViewHJZJ2.CurrentCell.RowIndex].Value.ToString();
-            m_HJZJ2Input.JDShow = this.dataGridViewHJZJ2["季度", this.dataGridViewHJZJ2.CurrentCell.RowIndex].Value.ToString();
+            m_HJZJ2Input.HC101Show = this.dataGridViewHJZJ2["HC101", this.dataGridViewHJZJ2.CurrentCell.RowIndex].Value.ToString();
+            m_HJZJ2Input.JDShow = this.JD;
             m_HJZJ2Input.HJZJ2State = "单记录显示";
             m_HJZJ2Input.MdiParent = this.ParentForm;
             m_HJZJ2Input.Show();
-#endif
         }
         /// <summary>
         /// Wired to Click rather than CheckedChanged, so choosing a summary level runs the query

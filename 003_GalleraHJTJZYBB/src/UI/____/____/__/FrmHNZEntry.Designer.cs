@@ -292,13 +292,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         private System.Windows.Forms.ToolStripButton bindingNavigatorSaveItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorCancelItem;
         private System.Windows.Forms.ToolStripButton bindingNavigatorExitItem;
-        private System.Windows.Forms.BindingSource bindingSource1;
+        protected System.Windows.Forms.BindingSource bindingSource1;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.Label labelTitle;
-        private System.Windows.Forms.SplitContainer splitContainer1;
-        private System.Windows.Forms.TreeView treeViewHC11;
+        protected System.Windows.Forms.SplitContainer splitContainer1;
+        protected System.Windows.Forms.TreeView treeViewHC11;
         private System.Windows.Forms.DataGridView dataGridView1;
-        private System.Windows.Forms.Panel panel2;
+        protected System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.TextBox textBoxND;
         private System.Windows.Forms.TextBox textBoxHC101;
         private System.Windows.Forms.TextBox textBoxHC102;

@@ -42,13 +42,29 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             InitializeComponent();
             hC11TableAdapter = new HC11TableAdapter();
-            hC11TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            hC11TableAdapter.Connection.ConnectionString = ConString;
             代码表DataSet = new 代码表DataSet();
             checkAllMessageBox = new CheckAllMessageBox();
 
-            _HC101 = NAreaRules.HC101.ToString();
-            _ND = NAreaRules.ND.ToString();
-            _WhereClause = NAreaRules.GetALLUnderlingConditon(_HC101, _ND);
+            _HC101 = AreaHC101;
+            _ND = AreaND;
+            _WhereClause = GetALLUnderlingConditon(_HC101, _ND);
+        }
+
+        // 年报的数据库、单位、年度和条件；季报各表的框架（FrmHJZEntry）改写它们，加上季度
+        protected virtual string ConString { get { return Program.NBGxConString; } }
+        protected virtual string AreaHC101 { get { return NAreaRules.HC101.ToString(); } }
+        protected virtual string AreaHC102 { get { return NAreaRules.HC102.ToString(); } }
+        protected virtual string AreaND { get { return NAreaRules.ND.ToString(); } }
+
+        protected virtual string GetALLUnderlingConditon(string hc101, string nd)
+        {
+            return NAreaRules.GetALLUnderlingConditon(hc101, nd);
+        }
+
+        protected virtual string GetRootConditon(string hc101, string nd)
+        {
+            return NAreaRules.GetRootConditon(hc101, nd);
         }
 
         /// <summary>
@@ -62,7 +78,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             Text = title;
             labelTitle.Text = title;
             _Table = table;
-            connection.ConnectionString = Program.NBGxConString;
+            connection.ConnectionString = ConString;
             _Fill = fill;
             _Update = update;
             _Check = check;
@@ -134,7 +150,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             }
         }
 
-        private void LoadTreeView()
+        protected virtual void LoadTreeView()
         {
             hC11TableAdapter.Fill(代码表DataSet.HC11);
             TreeViewRules.Fill(_HC101, treeViewHC11, 代码表DataSet.HC11);
@@ -142,9 +158,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void InitialNDHC101()
         {
-            textBoxND.Text = NAreaRules.ND.ToString();
-            textBoxHC101.Text = NAreaRules.HC101.ToString();
-            textBoxHC102.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            textBoxND.Text = AreaND;
+            textBoxHC101.Text = AreaHC101;
+            textBoxHC102.Text = AreaHC102.Replace("本级", "");
         }
 
         /// <summary>
@@ -153,7 +169,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         private void SetGridViewColumns()
         {
             UNITTableAdapter uNITTableAdapter = new UNITTableAdapter();
-            uNITTableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            uNITTableAdapter.Connection.ConnectionString = ConString;
             foreach (DataRow unit in uNITTableAdapter.Fill(string.Empty).Rows)
             {
                 DataGridViewColumn column = unit["表名"].ToString() == _TableName ? dataGridView1.Columns[unit["字段名"].ToString()] : null;
@@ -162,7 +178,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
                     column.HeaderText = unit["字段中文名"].ToString();
                 }
             }
-            foreach (string key in new string[] { "ND", "HC101", "HC102" })
+            foreach (string key in new string[] { "ND", "JD", "HC101", "HC102" })
             {
                 if (dataGridView1.Columns[key] != null)
                 {
@@ -181,7 +197,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             {
                 _HC101 = treeViewHC11.SelectedNode.Tag.ToString();
             }
-            _WhereClause = NAreaRules.GetRootConditon(_HC101, _ND);
+            _WhereClause = GetRootConditon(_HC101, _ND);
             return _Fill(_WhereClause);
         }
 
@@ -265,7 +281,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// <summary>
         /// 把每条记录的字段值交给校验规则，返回所有不符合的指标关系
         /// </summary>
-        private string CheckRows()
+        protected virtual string CheckRows()
         {
             string checkString = string.Empty;
             if (_Check == null)
