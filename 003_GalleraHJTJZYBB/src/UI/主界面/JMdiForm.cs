@@ -250,5 +250,12 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 季报逻辑校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.逻辑校验.JFrm逻辑校验 frm = new UI.数据管理.逻辑校验.JFrm逻辑校验();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }

@@ -1,0 +1,74 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.DataAccess;
+using Gallera.HJTJ.ZYBB.UI.主界面;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The four logic-check forms, opened from the main windows' 数据管理 › 逻辑校验 menu, run the active HERR rules.</summary>
+    public class LogicCheckTests
+    {
+        private static void Execute(string path, string sql, params object[] values)
+        {
+            using (var connection = new SqliteConnection("Data Source=" + path))
+            using (var command = new SqliteCommand(sql, connection))
+            {
+                foreach (object value in values)
+                    command.Parameters.Add(new SqliteParameter { Value = value });
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>Opens 数据管理 › 逻辑校验 › table, checks the table of the radio button and returns the check form.</summary>
+        private static Form Check(Form main, string table, string radioButton)
+        {
+            main.Show();
+            ToolStripMenuItem check = (ToolStripMenuItem)((ToolStripMenuItem)main.MainMenuStrip.Items["数据管理ToolStripMenuItem"]).DropDownItems["逻辑校验ToolStripMenuItem"];
+            check.DropDownItems.Cast<ToolStripItem>().Single(i => i.Text == table).PerformClick();
+            Form frm = Assert.Single(main.MdiChildren);
+            Field<RadioButton>(frm, radioButton).Checked = true;
+            Field<Button>(frm, "btn校验").PerformClick();
+            return frm;
+        }
+
+        private static string[] Listed(Form frm, string column)
+        {
+            return Field<DataTable>(frm, "TbResult").Rows.Cast<DataRow>().Select(r => (string)r[column]).ToArray();
+        }
+
+        [Fact]
+        public void QuarterlyCheckListsTheUnitThatBreaksTheRuleAndOpensItsRecordForCorrection()
+        {
+            TestDatabases.Use();
+            // rule 1_1>2+14+…+19 as the form runs it: 东城区's total exceeds its items, 西城区's doesn't
+            Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110101', '东城区', 10, 3)");
+            Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110102', '西城区', 3, 3)");
+            using (JMdiForm main = new JMdiForm())
+            {
+                Form frm = Check(main, "季报", "radioBtnHJZB1");
+                Assert.Equal(new[] { "110101" }, Listed(frm, "行政区代码"));
+
+                DataGridView grid = Field<DataGridView>(frm, "dataGridViewHHERR");
+                grid.CurrentCell = grid.Rows[0].Cells["表名"];
+                Field<Button>(frm, "btn修改错误").PerformClick();
+
+                Form entry = main.MdiChildren.Single(f => f != frm);
+                Assert.Equal("FrmHJZB1", entry.GetType().Name);
+                DataGridViewRow row = Assert.Single(((DataGridView)entry.Controls.Find("dataGridView1", true)[0]).Rows.Cast<DataGridViewRow>());
+                Assert.Equal(new object[] { "110101", 10m }, new object[] { row.Cells["HC101"].Value, Convert.ToDecimal(row.Cells["HJZB101_1"].Value) });
+                main.Hide();
+            }
+        }
+    }
+}
