@@ -27,30 +27,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
-        public void FirstLoginStepsConvertTheShippedDatabases()
-        {
-            // LoginForm's order; UpdateTable reads the templates beside the program's bin, which the
-            // test host has not.
-            TestDatabases.Use();
-            NInitialTable n = new NInitialTable();
-            Assert.Equal(0, NB.VersionDataSet.QueryTable("HNZPJ1_1"));
-            n.CreateTable();
-            Assert.Null(NB.VersionDataSet.QueryVersion());
-            n.AddField();
-            n.AlterTable();
-            NB.ConvertoExcel.ConString = Program.NBGxConString;
-            DataTable t = NB.ConvertoExcel.InsertTable("select HNZP1_108, HNZKong123, HNZPJ2_103 from HNZP1_1, HNZKong1, HNZPJ2_1");
-            Assert.Equal(new[] { typeof(double), typeof(double), typeof(string) },
-                new[] { t.Columns[0].DataType, t.Columns[1].DataType, t.Columns[2].DataType });
-            Assert.Equal(0, System.Convert.ToInt32(NB.VersionDataSet.QueryCount("ViewHNZPJ2", "").Rows[0][0]));
-
-            new JInitialTable().AlterTable();
-            NB.ConvertoExcel.ConString = Program.JBGxConString;
-            t = NB.ConvertoExcel.InsertTable("select HJZP102, HJZP303 from HJZP1, HJZP3");
-            Assert.Equal(new[] { typeof(double), typeof(decimal) }, new[] { t.Columns[0].DataType, t.Columns[1].DataType });
-        }
-
-        [Fact]
         public void UnitTreeGroupsEachCitysCountiesUnderIt()
         {
             TestDatabases.Use();

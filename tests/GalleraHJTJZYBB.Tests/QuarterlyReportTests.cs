@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.UI.主界面;
@@ -17,28 +16,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>JMdiForm › 报表输出 › 原表输出 › 季报 (DataPrintHJZP) and › 基表 (FrmHJZPJ2), for the current unit 110000, 2010, quarter 4.</summary>
     public class QuarterlyReportTests
     {
-        [DllImport("__Internal")]
-        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
-
-        /// <summary>
-        /// The forms find Report\ by replacing "bin" in Application.StartupPath, the folder of the
-        /// process's first argument: while this lives, the test process reads as started from the program's bin.
-        /// </summary>
-        private sealed class ProgramBin : IDisposable
-        {
-            private readonly string[] _args = Environment.GetCommandLineArgs();
-
-            public ProgramBin()
-            {
-                mono_runtime_set_main_args(1, new[] { Path.Combine(TestDatabases.Built, "..", "bin", "Gallera.HJTJ.ZYBB.exe") });
-            }
-
-            public void Dispose()
-            {
-                mono_runtime_set_main_args(_args.Length, _args);
-            }
-        }
-
         /// <summary>Prints onto a bitmap the steps PrintDocument.Print takes (Mono's Print wants a printer).</summary>
         private sealed class BitmapPrint : EMFStreamPrintDocument
         {
@@ -98,7 +75,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Execute("INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2010, 4, '110000', '北京市', '1', 5)");
             Execute("INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2009, 4, '110000', '北京市', '1', 4)");
             Execute("INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1) VALUES (2010, 4, '110000', '北京市', 7)");
-            using (new ProgramBin())
+            using (new TestDatabases.ProgramBin())
             using (JMdiForm mdi = new JMdiForm())
             {
                 mdi.Show();
@@ -128,7 +105,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void BaseTableRegisterShowsTheFirstProjectOfTheQuarter()
         {
             TestDatabases.Use();
-            using (new ProgramBin())
+            using (new TestDatabases.ProgramBin())
             using (JMdiForm mdi = new JMdiForm())
             {
                 mdi.Show();

@@ -1,9 +1,8 @@
 using System.Linq;
+using Mono.Data.Sqlite;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Xunit;
-using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
-using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
@@ -23,38 +22,56 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        [Fact]
-        public void LoginOpensTheChosenMainWindowWithYearAndUnitInItsStatusBar()
+        private static long Scalar(string path, string sql)
         {
-            // Both databases already at 1.10.01: the login goes straight to the main window.
-            TestDatabases.Use();
-            NB.VersionDataSet.ConString = Program.NBGxConString;
-            NB.VersionDataSet.CreateTable();
-            NB.VersionDataSet.InsertVersion("1.10.01");
-            JB.VersionDataSet.ConString = Program.JBGxConString;
-            JB.VersionDataSet.InsertVersion("1.10.01");
-
-            foreach (string radio in new[] { "radioButtonN", "radioButtonJ" })
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + path))
             {
-                using (var login = new LoginForm())
-                {
-                    login.Show();
-                    ((RadioButton)login.Controls.Find(radio, true)[0]).Checked = true;
-                    ((Button)login.Controls.Find("btnLogin", true)[0]).PerformClick();
-                    Assert.False(login.Visible);
-                    Form main = Application.OpenForms.Cast<Form>().Single(f => f is NMdiForm || f is JMdiForm);
-                    if (radio == "radioButtonN")
-                    {
-                        NMdiForm n = Assert.IsType<NMdiForm>(main);
-                        Assert.Equal(new[] { "2010年", "北京市" }, new[] { n.toolStripStatusND.Text, n.toolStripStatusHC102.Text });
-                    }
-                    else
-                    {
-                        JMdiForm j = Assert.IsType<JMdiForm>(main);
-                        Assert.Equal(new[] { "2010年第4季度", "北京市" }, new[] { j.toolStripStatusND.Text, j.toolStripStatusHC102.Text });
-                    }
-                    main.Dispose();
-                }
+                c.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, c))
+                    return System.Convert.ToInt64(cmd.ExecuteScalar());
+            }
+        }
+
+        private static Form LogIn(string radio)
+        {
+            using (var login = new LoginForm())
+            {
+                login.Show();
+                ((RadioButton)login.Controls.Find(radio, true)[0]).Checked = true;
+                ((Button)login.Controls.Find("btnLogin", true)[0]).PerformClick();
+                Assert.False(login.Visible);
+            }
+            return Application.OpenForms.Cast<Form>().Single(f => f is NMdiForm || f is JMdiForm);
+        }
+
+        [Fact]
+        public void FirstLoginMigratesBothDatabasesAndOpensTheChosenMainWindow()
+        {
+            TestDatabases.Use();
+            // the code tables are refilled from the templates beside the program's bin
+            foreach (string table in new[] { "HERR", "UNIT", "HC1" })
+                Scalar(Program.NBPath, "DELETE FROM " + table);
+            Scalar(Program.JBPath, "DELETE FROM HC1");
+            using (new TestDatabases.ProgramBin())
+            {
+                NMdiForm n = Assert.IsType<NMdiForm>(LogIn("radioButtonN"));
+                Assert.Equal(new[] { "2010年", "北京市" }, new[] { n.toolStripStatusND.Text, n.toolStripStatusHC102.Text });
+                n.Dispose();
+
+                Assert.Equal(10, Scalar(Program.NBPath, "SELECT count(*) FROM sqlite_master WHERE name LIKE 'HNZPJ%' OR name LIKE 'ViewHNZPJ%'"));
+                Assert.Equal(new long[] { 1, 1 }, new[] { Scalar(Program.NBPath, "SELECT count(*) FROM Version WHERE 版本号 = '1.10.01'"), Scalar(Program.JBPath, "SELECT count(*) FROM Version WHERE 版本号 = '1.10.01'") });
+                Assert.Equal(1, Scalar(Program.NBPath, "SELECT count(*) FROM pragma_table_info('HNZKong1') WHERE name = 'HNZKong123' AND type = 'Double'"));
+                Assert.Equal(1, Scalar(Program.NBPath, "SELECT count(*) FROM pragma_table_info('HNZPJ2_1') WHERE name = 'HNZPJ2_103' AND type = 'String'"));
+                Assert.Equal(1, Scalar(Program.JBPath, "SELECT count(*) FROM pragma_table_info('HJZP1') WHERE name = 'HJZP102' AND type = 'Double'"));
+                long[] codeRows = { Scalar(Program.NBPath, "SELECT count(*) FROM HERR"), Scalar(Program.NBPath, "SELECT count(*) FROM UNIT"), Scalar(Program.NBPath, "SELECT count(*) FROM HC1"), Scalar(Program.JBPath, "SELECT count(*) FROM HC1") };
+                Assert.DoesNotContain(0L, codeRows);
+
+                // a second login finds version 1.10.01 and changes nothing
+                JMdiForm j = Assert.IsType<JMdiForm>(LogIn("radioButtonJ"));
+                Assert.Equal(new[] { "2010年第4季度", "北京市" }, new[] { j.toolStripStatusND.Text, j.toolStripStatusHC102.Text });
+                j.Dispose();
+                Assert.Equal(1, Scalar(Program.NBPath, "SELECT count(*) FROM Version"));
+                Assert.Equal(codeRows, new[] { Scalar(Program.NBPath, "SELECT count(*) FROM HERR"), Scalar(Program.NBPath, "SELECT count(*) FROM UNIT"), Scalar(Program.NBPath, "SELECT count(*) FROM HC1"), Scalar(Program.JBPath, "SELECT count(*) FROM HC1") });
             }
         }
     }

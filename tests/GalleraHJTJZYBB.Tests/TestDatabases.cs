@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
 
@@ -24,6 +25,29 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Program.NBPath = Path.Combine(dir, "专业年报数据库.mdb");
             Program.JBPath = Path.Combine(dir, "专业季报数据库.mdb");
             return dir;
+        }
+
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_set_main_args(int argc, string[] argv);
+
+        /// <summary>
+        /// The forms find Report\ by replacing "bin" in Application.StartupPath, the folder of the
+        /// process's first argument: while this lives, the test process reads as started from the program's bin,
+        /// so the forms find Report\ and the code-table templates in DataBase\.
+        /// </summary>
+        public sealed class ProgramBin : IDisposable
+        {
+            private readonly string[] _args = Environment.GetCommandLineArgs();
+
+            public ProgramBin()
+            {
+                mono_runtime_set_main_args(1, new[] { Path.Combine(TestDatabases.Built, "..", "bin", "Gallera.HJTJ.ZYBB.exe") });
+            }
+
+            public void Dispose()
+            {
+                mono_runtime_set_main_args(_args.Length, _args);
+            }
         }
     }
 }
