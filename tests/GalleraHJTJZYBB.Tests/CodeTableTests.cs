@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.DataAccess;
 using Xunit;
 using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
 using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
