@@ -199,7 +199,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ2DataSetTableAdapters {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual int Fill(HNZJ2DataSet.HNZJ2DataTable dataTable, string WhereClause) {
-            this.CommandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZJ201, HNZJ202, HNZJ203, HNZJ204, HNZJ205, HNZJ206, HNZJ207, HNZJ208, HNZJ209, HNZJ210, HNZJ211, HNZJ212, HNZJ213, DWFZR, TJFZR, TBR, BCRQ FROM HNZJ2" + WhereClause;
+            this.CommandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZJ201, HNZJ202, HNZJ203, HNZJ204, HNZJ205, HNZJ206, HNZJ207, HNZJ208, HNZJ209, HNZJ210, HNZJ211, HNZJ212, HNZJ213, DWFZR, TJFZR, TBR, BCRQ FROM HNZJ2 " + WhereClause;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -211,7 +211,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ2DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual global::System.Data.DataTable Fill(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            this.CommandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZJ201, HNZJ202, HNZJ203, HNZJ204, HNZJ205, HNZJ206, HNZJ207, HNZJ208, HNZJ209, HNZJ210, HNZJ211, HNZJ212, HNZJ213, DWFZR, TJFZR, TBR, BCRQ FROM HNZJ2" + WhereClause;
+            this.CommandCollection[0].CommandText = "SELECT ND, HC101, HC102, HNZJ201, HNZJ202, HNZJ203, HNZJ204, HNZJ205, HNZJ206, HNZJ207, HNZJ208, HNZJ209, HNZJ210, HNZJ211, HNZJ212, HNZJ213, DWFZR, TJFZR, TBR, BCRQ FROM HNZJ2 " + WhereClause;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

@@ -6,6 +6,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZKe3DataSetTableAdapters {
     ///Represents the connection and commands used to retrieve and save data.
     ///</summary>
     public partial class HNZKe3TableAdapter : global::System.ComponentModel.Component {
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(HNZKe3DataSet.HNZKe3DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+        
         /// <summary>
         ///Update 的业务逻辑
         ///</summary>

@@ -237,5 +237,15 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void hNZJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZJ2());
+        }
+
+        private void hNZKe3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZKe3());
+        }
     }
 }

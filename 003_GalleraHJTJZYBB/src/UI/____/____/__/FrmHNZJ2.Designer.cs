@@ -379,7 +379,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.textBoxHC102.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBoxHC102.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HC102", true));
+            this.textBoxHC102.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxHC102.Font = new System.Drawing.Font("宋体", 11F);
             this.textBoxHC102.Location = new System.Drawing.Point(99, 8);
             this.textBoxHC102.Name = "textBoxHC102";
@@ -401,7 +401,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // textBoxHC101
             // 
             this.textBoxHC101.AcceptsReturn = true;
-            this.textBoxHC101.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HC101", true));
+            this.textBoxHC101.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxHC101.Location = new System.Drawing.Point(113, 8);
             this.textBoxHC101.Name = "textBoxHC101";
             this.textBoxHC101.Size = new System.Drawing.Size(89, 21);
@@ -411,7 +411,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND.BackColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.textBoxND.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBoxND.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "ND", true));
+            this.textBoxND.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxND.Font = new System.Drawing.Font("宋体", 12F);
             this.textBoxND.Location = new System.Drawing.Point(312, 7);
             this.textBoxND.Name = "textBoxND";
@@ -752,7 +752,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // textBoxXH
             // 
             this.textBoxXH.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.textBoxXH.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HNZJ201", true));
+            this.textBoxXH.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZJ2BindingSource, "HNZJ201", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textBoxXH.Location = new System.Drawing.Point(3, 110);
             this.textBoxXH.Multiline = true;
             this.textBoxXH.Name = "textBoxXH";

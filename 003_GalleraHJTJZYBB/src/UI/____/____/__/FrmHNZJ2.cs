@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Gallera.HJTJ.ZYBB.DataBase.ZQ;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ2DataSetTableAdapters;
 using System.Data;

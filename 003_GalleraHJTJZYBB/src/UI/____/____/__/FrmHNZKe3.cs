@@ -1017,5 +1017,226 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // neighbours.
             ValidTextBox(hNZKe334TextBox, e, "IntOrNull", textBox235, "非整数");
         }
+
+        #region 变量、属性和事件响应（与FrmHNZJ4相同的录入框架）
+        private string hc101 = string.Empty;
+        private string nd = string.Empty;
+        private string whereClause = string.Empty;
+        private StateRules.State _State;
+        private Gallera.HJTJ.ZYBB.BusinessRules.CheckRule.CheckHNZKe3 m_CheckHNZKe3 = new Gallera.HJTJ.ZYBB.BusinessRules.CheckRule.CheckHNZKe3();
+        private Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox checkAllMessageBox = new Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox();
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet hC11DataSet;
+
+        /// <summary>
+        /// hnzke3state【录入状态】：“单记录显示”（查询）、“校验记录修改”（逻辑校验），其它为录入
+        /// </summary>
+        public string hnzke3state = string.Empty;
+        public string HC101Show = string.Empty;
+        public string NDShow = string.Empty;
+        public string HC101Update = string.Empty;
+        public string NDUpdate = string.Empty;
+
+        public FrmHNZKe3()
+        {
+            InitializeComponent();
+            this.hNZKe3TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
+            this.hC11TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet();
+
+            this.HC101 = NAreaRules.HC101.ToString();
+            this.nd = NAreaRules.ND.ToString();
+            this.whereClause = NAreaRules.GetALLUnderlingConditon(this.HC101, this.nd);
+        }
+
+        /// <summary>
+        /// HC101:当前单位代码
+        /// </summary>
+        public string HC101
+        {
+            get { return this.hc101; }
+            set { this.hc101 = value; }
+        }
+
+        private StateRules.State State
+        {
+            set
+            {
+                _State = value;
+                ControlStateSet();
+            }
+        }
+
+        private void FrmHNZKe3_Load(object sender, EventArgs e)
+        {
+            if (this.hnzke3state == "单记录显示")
+            {
+                this.whereClause = " where HC101 = '" + (this.HC101Show ?? string.Empty).Replace("'", "''") + "' and ND =" + Convert.ToInt32(this.NDShow) + "";
+                this.hNZKe3TableAdapter.Fill(this.hNZKe3DataSet.HNZKe3, this.whereClause);
+            }
+            else if (this.hnzke3state == "校验记录修改")
+            {
+                this.whereClause = " where HC101 = '" + (this.HC101Update ?? string.Empty).Replace("'", "''") + "' and ND =" + Convert.ToInt32(this.NDUpdate) + "";
+                this.hNZKe3TableAdapter.Fill(this.hNZKe3DataSet.HNZKe3, this.whereClause);
+                this.AllTextBoxLeave();
+            }
+            else
+            {
+                this.hNZKe3TableAdapter.Fill(this.hNZKe3DataSet.HNZKe3, this.whereClause);
+                LoadTreeView();
+                InitialNDHC101();
+                LoadStateSet();
+            }
+        }
+
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
+        {
+            DialogResult DRshow = MessageBox.Show("确定要删除该记录吗？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+            if (DRshow == DialogResult.OK)
+            {
+                try
+                {
+                    this.hNZKe3BindingSource.RemoveCurrent();
+                    this.Validate();
+                    this.hNZKe3BindingSource.EndEdit();
+                    this.hNZKe3TableAdapter.Update(this.hNZKe3DataSet.HNZKe3);
+                    DeleteStateSet();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
+            }
+        }
+
+        private void hNZKe3BindingNavigatorSaveItem_Click(object sender, EventArgs e)
+        {
+            if (this.CheckAll() == DialogResult.OK)
+            {
+                try
+                {
+                    this.Validate();
+                    this.hNZKe3BindingSource.EndEdit();
+                    this.hNZKe3TableAdapter.Update(this.hNZKe3DataSet.HNZKe3);
+                    MessageBox.Show("保存成功记录！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    SaveStateSet();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
+            }
+        }
+
+        private void toolStripBtn撤销_Click(object sender, EventArgs e)
+        {
+            this.hNZKe3BindingSource.CancelEdit();
+            CancelStateSet();
+        }
+
+        private void toolStripBtn退出_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// 自动添加当前记录使用单位代码和使用单位
+        /// </summary>
+        private void FillHC101HC102ND()
+        {
+            this.hC101TextBox.Text = this.treeViewHC11.SelectedNode.Tag.ToString();
+            this.hC102TextBox.Text = this.treeViewHC11.SelectedNode.Text.Replace("本级", "");
+            this.nDTextBox.Text = NAreaRules.ND.ToString();
+        }
+
+        /// <summary>
+        /// 添加修改指标的离开焦点事件
+        /// </summary>
+        private void AllTextBoxLeave()
+        {
+            hNZKe303TextBox_Leave(null, null);
+            hNZKe308TextBox_Leave(null, null);
+            hNZKe311TextBox_Leave(null, null);
+            hNZKe313TextBox_Leave(null, null);
+            hNZKe319TextBox_Leave(null, null);
+            hNZKe321TextBox_Leave(null, null);
+            hNZKe323TextBox_Leave(null, null);
+            hNZKe324TextBox_Leave(null, null);
+            hNZKe325TextBox_Leave(null, null);
+            hNZKe331TextBox_Leave(null, null);
+            hNZKe332TextBox_Leave(null, null);
+            hNZKe334TextBox_Leave(null, null);
+            hNZKe335TextBox_Leave(null, null);
+            hNZKe338TextBox_Leave(null, null);
+            hNZKe340TextBox_Leave(null, null);
+            hNZKe342TextBox_Leave(null, null);
+            hNZKe344TextBox_Leave(null, null);
+            hNZKe345TextBox_Leave(null, null);
+            hNZKe346TextBox_Leave(null, null);
+            hNZKe352TextBox_Leave(null, null);
+            hNZKe353TextBox_Leave(null, null);
+            hNZKe354TextBox_Leave(null, null);
+            hNZKe355TextBox_Leave(null, null);
+            hNZKe357TextBox_Leave(null, null);
+            hNZKe358TextBox_Leave(null, null);
+            hNZKe359TextBox_Leave(null, null);
+            hNZKe364TextBox_Leave(null, null);
+            hNZKe368TextBox_Leave(null, null);
+            hNZKe370TextBox_Leave(null, null);
+        }
+
+        /// <summary>
+        /// 验证输入框
+        /// </summary>
+        private void ValidTextBox(Control TextBoxTest, CancelEventArgs e, string style, Control TextBoxShow, string ShowErrInfo)
+        {
+            bool IsLegal = true;
+            if (style == "IntOrNull")
+            {
+                IsLegal = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, TextBoxTest.Text);
+            }
+            else if (style == "decimal1OrNull")
+            {
+                IsLegal = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.decimal1OrNull, TextBoxTest.Text);
+            }
+            if (!IsLegal)
+            {
+                e.Cancel = true;
+                this.errorProvider1.SetError(TextBoxShow, ShowErrInfo);
+            }
+            else
+            {
+                this.errorProvider1.SetError(TextBoxShow, "");
+            }
+            if (TextBoxTest.Text.Trim() == String.Empty)
+            {
+                TextBoxTest.Text = "0";
+            }
+        }
+
+        private void LoadTreeView()
+        {
+            this.hC11TableAdapter.Fill(this.hC11DataSet.HC11);
+            TreeViewRules.Fill(this.HC101, this.treeViewHC11, this.hC11DataSet.HC11);
+        }
+
+        /// <summary>
+        /// 装入所选单位本年度的记录，返回记录数
+        /// </summary>
+        private int JudgeRecordCount()
+        {
+            try
+            {
+                this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
+            }
+            catch
+            {
+                this.HC101 = NAreaRules.HC101.ToString();
+            }
+            this.whereClause = NAreaRules.GetRootConditon(this.HC101, this.nd);
+            return this.hNZKe3TableAdapter.Fill(this.hNZKe3DataSet.HNZKe3, this.whereClause);
+        }
+        #endregion
     }
 }

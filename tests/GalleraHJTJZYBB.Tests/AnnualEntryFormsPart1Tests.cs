@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.Message;
+using Gallera.HJTJ.ZYBB.UI.主界面;
+using Xunit;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The annual entry forms FrmHNZJ2, FrmHNZJ3, FrmHNZJ4, FrmHNZKe3 and FrmHNZR1_1, opened from NMdiForm's 数据管理 › 数据录入 › 年报 menu.</summary>
+    public class AnnualEntryFormsPart1Tests
+    {
+        [Fact]
+        public void HNZJ2_ACaseOfTheCountyIsSavedUnderTheNextSerial()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZJ2ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                Assert.Equal("1", Box(form, "textBoxXH").Text);
+                Enter(form, "textBox75", "某化工厂");
+                Enter(form, "textBox142", "2.5");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZJ1BindingNavigatorSaveItem", DialogResult.OK));
+
+                DataRow saved = Single(new NB.HNZJ2DataSetTableAdapters.HNZJ2TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill, "110101");
+                Assert.Equal(new object[] { "东城区", 1m, "某化工厂", 2.5m }, new[] { saved["HC102"], Convert.ToDecimal(saved["HNZJ201"]), saved["HNZJ202"], Convert.ToDecimal(saved["HNZJ209"]) });
+            }
+        }
+
+        [Fact]
+        public void HNZKe3_EnteredFiguresOfACountyAreSavedForTheYear()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZKe3ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                Enter(form, "hNZKe301TextBox", "5");
+                Enter(form, "hNZKe302TextBox", "2");
+                Enter(form, "hNZKe303TextBox", "3");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZKe3BindingNavigatorSaveItem", DialogResult.OK));
+
+                DataRow saved = Single(new NB.HNZKe3DataSetTableAdapters.HNZKe3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill, "110101");
+                Assert.Equal(new[] { 5m, 2m, 3m }, new[] { "HNZKe301", "HNZKe302", "HNZKe303" }.Select(c => Convert.ToDecimal(saved[c])));
+            }
+        }
+
+        [Fact]
+        public void HNZKe3_TextInANumberBoxIsRefusedMarkedAndNotSaved()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZKe3ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                Enter(form, "hNZKe301TextBox", "abc");
+
+                Click(form, "hNZKe3BindingNavigatorSaveItem", DialogResult.OK);
+
+                Assert.Equal("非一位小数", ((ErrorProvider)Field(form, "errorProvider1")).GetError(Box(form, "textBox64")));
+                DataTable saved = new NB.HNZKe3DataSetTableAdapters.HNZKe3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .Fill(" where HC101 = '110101' and ND = " + NAreaRules.ND);
+                Assert.True(saved.Rows.Count == 0 || saved.Rows[0]["HNZKe301"] is DBNull);
+            }
+        }
+
+        [Fact]
+        public void HNZKe3_APairTheRuleFlagsIsShownBeforeSavingAndCancelLeavesItUnsaved()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZKe3ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                Enter(form, "hNZKe321TextBox", "4");
+
+                List<string> dialogs = Click(form, "hNZKe3BindingNavigatorSaveItem", DialogResult.Cancel);
+
+                Assert.StartsWith("不符合下列指标关系：", Assert.Single(dialogs));
+                Assert.Contains("20≥21", dialogs[0]);
+                Assert.Equal(0, new NB.HNZKe3DataSetTableAdapters.HNZKe3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .Fill(" where HC101 = '110101' and ND = " + NAreaRules.ND).Rows.Count);
+            }
+        }
+
+        private static Form OpenFromMenu(NMdiForm mdi, string itemName)
+        {
+            mdi.Show();
+            ToolStripMenuItem entry = (ToolStripMenuItem)((ToolStripMenuItem)mdi.MainMenuStrip.Items["数据管理ToolStripMenuItem"]).DropDownItems["数据录入ToolStripMenuItem"];
+            ((ToolStripMenuItem)entry.DropDownItems["数据录入年报ToolStripMenuItem"]).DropDownItems[itemName].PerformClick();
+            Form child = Assert.Single(mdi.MdiChildren);
+            Assert.Same(mdi, child.MdiParent);
+            return child;
+        }
+
+        /// <summary>Clicks the unit's node in the tree: the form adds the county's record of the year.</summary>
+        private static void SelectUnit(Form form, string hc101)
+        {
+            TreeView tree = (TreeView)form.Controls.Find("treeViewHC11", true)[0];
+            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
+        }
+
+        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
+        }
+
+        /// <summary>Types a figure into a box and moves on, as Enter does: the box's validator runs on leaving it.</summary>
+        private static void Enter(Form form, string name, string text)
+        {
+            TextBox box = Box(form, name);
+            box.Focus();
+            box.Text = text;
+            form.SelectNextControl(box, true, true, true, true);
+        }
+
+        private static TextBox Box(Form form, string name)
+        {
+            return (TextBox)form.Controls.Find(name, true)[0];
+        }
+
+        private static object Field(Form form, string name)
+        {
+            return form.GetType().GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+        }
+
+        /// <summary>The county's one row of the year, read through the table's adapter.</summary>
+        private static DataRow Single(Func<string, DataTable> fill, string hc101)
+        {
+            return Assert.Single(fill(" where HC101 = '" + hc101 + "' and ND = " + NAreaRules.ND).Rows.Cast<DataRow>());
+        }
+
+        /// <summary>
+        /// Clicks a navigator button; every modal dialog it opens is answered (the relation check's with the given result).
+        /// Returns what each dialog said: the relation check's message, else the message box caption.
+        /// </summary>
+        private static List<string> Click(Form form, string button, DialogResult answer)
+        {
+            List<string> dialogs = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        CheckAllMessageBox check = open as CheckAllMessageBox;
+                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
+                        open.DialogResult = check != null ? answer : DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                ToolStripItem item = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == button);
+                item.PerformClick();
+            }
+            return dialogs;
+        }
+    }
+}
