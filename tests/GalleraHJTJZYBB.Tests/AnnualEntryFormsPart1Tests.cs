@@ -34,6 +34,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZJ4_EnteredFiguresOfACountyAreSavedForTheYear()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZJ4ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                Enter(form, "hNZJ401_1TextBox", "9");
+                Enter(form, "hNZJ420_1TextBox", "2");
+                Enter(form, "hNZJ421_1TextBox", "3");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZJ4BindingNavigatorSaveItem", DialogResult.OK));
+
+                DataRow saved = Single(new NB.HNZJ4DataSetTableAdapters.HNZJ4TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill, "110101");
+                Assert.Equal(new object[] { "东城区", 9m, 2m, 3m }, new[] { saved["HC102"], Convert.ToDecimal(saved["HNZJ401_1"]), Convert.ToDecimal(saved["HNZJ420"]), Convert.ToDecimal(saved["HNZJ421"]) });
+            }
+        }
+
+        [Fact]
         public void HNZKe3_EnteredFiguresOfACountyAreSavedForTheYear()
         {
             TestDatabases.Use();
@@ -112,13 +131,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
             return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
         }
 
-        /// <summary>Types a figure into a box and moves on, as Enter does: the box's validator runs on leaving it.</summary>
+        /// <summary>Types a figure into a box and leaves it: the box's validator runs on leaving it.</summary>
         private static void Enter(Form form, string name, string text)
         {
             TextBox box = Box(form, name);
-            box.Focus();
+            Assert.True(box.Focus());
             box.Text = text;
-            form.SelectNextControl(box, true, true, true, true);
+            form.Controls.Find("treeViewHC11", true)[0].Focus();
         }
 
         private static TextBox Box(Form form, string name)

@@ -247,5 +247,10 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZKe3());
         }
+
+        private void hNZJ4ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZJ4());
+        }
     }
 }

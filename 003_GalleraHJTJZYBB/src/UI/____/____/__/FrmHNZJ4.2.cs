@@ -2,10 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Gallera.HJTJ.ZYBB.BLLEntity;
-using Gallera.HJTJ.ZYBB.IBLL;
-using Gallera.HJTJ.ZYBB.BLL.Factory;
-using Gallera.HJTJ.ZYBB.Validation;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报

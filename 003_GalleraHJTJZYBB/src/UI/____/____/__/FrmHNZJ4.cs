@@ -23,6 +23,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         public string hc101update = string.Empty;
         public string ndupdate = string.Empty;
+
+        private BusinessRules.StateRules.State _State;
+        private Gallera.HJTJ.ZYBB.BusinessRules.CheckRule.CheckHNZJ4 m_CheckHNZJ4;
+        private Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox checkAllMessageBox;
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet hC11DataSet;
         #endregion 变量
 
         #region 构造函数
