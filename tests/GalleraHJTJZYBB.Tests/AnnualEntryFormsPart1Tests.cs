@@ -53,6 +53,31 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZR1_TheCountysRowOfEachKindOfAgencyIsSaved()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZR1ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                // B=C+D+F for 环保局独立设置 (the first kind)
+                Enter(form, "txtB_1", "5");
+                Enter(form, "txtC_1", "2");
+                Enter(form, "txtD_1", "1");
+                Enter(form, "txtF_1", "2");
+                Enter(form, "txtA_3", "4");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZR1BindingNavigatorSaveItem", DialogResult.OK));
+
+                DataTable saved = new NB.HNZR1DataSetTableAdapters.HNZR1TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .Fill(" where HC101 = '110101' and ND = " + NAreaRules.ND + " order by flagcode");
+                Assert.Equal(new[] { "1_1", "1_2", "2", "3", "7", "8" }, saved.Rows.Cast<DataRow>().Select(r => (string)r["flagcode"]));
+                Assert.Equal(new object[] { "环保局独立设置", "东城区", 5m, 2m, 1m, 2m }, new[] { saved.Rows[0]["flagname"], saved.Rows[0]["HC102"], Convert.ToDecimal(saved.Rows[0]["HNZRB"]), Convert.ToDecimal(saved.Rows[0]["HNZRC"]), Convert.ToDecimal(saved.Rows[0]["HNZRD"]), Convert.ToDecimal(saved.Rows[0]["HNZRF"]) });
+                Assert.Equal(new object[] { "监察机构", 4m }, new[] { saved.Rows[2]["flagname"], Convert.ToDecimal(saved.Rows[2]["HNZRA"]) });
+            }
+        }
+
+        [Fact]
         public void HNZKe3_EnteredFiguresOfACountyAreSavedForTheYear()
         {
             TestDatabases.Use();

@@ -519,7 +519,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             }
             else if (TbNameChinese == "环年专人1表")
             {
-                    FrmHNZR1 frm = new FrmHNZR1();
+                    FrmHNZR1_1 frm = new FrmHNZR1_1();
                     frm.NDUpdate = dataGridViewHHERR["年度", dataGridViewHHERR.CurrentCell.RowIndex].Value.ToString();
                     frm.HC101Update = dataGridViewHHERR["行政区代码", dataGridViewHHERR.CurrentCell.RowIndex].Value.ToString();
                     frm.HNZR1state = "校验记录修改";

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 {
-    public partial class AnnualReportEntryForm : Form
+    public partial class FrmHNZR1_1 : Form
     {
         #region - 数据验证 -
 

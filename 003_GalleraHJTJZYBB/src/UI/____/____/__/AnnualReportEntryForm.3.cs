@@ -5,7 +5,7 @@ using Gallera.HJTJ.ZYBB.BusinessRules;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 {
-	public partial class AnnualReportEntryForm : System.Windows.Forms.Form
+	public partial class FrmHNZR1_1 : System.Windows.Forms.Form
 	{
         /// <summary>
         /// Validating handler for txtN_6. It runs when focus tries to leave the box. The text is

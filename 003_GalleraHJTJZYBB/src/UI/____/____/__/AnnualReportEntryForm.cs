@@ -5,7 +5,7 @@ using Gallera.HJTJ.ZYBB.BusinessRules;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 {
-    public partial class AnnualReportEntryForm : Form
+    public partial class FrmHNZR1_1 : Form
     {
         /// <summary>
         /// Validating handler for txtA_4. It reads txtA_4 directly and ignores sender, so wiring it

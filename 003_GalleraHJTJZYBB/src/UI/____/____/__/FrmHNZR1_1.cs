@@ -914,5 +914,191 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
                 this.txtA_3.Text = "0";
             }
         }
+
+        #region 变量、属性和状态（与FrmHNZJ2相同的录入框架）
+        public string HNZR1state = string.Empty;
+        public string HC101show = string.Empty;
+        public string NDshow = string.Empty;
+        public string HC101Update = string.Empty;
+        public string NDUpdate = string.Empty;
+        private string _HC101;
+        private string _ND;
+        private string _WhereClause;
+        private StateRules.State _State;
+        private Gallera.HJTJ.ZYBB.BusinessRules.CheckRule.HNZR1_1 CheckHNZR1data = new Gallera.HJTJ.ZYBB.BusinessRules.CheckRule.HNZR1_1();
+        private Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox checkAllMessageBox = new Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox();
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet hC11DataSet;
+
+        public FrmHNZR1_1()
+        {
+            InitializeComponent();
+            this.hnzR1TableAdapter1.Connection.ConnectionString = Program.NBGxConString;
+            this.hnzR1TableAdapter2.Connection.ConnectionString = Program.NBGxConString;
+            this.hnzR1TableAdapter3.Connection.ConnectionString = Program.NBGxConString;
+            this.hnzR1TableAdapter4.Connection.ConnectionString = Program.NBGxConString;
+            this.hnzR1TableAdapter5.Connection.ConnectionString = Program.NBGxConString;
+            this.hnzR1TableAdapter6.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
+            this.hC11TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet();
+
+            this.HC101 = NAreaRules.HC101.ToString();
+            this._ND = NAreaRules.ND.ToString();
+            // 录入时先装入本单位本年度的记录
+            this.WhereClause = NAreaRules.GetRootConditon(this.HC101, this._ND);
+        }
+
+        internal string HC101
+        {
+            get { return _HC101; }
+            set { _HC101 = value; }
+        }
+
+        internal string WhereClause
+        {
+            get { return _WhereClause; }
+            set { _WhereClause = value; }
+        }
+
+        private StateRules.State State
+        {
+            set
+            {
+                _State = value;
+                ControlStateSet();
+            }
+        }
+
+        private void loadTreeView()
+        {
+            this.hC11TableAdapter.Fill(this.hC11DataSet.HC11);
+            TreeViewRules.Fill(this.HC101, this.treeViewHC11, this.hC11DataSet.HC11);
+        }
+
+        /// <summary>
+        /// 刚加载窗体时年度和统计范围赋初始值
+        /// </summary>
+        private void InitialNDHC101()
+        {
+            this.textBoxND_1.Text = NAreaRules.ND.ToString();
+            this.textBoxHC101_1.Text = NAreaRules.HC101.ToString();
+            this.textBoxHC102_1.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+        }
+
+        /// <summary>
+        /// 按所选单位装入六类机构的记录，返回记录数
+        /// </summary>
+        private int JudgeRecordCount()
+        {
+            try
+            {
+                this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
+            }
+            catch
+            {
+                this.HC101 = NAreaRules.HC101.ToString();
+            }
+            this.WhereClause = NAreaRules.GetRootConditon(this.HC101, this._ND);
+            this.hnzR1TableAdapter1.Fill(this.hnzR1DataSet1.HNZR1, this.WhereClause + " and flagcode ='1_1'");
+            this.hnzR1TableAdapter2.Fill(this.hnzR1DataSet2.HNZR1, this.WhereClause + " and flagcode ='1_2'");
+            this.hnzR1TableAdapter3.Fill(this.hnzR1DataSet3.HNZR1, this.WhereClause + " and flagcode ='2'");
+            this.hnzR1TableAdapter4.Fill(this.hnzR1DataSet4.HNZR1, this.WhereClause + " and flagcode ='3'");
+            this.hnzR1TableAdapter5.Fill(this.hnzR1DataSet5.HNZR1, this.WhereClause + " and flagcode ='7'");
+            this.hnzR1TableAdapter6.Fill(this.hnzR1DataSet6.HNZR1, this.WhereClause + " and flagcode ='8'");
+            return this.hnzR1DataSet1.HNZR1.Rows.Count + this.hnzR1DataSet2.HNZR1.Rows.Count + this.hnzR1DataSet3.HNZR1.Rows.Count
+                + this.hnzR1DataSet4.HNZR1.Rows.Count + this.hnzR1DataSet5.HNZR1.Rows.Count + this.hnzR1DataSet6.HNZR1.Rows.Count;
+        }
+
+        /// <summary>
+        /// 计算所选单位本年度的记录总数（不改变界面上的数据）
+        /// </summary>
+        private int JudgeCount()
+        {
+            try
+            {
+                this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
+            }
+            catch
+            {
+                this.HC101 = NAreaRules.HC101.ToString();
+            }
+            return this.hnzR1TableAdapter1.Fill(NAreaRules.GetRootConditon(this.HC101, this._ND)).Rows.Count;
+        }
+
+        /// <summary>
+        /// 校验录入数据：把各指标框的值交给校验规则，有不符合的指标关系时由用户决定是否继续保存
+        /// </summary>
+        private DialogResult CheckAll()
+        {
+            foreach (System.Reflection.PropertyInfo property in CheckHNZR1data.GetType().GetProperties())
+            {
+                Control[] box = property.Name.StartsWith("HNZR") ? this.Controls.Find("txt" + property.Name.Substring(4), true) : new Control[0];
+                if (box.Length > 0)
+                {
+                    property.SetValue(CheckHNZR1data, box[0].Text, null);
+                }
+            }
+            string checkString = CheckHNZR1data.Check_All();
+            this.lblError.Text = checkString;
+            if (checkString != string.Empty)
+            {
+                checkAllMessageBox.textBoxMessage.Text = "不符合下列指标关系：" + checkString.Substring(0, checkString.Length - 1);
+                return checkAllMessageBox.ShowDialog();
+            }
+            return DialogResult.OK;
+        }
+
+        /// <summary>
+        /// 界面导航状态的设置
+        /// </summary>
+        private void ControlStateSet()
+        {
+            switch (_State)
+            {
+                case StateRules.State.添加修改状态无数据:
+                case StateRules.State.保存状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    hNZR1BindingNavigatorSaveItem.Enabled = true;
+                    break;
+                case StateRules.State.添加修改状态有数据:
+                case StateRules.State.保存状态有数据:
+                case StateRules.State.撤销状态有数据:
+                    bindingNavigatorDeleteItem.Enabled = true;
+                    hNZR1BindingNavigatorSaveItem.Enabled = true;
+                    break;
+                case StateRules.State.撤销状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    hNZR1BindingNavigatorSaveItem.Enabled = false;
+                    break;
+                case StateRules.State.删除状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    break;
+                case StateRules.State.删除状态有数据:
+                    bindingNavigatorDeleteItem.Enabled = true;
+                    break;
+            }
+        }
+
+        private void LoadStateSet()
+        {
+            State = JudgeCount() == 0 ? StateRules.State.添加修改状态无数据 : StateRules.State.添加修改状态有数据;
+        }
+
+        private void DeleteStateSet()
+        {
+            State = JudgeCount() == 0 ? StateRules.State.删除状态无数据 : StateRules.State.删除状态有数据;
+        }
+
+        private void CancelStateSet()
+        {
+            State = JudgeCount() == 0 ? StateRules.State.撤销状态无数据 : StateRules.State.撤销状态有数据;
+        }
+
+        private void SaveStateSet()
+        {
+            State = JudgeCount() == 0 ? StateRules.State.保存状态无数据 : StateRules.State.保存状态有数据;
+        }
+        #endregion
     }
 }
