@@ -247,5 +247,25 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             new UI.报表输出.原表输出.基表.FrmReportPrint().ShowDialog(this);
         }
+
+        private void hNZJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZJ2());
+        }
+
+        private void hNZKe3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZKe3());
+        }
+
+        private void hNZJ4ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZJ4());
+        }
+
+        private void hNZR1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZR1_1());
+        }
     }
 }
