@@ -1,36 +1,17 @@
-using System;
-using System.Windows.Forms;
-
 namespace Gallera.HJTJ.ZYBB.Message
 {
     /// <summary>
     /// 列出有数据（将导出）与无数据（无法导出）的表，“确定”返回OK继续导出，“取消”返回Cancel。
     /// </summary>
-    public partial class ExportMessageForm : Form
+    public class ExportMessageForm : ImportMessageForm
     {
-        private string _ChoosedExistMessage = string.Empty;
-        private string _ChoosedNonExistMessage = string.Empty;
-
         public ExportMessageForm()
         {
-            InitializeComponent();
-        }
-
-        public string ChoosedExistMessage
-        {
-            set { _ChoosedExistMessage = value; }
-        }
-
-        public string ChoosedNonExistMessage
-        {
-            set { _ChoosedNonExistMessage = value; }
-        }
-
-        // 消息以"\n"分行
-        private void ExportMessageForm_Load(object sender, EventArgs e)
-        {
-            this.textBoxExist.Lines = _ChoosedExistMessage.Split('\n');
-            this.textBoxNonExist.Lines = _ChoosedNonExistMessage.Split('\n');
+            this.label1.Text = "以下数据将被导出：";
+            this.label2.Text = "以下数据不存在，无法导出：";
+            this.label3.Text = "是否继续导出？";
+            this.Name = "ExportMessageForm";
+            this.Text = "数据导出";
         }
     }
 }

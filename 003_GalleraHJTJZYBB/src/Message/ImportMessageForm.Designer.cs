@@ -124,11 +124,11 @@ namespace Gallera.HJTJ.ZYBB.Message
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox textBoxExist;
-        private System.Windows.Forms.Label label2;
+        protected System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox textBoxNonExist;
-        private System.Windows.Forms.Label label3;
+        protected System.Windows.Forms.Label label3;
         private System.Windows.Forms.Button btn确定;
         private System.Windows.Forms.Button btn取消;
     }

@@ -20,7 +20,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
 
         private void NFrm设置校验规则_Load(object sender, EventArgs e)
         {
-            TbHERR = DataCheck.Fill("select 选中状态,表名,序号,指标间关系,校验信息 from HERR order by 表名,序号");
+            TbHERR = FillHERR("select 选中状态,表名,序号,指标间关系,校验信息 from HERR order by 表名,序号");
             dataGridViewHERR.DataSource = TbHERR;
             foreach (DataGridViewColumn column in dataGridViewHERR.Columns)
             {
@@ -60,7 +60,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                 if (row.RowState == DataRowState.Modified
                     && !row["选中状态", DataRowVersion.Original].Equals(row["选中状态"]))
                 {
-                    DataCheck.UpdateHERR(SetClause(row));
+                    UpdateHERR(SetClause(row));
                 }
             }
             TbHERR.AcceptChanges();
@@ -76,6 +76,17 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             string key = no is string ? "'" + ((string)no).Replace("'", "''") + "'" : Convert.ToString(no, CultureInfo.InvariantCulture);
             return (Convert.ToBoolean(row["选中状态"]) ? "true" : "false")
                 + " where 表名='" + row["表名"].ToString().Replace("'", "''") + "' and 序号=" + key;
+        }
+
+        //年报库的HERR；季报见JFrm设置校验规则
+        protected virtual DataTable FillHERR(string sql)
+        {
+            return DataCheck.Fill(sql);
+        }
+
+        protected virtual void UpdateHERR(string setClause)
+        {
+            DataCheck.UpdateHERR(setClause);
         }
 
         //退出
