@@ -237,5 +237,152 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 查询HNZB1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZB1 frm = new UI.数据查询.专表查询.年报.FrmHNZB1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZB2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZB2 frm = new UI.数据查询.专表查询.年报.FrmHNZB2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZGToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZG frm = new UI.数据查询.专表查询.年报.FrmHNZG();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZKe1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZKe1 frm = new UI.数据查询.专表查询.年报.FrmHNZKe1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZKe2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZKe2 frm = new UI.数据查询.专表查询.年报.FrmHNZKe2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZK1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZK1 frm = new UI.数据查询.专表查询.年报.FrmHNZK1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZK2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZK2 frm = new UI.数据查询.专表查询.年报.FrmHNZK2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZS1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZS1 frm = new UI.数据查询.专表查询.年报.FrmHNZS1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZS2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZS2 frm = new UI.数据查询.专表查询.年报.FrmHNZS2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZR2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZR2 frm = new UI.数据查询.专表查询.年报.FrmHNZR2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZJ2 frm = new UI.数据查询.专表查询.年报.FrmHNZJ2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZJ3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZJ3 frm = new UI.数据查询.专表查询.年报.FrmHNZJ3();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZJ4ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZJ4 frm = new UI.数据查询.专表查询.年报.FrmHNZJ4();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZJ5ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZJ5 frm = new UI.数据查询.专表查询.年报.FrmHNZJ5();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZXToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZX frm = new UI.数据查询.专表查询.年报.FrmHNZX();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZP1_1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZP1_1 frm = new UI.数据查询.专表查询.年报.FrmHNZP1_1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZP1_2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZP1_2 frm = new UI.数据查询.专表查询.年报.FrmHNZP1_2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZP2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.年报.FrmHNZP2 frm = new UI.数据查询.专表查询.年报.FrmHNZP2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZPJ1_1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.基表.FrmHNZPJ1_1 frm = new UI.数据查询.专表查询.基表.FrmHNZPJ1_1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZPJ1_2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.基表.FrmHNZPJ1_2 frm = new UI.数据查询.专表查询.基表.FrmHNZPJ1_2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 查询HNZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据查询.专表查询.基表.FrmHNZPJ2 frm = new UI.数据查询.专表查询.基表.FrmHNZPJ2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }

@@ -7,6 +7,8 @@ using Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HNZP1_1DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
+using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
+using HNZP1_1DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.HNZP1_1DataSet;
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 {
     public partial class FrmHNZP1_1 : Form
