@@ -97,7 +97,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (this.radioButton原表.Checked)
             {
                 //内部变量
-                WhereClause = JAreaRules.GetALLUnderlingConditon(HC101, ND, "0")
+                WhereClause = NAreaRules.GetALLUnderlingConditon(HC101, ND)
                 + " and HC201 = '" + Convert.ToString(this.comboBox行业.SelectedValue).Replace("'", "''") + "'";
 
             }
@@ -171,7 +171,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (HNZP1_1DGV.RowCount != 0)
             {
 
-                DataExchangeRules.exportDatatoexcel(" HNZP1_1 ", 连接串select, 连接串where, Program.NBPath,
+                DataExchangeRules.exportDatatoexcel(" HNZP1_1 ", 连接串select, 连接串where, Program.JBPath,
                    "环年专科1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
                 ConvertoExcel.DropTable();
             }

@@ -141,7 +141,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // The timestamp in the file name has colons replaced because they are not allowed
                 // in Windows file names.
-                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP1_2 ", SelectedColumns, WhereClause, Program.NBPath, "环年专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP1_2 ", SelectedColumns, WhereClause, Program.JBPath, "环年专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
                 DataBase.NB.ConvertoExcel.DropTable();
             }
             else
@@ -184,7 +184,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (radioButton原表.Checked)
             {
                 GetQueryTable原表();
-                WhereClause = BusinessRules.JAreaRules.GetALLUnderlingConditon(HC101, ND, "0");
+                WhereClause = BusinessRules.NAreaRules.GetALLUnderlingConditon(HC101, ND);
             }
             else
             {
@@ -634,7 +634,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     // The two radio modes use different condition builders: raw records take every
                     // subordinate unit's rows, summaries take the selected region's own rows for
                     // the year.
-                    WhereClause = BusinessRules.JAreaRules.GetALLUnderlingConditon(HC101, ND, "0");
+                    WhereClause = BusinessRules.NAreaRules.GetALLUnderlingConditon(HC101, ND);
                 }
                 else
                 {

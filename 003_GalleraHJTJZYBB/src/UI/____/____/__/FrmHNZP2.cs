@@ -87,7 +87,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // Convert.ToString then gives an empty code.
             string hc201 = Convert.ToString(comboBox行业.SelectedValue).Replace("'", "''");
             if (radioButton原表.Checked)
-                WhereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetALLUnderlingConditon(HC101, ND, "0") + " and HC201 = '" + hc201 + "'";
+                WhereClause = Gallera.HJTJ.ZYBB.BusinessRules.NAreaRules.GetALLUnderlingConditon(HC101, ND) + " and HC201 = '" + hc201 + "'";
             else
                 WhereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.NDHC101原表查询(Convert.ToInt32(ND), HC101, "0") + " and HC201 = '" + hc201 + "'";
             this.Query();  
@@ -132,7 +132,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
            {
                // Colons are replaced because the current time goes into a file name, where they
                // are not allowed.
-               Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP2 ", 连接串select, 连接串where, Program.NBPath, "环年专科1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));//执行
+               Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP2 ", 连接串select, 连接串where, Program.JBPath, "环年专科1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));//执行
                Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
            }
            else

@@ -1,0 +1,273 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.DataAccess;
+using Gallera.HJTJ.ZYBB.UI.主界面;
+using Mono.Data.Sqlite;
+using NPOI.HSSF.UserModel;
+using Xunit;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The annual and base-table queries (数据查询.专表查询.年报 / 基表), opened from NMdiForm's menu on copies of the databases.</summary>
+    public class AnnualQueryTests
+    {
+        /// <summary>Copies the databases and converts the annual one as the first login does (LoginForm.NJudgeVersion, without UpdateTable's templates).</summary>
+        static string Use()
+        {
+            string dir = TestDatabases.Use();
+            DataBase.NB.VersionDataSet.ConString = Program.NBGxConString;
+            NInitialTable n = new NInitialTable();
+            n.CreateTable();
+            n.AddField();
+            n.AlterTable();
+            return dir;
+        }
+
+        static void Execute(string db, string sql)
+        {
+            using (SqliteConnection c = new SqliteConnection("Data Source=" + db))
+            {
+                c.Open();
+                using (SqliteCommand cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
+            }
+        }
+
+        static T Get<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(o);
+        }
+
+        static Form Open(NMdiForm mdi, ToolStripMenuItem item)
+        {
+            mdi.Show();
+            item.PerformClick();
+            Application.DoEvents();
+            return mdi.MdiChildren.Last();
+        }
+
+        static DataTable Grid(Form f)
+        {
+            return (DataTable)Controls(f).OfType<DataGridView>().Single().DataSource;
+        }
+
+        static decimal Sum(DataTable t, string unit, string column)
+        {
+            return Convert.ToDecimal(t.Rows.Cast<DataRow>().Single(r => (string)r["单位名称"] == unit)[column]);
+        }
+
+        static void Select(Form f, string hc101)
+        {
+            TreeView tree = Get<TreeView>(f, "treeViewHC11");
+            tree.SelectedNode = Flatten(tree.Nodes).First(n => n.Tag.ToString() == hc101);
+        }
+
+        static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in Flatten(n.Nodes)) yield return c;
+            }
+        }
+
+        static IEnumerable<Control> Controls(Control c)
+        {
+            foreach (Control x in c.Controls)
+            {
+                yield return x;
+                foreach (Control y in Controls(x)) yield return y;
+            }
+        }
+
+        /// <summary>Clicks the export button, types <paramref name="file"/> into the save dialog, closes the message box, and returns the sheet's rows.</summary>
+        static List<List<string>> Export(Form q, string file)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Modal) continue;
+                    ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    if (name != null)
+                    {
+                        name.Text = file;
+                        Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
+                    }
+                    else
+                        f.Close();
+                }
+            };
+            t.Start();
+            try { Get<Button>(q, "btn_导出数据").PerformClick(); }
+            finally { t.Stop(); }
+            using (FileStream s = File.OpenRead(file))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(s).GetSheetAt(0);
+                List<List<string>> rows = new List<List<string>>();
+                for (int i = 0; i <= sheet.LastRowNum; i++)
+                {
+                    NPOI.SS.UserModel.IRow row = sheet.GetRow(i);
+                    rows.Add(Enumerable.Range(0, row.LastCellNum).Select(c => row.GetCell(c) == null ? "" : row.GetCell(c).ToString()).ToList());
+                }
+                return rows;
+            }
+        }
+
+        [Fact]
+        public void HNZB1QueryShowsRawRowsTheCitySumNothingForAnEmptyUnitAndExports()
+        {
+            string dir = Use();
+            // two counties of 110100 in the report year 2010 (NAreaRules: 2010, 110000), one in 2009
+            Execute(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102, HNZB101_1) VALUES (2010, '110101', '东城区', 5), (2010, '110102', '西城区', 7), (2009, '110101', '东城区', 100)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZB1ToolStripMenuItem);
+                Assert.Equal("Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报.FrmHNZB1", q.GetType().FullName);
+
+                // on opening, the province's 地市 level: the total and each city's sum
+                DataTable sums = Grid(q);
+                Assert.Equal(12m, Sum(sums, "合计", "总计(件)"));
+                Assert.Equal(12m, Sum(sums, "市辖区", "总计(件)"));
+
+                // 原表: both rows of the year
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(new[] { 5m, 7m }, Grid(q).Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["总计(件)"])).OrderBy(v => v));
+
+                // the export writes what the grid shows
+                List<List<string>> sheet = Export(q, Path.Combine(dir, "HNZB1.xls"));
+                Assert.Contains("总计(件)", sheet[0]);
+                Assert.Equal(3, sheet.Count);
+
+                // a unit with no rows
+                Select(q, "110200");
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(0, Grid(q).Rows.Count);
+                Assert.False(Get<Button>(q, "btn_导出数据").Enabled);
+            }
+        }
+
+        [Fact]
+        public void EveryAnnualSummaryQueryOpensWithTheCitySumOfTwoCounties()
+        {
+            Use();
+            foreach (string t in new[] { "HNZB2", "HNZG", "HNZKe1", "HNZKe2", "HNZKong1", "HNZKong2", "HNZS1", "HNZJ3", "HNZJ4", "HNZJ5", "HNZX" })
+                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区')");
+            // the 环评综表 queries read the quarterly database, for the industry chosen (the first, 01)
+            foreach (string t in new[] { "HNZP1_1", "HNZP1_2", "HNZP2" })
+                Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, HC201) VALUES (2010, '110101', '东城区', '01'), (2010, '110102', '西城区', '01')");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                foreach (ToolStripMenuItem item in new[] { mdi.查询HNZB2ToolStripMenuItem, mdi.查询HNZGToolStripMenuItem, mdi.查询HNZKe1ToolStripMenuItem, mdi.查询HNZKe2ToolStripMenuItem, mdi.查询HNZK1ToolStripMenuItem, mdi.查询HNZK2ToolStripMenuItem, mdi.查询HNZS1ToolStripMenuItem, mdi.查询HNZJ3ToolStripMenuItem, mdi.查询HNZJ4ToolStripMenuItem, mdi.查询HNZJ5ToolStripMenuItem, mdi.查询HNZXToolStripMenuItem, mdi.查询HNZP1_1ToolStripMenuItem, mdi.查询HNZP1_2ToolStripMenuItem, mdi.查询HNZP2ToolStripMenuItem })
+                {
+                    Form q = Open(mdi, item);
+                    Assert.Same(mdi, q.MdiParent);
+                    Assert.True(Grid(q).Rows.Cast<DataRow>().Any(r => (string)r["单位名称"] == "市辖区"), q.GetType().Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void EveryLevelQueryListsTheCountyRowsOfTheYear()
+        {
+            Use();
+            foreach (string t in new[] { "HNZR2", "HNZS2", "HNZJ2" })
+                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区'), (2009, '110101', '东城区'), (2010, '110000', '北京市')");
+            foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3", "HNZPJ1_4", "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, " + t.Substring(0, 6) + "01) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2009, '110101', 'P3'), (2010, '110000', 'P4')");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                foreach (ToolStripMenuItem item in new[] { mdi.查询HNZR2ToolStripMenuItem, mdi.查询HNZS2ToolStripMenuItem, mdi.查询HNZJ2ToolStripMenuItem, mdi.查询HNZPJ1_1ToolStripMenuItem, mdi.查询HNZPJ1_2ToolStripMenuItem, mdi.查询HNZPJ2ToolStripMenuItem })
+                {
+                    Form q = Open(mdi, item);
+                    Assert.Same(mdi, q.MdiParent);
+                    // on opening, the province's own row
+                    Assert.True(1 == Grid(q).Rows.Count, q.GetType().Name + " " + Grid(q).Rows.Count);
+                    Get<CheckBox>(q, "checkBox省级").Checked = false;
+                    Get<CheckBox>(q, "checkBox区县").Checked = true;
+                    Get<Button>(q, "btn_查询").PerformClick();
+                    Assert.True(2 == Grid(q).Rows.Count, q.GetType().Name + " " + Grid(q).Rows.Count);
+                }
+            }
+        }
+
+        [Fact]
+        public void HNZP1_1QueryReadsTheQuarterlyDatabaseForTheChosenIndustryAndExports()
+        {
+            string dir = Use();
+            Execute(Program.JBPath, "INSERT INTO HNZP1_1 (ND, HC101, HC102, HC201, HNZP1_101) VALUES (2010, '110101', '东城区', '01', 3), (2010, '110102', '西城区', '01', 4), (2010, '110101', '东城区', '02', 50)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZP1_1ToolStripMenuItem);
+                // the first industry (01) on opening: the city's sum of the two counties
+                Assert.Equal(7m, Sum(Grid(q), "市辖区", "当年开工建设的建设项目数量(个)"));
+
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(2, Grid(q).Rows.Count);
+
+                // the work table is made in the quarterly database, and exported from there
+                List<List<string>> sheet = Export(q, Path.Combine(dir, "HNZP1_1.xls"));
+                Assert.Contains("当年开工建设的建设项目数量(个)", sheet[0]);
+                Assert.Equal(3, sheet.Count);
+            }
+        }
+
+        [Fact]
+        public void BaseTableQueryExportsTheCheckedLevelsRows()
+        {
+            string dir = Use();
+            foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
+                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2010, '110000', 'P3')");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZPJ1_1ToolStripMenuItem);
+                Get<CheckBox>(q, "checkBox省级").Checked = false;
+                Get<CheckBox>(q, "checkBox区县").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+
+                List<List<string>> sheet = Export(q, Path.Combine(dir, "HNZPJ1_1.xls"));
+                int code = sheet[0].IndexOf("项目代码");
+                Assert.Equal(new[] { "P1", "P2" }, sheet.Skip(1).Select(r => r[code]).OrderBy(v => v));
+            }
+        }
+
+        [Fact]
+        public void HNZK1QueryShowsTheFieldChosenInTheFieldChooser()
+        {
+            Use();
+            Execute(Program.NBPath, "INSERT INTO HNZKong1 (ND, HC101, HC102, HNZKong101, HNZKong102) VALUES (2010, '110101', '东城区', 5, 1), (2010, '110102', '西城区', 7, 1)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZK1ToolStripMenuItem);
+                // in the chooser: add the first field offered (已发放危险废物经营许可证数) and confirm
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += delegate
+                {
+                    Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段");
+                    if (chooser == null) return;
+                    t.Stop();
+                    Get<ListBox>(chooser, "listBoxAll").SelectedIndex = 0;
+                    Get<Button>(chooser, "btn多条增加").PerformClick();
+                    Get<Button>(chooser, "btn确定").PerformClick();
+                };
+                t.Start();
+                Get<Button>(q, "btn选择字段").PerformClick();
+                t.Stop();
+                Get<Button>(q, "btn_查询").PerformClick();
+
+                DataTable sums = Grid(q);
+                // the chooser names a column by its caption and unit (none here)
+                Assert.Equal(new[] { "年度", "hc101", "单位名称", "已发放危险废物经营许可证数()" }, sums.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                Assert.Equal(12m, Sum(sums, "市辖区", "已发放危险废物经营许可证数()"));
+            }
+        }
+    }
+}
