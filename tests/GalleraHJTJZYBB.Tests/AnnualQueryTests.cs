@@ -269,5 +269,36 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal(12m, Sum(sums, "市辖区", "已发放危险废物经营许可证数()"));
             }
         }
+
+        [Fact]
+        public void HNZR2QueryListsTheFieldChosenInTheFieldChooser()
+        {
+            Use();
+            Execute(Program.NBPath, "INSERT INTO HNZR2 (ND, HC101, HC102, HNZR201, HNZR202) VALUES (2010, '110000', '北京市', '北京局', 'x')");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZR2ToolStripMenuItem);
+                // the 选择字段 button opens the chooser: choose 机构名称 only
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += delegate
+                {
+                    Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段");
+                    if (chooser == null) return;
+                    t.Stop();
+                    ListBox all = Get<ListBox>(chooser, "listBoxAll");
+                    all.SelectedIndex = Enumerable.Range(0, all.Items.Count).First(i => all.GetItemText(all.Items[i]) == "机构名称");
+                    Get<Button>(chooser, "btn多条增加").PerformClick();
+                    Get<Button>(chooser, "btn确定").PerformClick();
+                };
+                t.Start();
+                Get<Button>(q, "button1").PerformClick();
+                t.Stop();
+                Get<Button>(q, "btn_查询").PerformClick();
+
+                DataTable rows = Grid(q);
+                Assert.Equal("北京局", rows.Rows.Cast<DataRow>().Single()[rows.Columns.Count - 1]);
+                Assert.DoesNotContain(rows.Columns.Cast<DataColumn>(), c => c.ColumnName.StartsWith("机构属性"));
+            }
+        }
     }
 }

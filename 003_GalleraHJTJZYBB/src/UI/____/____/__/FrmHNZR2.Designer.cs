@@ -143,7 +143,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             this.button1.TabIndex = 27;
             this.button1.Text = "选择字段";
             this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.button1.Click += new System.EventHandler(this.btn选择字段_Click);
             // 
             // label1
             // 
