@@ -3,7 +3,7 @@ using System.Data;
 using System.Windows.Forms;//DialogResult
 using ICSharpCode.SharpZipLib.Zip;
 
-// using Microsoft.Reporting.WinForms; (no such namespace)
+using Microsoft.Reporting.WinForms;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 {
