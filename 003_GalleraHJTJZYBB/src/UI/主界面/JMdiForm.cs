@@ -159,5 +159,19 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 基表HJZPJ1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZPJ1 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 基表HJZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZPJ2 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }

@@ -237,5 +237,15 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 基表HNZPJ1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.基表.FrmHNZPJ1());
+        }
+
+        private void 基表HNZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.基表.FrmHNZPJ2());
+        }
     }
 }

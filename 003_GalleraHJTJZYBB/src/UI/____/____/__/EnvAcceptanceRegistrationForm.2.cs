@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
-using Gallera.HJTJPublicClass;
-using Microsoft.Reporting.WinForms;
 using Excel = Microsoft.Office.Interop.Excel;
 using Gallera.HJTJ.ZYBB.UI;
 
@@ -14,7 +12,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 	/// <summary>
 	/// 总量控制表窗体类。
 	/// </summary>
-	public partial class EnvAcceptanceRegistrationForm : System.Windows.Forms.Form
+	public partial class FrmHJZPJ2 : System.Windows.Forms.Form
 	{
 
 		#region Windows 窗体设计器生成的代码

@@ -1,6 +1,6 @@
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 {
-    partial class EnvAcceptanceRegistrationForm
+    partial class FrmHJZPJ2
     {
         /// <summary>
         /// 初始化部分组件

@@ -4,18 +4,12 @@ using System;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using DotNet2003;
-using DotNet2003.ExportToExcel;
-using Lib.Bus;
-using Lib.Frm;
-using Lib.SqlHelper;
-using Lib.Tools;
 
 #endregion
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 {
-    public partial class EnvAcceptanceRegistrationForm : Form
+    public partial class FrmHJZPJ2 : Form
     {
         /// <summary>
         /// Binds each box's Text to its same-named column; label boxes stay read-only, untabbable.

@@ -2,7 +2,7 @@
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 {
-    partial class EnvironmentalInvestmentForm
+    partial class FrmHNZPJ2
     {
         private void InitializeComponentPart5()
         {

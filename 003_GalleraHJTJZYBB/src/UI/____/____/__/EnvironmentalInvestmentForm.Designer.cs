@@ -1,6 +1,6 @@
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 {
-    public partial class EnvironmentalInvestmentForm : System.Windows.Forms.Form
+    public partial class FrmHNZPJ2 : System.Windows.Forms.Form
     {
         private void InitializeComponentPart4()
         {

@@ -8,7 +8,7 @@ using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 {
-	public partial class EnvironmentalInvestmentForm : System.Windows.Forms.Form
+	public partial class FrmHNZPJ2 : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components = null;
 		private String tempTest=null;	
@@ -22,7 +22,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 		public String ndupdate = String.Empty;
 		public String hnzpj201update=String.Empty;
 		public bool StartFirst=false;
-	    public EnvironmentalInvestmentForm()
+	    public FrmHNZPJ2()
 		{	
 			InitializeComponent();
 			hNZPJ2_1TableAdapter.Connection.ConnectionString = Program.NBGxConString;

@@ -3,19 +3,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入;
-using Gallera.HJTJ.ZYBB.BusinessInterface.数据管理.数据录入;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
-using Gallera.HJTJ.ZYBB.BusinessRules.DBRules;
 using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB;
-using Gallera.HJTJ.ZYBB.UI.查询条件;
-using Gallera.HJTJ.ZYBB.UI.查询结果;
 using Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSetTableAdapters;
-using Gallera.HJTJ.ZYBB.UI.FormControlHelper;
-using Gallera.HJTJ.ZYBB.UI.XTGL;
-using Gallera.HJTJ.ZYBB.System.UnitManage.UnitRules;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 {

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Gallera.HJTJ.ZYBB.SqlServerDAL.ZHTJSoftDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using static Gallera.HJTJ.ZYBB.BusinessRules.StateRules;
 

@@ -1,0 +1,220 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Gallera.HJTJ.ZYBB.BusinessRules;
+using Gallera.HJTJ.ZYBB.DataAccess;
+using Gallera.HJTJ.ZYBB.Message;
+using Gallera.HJTJ.ZYBB.UI.主界面;
+using Xunit;
+using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
+
+namespace Gallera.HJTJ.ZYBB.Tests
+{
+    /// <summary>The base-table (基表) entry forms, opened from NMdiForm's and JMdiForm's 数据管理 › 数据录入 › 基表 menus.</summary>
+    public class BaseTableEntryFormsTests
+    {
+        [Fact]
+        public void AProjectOfBaseTable1IsSavedWithItsSubTablesForTheUnitAndYear()
+        {
+            UseWithBaseTables();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = Open(mdi, "基表HNZPJ1ToolStripMenuItem");
+                EnterProject1(form, "110101");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
+
+                string where = " where HC101 = '110101' and ND = " + NAreaRules.ND + " and HNZPJ101 = 'P001'";
+                NB.HNZPJ1DataSet ds = new NB.HNZPJ1DataSet();
+                new NB.HNZPJ1DataSetTableAdapters.HNZPJ1_1TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ1_1, where);
+                new NB.HNZPJ1DataSetTableAdapters.HNZPJ1_2TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ1_2, where);
+                new NB.HNZPJ1DataSetTableAdapters.HNZPJ1_3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ1_3, where);
+                new NB.HNZPJ1DataSetTableAdapters.HNZPJ1_4TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ1_4, where);
+                Assert.Equal("01", Single(ds.HNZPJ1_1)["HC201"]);
+                Assert.Equal(5m, Convert.ToDecimal(Single(ds.HNZPJ1_2)["HNZPJ1_201"]));
+                Assert.Equal("01", ds.HNZPJ1_2.Rows[0]["HC201"]);
+                Single(ds.HNZPJ1_3);
+                Single(ds.HNZPJ1_4);
+            }
+        }
+
+        [Fact]
+        public void AQuarterlyProjectOfBaseTable1IsSavedWithItsSubTablesForTheQuarter()
+        {
+            TestDatabases.Use();
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form form = Open(mdi, "基表HJZPJ1ToolStripMenuItem");
+                EnterProject1(form, "110101");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
+
+                string where = " where HC101 = '110101' and ND = " + JAreaRules.ND + " and JD = " + JAreaRules.JD + " and HNZPJ101 = 'P001'";
+                JB.HJZPJ1DataSet ds = new JB.HJZPJ1DataSet();
+                new JB.HJZPJ1DataSetTableAdapters.HNZPJ1_1TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ1_1, where);
+                new JB.HJZPJ1DataSetTableAdapters.HNZPJ1_2TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ1_2, where);
+                new JB.HJZPJ1DataSetTableAdapters.HNZPJ1_3TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ1_3, where);
+                new JB.HJZPJ1DataSetTableAdapters.HNZPJ1_4TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ1_4, where);
+                Assert.Equal("01", Single(ds.HNZPJ1_1)["HC201"]);
+                Assert.Equal(5m, Convert.ToDecimal(Single(ds.HNZPJ1_2)["HNZPJ1_201"]));
+                Single(ds.HNZPJ1_3);
+                Single(ds.HNZPJ1_4);
+            }
+        }
+
+        [Fact]
+        public void AProjectOfBaseTable2IsSavedWithItsPollutantTables()
+        {
+            UseWithBaseTables();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = Open(mdi, "基表HNZPJ2ToolStripMenuItem");
+                EnterProject2(form);
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK));
+
+                string where = " where HC101 = '110000' and ND = " + NAreaRules.ND + " and HNZPJ201 = 'P002'";
+                NB.HNZPJ2DataSet ds = new NB.HNZPJ2DataSet();
+                new NB.HNZPJ2DataSetTableAdapters.HNZPJ2_1TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ2_1, where);
+                new NB.HNZPJ2DataSetTableAdapters.HNZPJ2_2TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ2_2, where);
+                new NB.HNZPJ2DataSetTableAdapters.HNZPJ2_3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill(ds.HNZPJ2_3, where);
+                Assert.Equal("新建项目", Single(ds.HNZPJ2_1)["HNZPJ202"]);
+                Assert.Equal(20m, Convert.ToDecimal(Single(ds.HNZPJ2_2)["HNZPJ2_201"]));
+                Assert.Equal(3m, Convert.ToDecimal(Single(ds.HNZPJ2_3)["HNZPJ2_301"]));
+                Assert.Equal(ds.HNZPJ2_1.Rows[0]["HC201"], ds.HNZPJ2_2.Rows[0]["HC201"]);
+            }
+        }
+
+        [Fact]
+        public void AQuarterlyProjectOfBaseTable2IsSavedForTheQuarter()
+        {
+            TestDatabases.Use();
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form form = Open(mdi, "基表HJZPJ2ToolStripMenuItem");
+                EnterProject2(form);
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK));
+
+                string where = " where HC101 = '110000' and ND = " + JAreaRules.ND + " and JD = " + JAreaRules.JD + " and HNZPJ201 = 'P002'";
+                JB.HJZPJ2DataSet ds = new JB.HJZPJ2DataSet();
+                new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_1TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ2_1, where);
+                new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_2TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ2_2, where);
+                new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_3TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Fill(ds.HNZPJ2_3, where);
+                Assert.Equal("新建项目", Single(ds.HNZPJ2_1)["HNZPJ202"]);
+                Assert.Equal(20m, Convert.ToDecimal(Single(ds.HNZPJ2_2)["HNZPJ2_201"]));
+                Assert.Equal(3m, Convert.ToDecimal(Single(ds.HNZPJ2_3)["HNZPJ2_301"]));
+            }
+        }
+
+        [Fact]
+        public void AWasteWaterBalanceThatDoesNotAddUpIsShownBeforeSavingAndCancelLeavesTheProjectUnsaved()
+        {
+            UseWithBaseTables();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = Open(mdi, "基表HNZPJ2ToolStripMenuItem");
+                EnterProject2(form);
+                Find<TextBox>(form, "hNZPJ2_211TextBox").Text = "99";
+
+                List<string> dialogs = Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.Cancel);
+
+                Assert.StartsWith("不符合下列指标关系：", Assert.Single(dialogs));
+                Assert.Contains("9=4-5-8-11+1(废水)", dialogs[0]);
+                Assert.Equal(0, new NB.HNZPJ2DataSetTableAdapters.HNZPJ2_1TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .FillByWhereClause("SELECT * FROM HNZPJ2_1 where HNZPJ201 = 'P002'").Rows.Count);
+            }
+        }
+
+        /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
+        private static void EnterProject1(Form form, string hc101)
+        {
+            TreeView tree = Find<TreeView>(form, "treeViewHC11");
+            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
+            Click(form, "bindingNavigator1", "bindingNavigatorAddNewItem", DialogResult.OK);
+            DataGridView projects = Find<DataGridView>(form, "dataGridView1");
+            DataGridViewRow project = Assert.Single(projects.Rows.Cast<DataGridViewRow>());
+            Assert.Equal(hc101, project.Cells["HC101"].Value);
+            project.Cells["HNZPJ101"].Value = "P001";
+            project.Cells["HNZPJ102"].Value = "项目一";
+            project.Cells["HC201"].Value = "01";
+            TabControl tabs = Find<TabControl>(form, "tabControl1");
+            tabs.SelectedIndex = 1;
+            DataGridViewRow sub = Assert.Single(Find<DataGridView>(form, "dataGridView2").Rows.Cast<DataGridViewRow>());
+            Assert.Equal("P001", sub.Cells["HNZPJ101"].Value);
+            sub.Cells["HNZPJ1_201"].Value = 5m;
+        }
+
+        /// <summary>
+        /// Project P002 of the second industry for the first unit (the form's opening record); in each pollutant table
+        /// the plant's actual emission (9) and its approved total (6) equal the existing emission (1), as the rules ask.
+        /// </summary>
+        private static void EnterProject2(Form form)
+        {
+            Find<TextBox>(form, "hNZPJ201TextBox").Text = "P002";
+            Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
+            Find<ComboBox>(form, "hC201ComboBox").SelectedIndex = 1;
+            foreach (string box in new[] { "hNZPJ2_201TextBox", "hNZPJ2_206TextBox", "hNZPJ2_211TextBox" })
+                Find<TextBox>(form, box).Text = "20";
+            foreach (string box in new[] { "hNZPJ2_301TextBox", "hNZPJ2_306TextBox", "hNZPJ2_311TextBox" })
+                Find<TextBox>(form, box).Text = "3";
+        }
+
+        /// <summary>The annual database as the first login leaves it: with the base tables the login creates.</summary>
+        private static void UseWithBaseTables()
+        {
+            TestDatabases.Use();
+            new NInitialTable().CreateTable();
+        }
+
+        private static Form Open(Form mdi, string itemName)
+        {
+            mdi.Show();
+            ToolStripMenuItem entry = (ToolStripMenuItem)((ToolStripMenuItem)mdi.MainMenuStrip.Items["数据管理ToolStripMenuItem"]).DropDownItems["数据录入ToolStripMenuItem"];
+            ((ToolStripMenuItem)entry.DropDownItems["数据录入基表ToolStripMenuItem"]).DropDownItems[itemName].PerformClick();
+            return Assert.Single(mdi.MdiChildren);
+        }
+
+        private static T Find<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static DataRow Single(DataTable table)
+        {
+            return Assert.Single(table.Rows.Cast<DataRow>());
+        }
+
+        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
+        }
+
+        /// <summary>
+        /// Clicks a navigator button; every modal dialog it opens is answered (the relation check with the given result).
+        /// Returns what each dialog said: the relation check's message, else the message box caption.
+        /// </summary>
+        private static List<string> Click(Form form, string navigator, string button, DialogResult answer)
+        {
+            List<string> dialogs = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
+                    {
+                        CheckAllMessageBox check = open as CheckAllMessageBox;
+                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
+                        open.DialogResult = check != null ? answer : DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                Find<ToolStrip>(form, navigator).Items[button].PerformClick();
+            }
+            return dialogs;
+        }
+    }
+}
