@@ -209,6 +209,13 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.Show();
         }
 
+        private void 基表HJZPJ1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZPJ1 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
         private void hJZB2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UI.数据管理.数据录入.季报.FrmHJZB2 frm = new UI.数据管理.数据录入.季报.FrmHJZB2();
@@ -254,6 +261,13 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         private void 季报逻辑校验ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UI.数据管理.逻辑校验.JFrm逻辑校验 frm = new UI.数据管理.逻辑校验.JFrm逻辑校验();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void 基表HJZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZPJ2 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ2();
             frm.MdiParent = this;
             frm.Show();
         }
