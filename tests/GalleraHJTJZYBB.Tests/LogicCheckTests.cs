@@ -48,6 +48,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void AnnualBaseCheckListsTheProjectThatBreaksTheRule()
+        {
+            TestDatabases.Use();
+            new NInitialTable().CreateTable();
+            // rule HNZPJ1_2.HNZPJ1_201>=0: P1 breaks it, P2 keeps it
+            foreach (object[] p in new[] { new object[] { "P1", -1 }, new object[] { "P2", 1 } })
+            {
+                Execute(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102) VALUES (2010, '110101', '东城区', ?, 'x')", p[0]);
+                Execute(Program.NBPath, "INSERT INTO HNZPJ1_2 (ND, HC101, HNZPJ101, HNZPJ1_201) VALUES (2010, '110101', ?, ?)", p);
+            }
+            using (NMdiForm main = new NMdiForm())
+            {
+                Form frm = Check(main, "基表", "radioBtnHNZPJ1");
+                Assert.Equal(new[] { "P1" }, Listed(frm, "项目编号"));
+                main.Hide();
+            }
+        }
+
+        [Fact]
         public void QuarterlyCheckListsTheUnitThatBreaksTheRuleAndOpensItsRecordForCorrection()
         {
             TestDatabases.Use();
@@ -67,6 +86,23 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal("FrmHJZB1", entry.GetType().Name);
                 DataGridViewRow row = Assert.Single(((DataGridView)entry.Controls.Find("dataGridView1", true)[0]).Rows.Cast<DataGridViewRow>());
                 Assert.Equal(new object[] { "110101", 10m }, new object[] { row.Cells["HC101"].Value, Convert.ToDecimal(row.Cells["HJZB101_1"].Value) });
+                main.Hide();
+            }
+        }
+
+        [Fact]
+        public void QuarterlyBaseCheckListsTheProjectThatBreaksTheRule()
+        {
+            TestDatabases.Use();
+            foreach (object[] p in new[] { new object[] { "P1", -1 }, new object[] { "P2", 1 } })
+            {
+                Execute(Program.JBPath, "INSERT INTO HNZPJ2_1 (ND, JD, HC101, HC102, HNZPJ201, HNZPJ202) VALUES (2010, 4, '110101', '东城区', ?, 'x')", p[0]);
+                Execute(Program.JBPath, "INSERT INTO HNZPJ2_2 (ND, JD, HC101, HNZPJ201, HNZPJ2_201) VALUES (2010, 4, '110101', ?, ?)", p);
+            }
+            using (JMdiForm main = new JMdiForm())
+            {
+                Form frm = Check(main, "基表", "radioBtnHNZPJ2");
+                Assert.Equal(new[] { "P1" }, Listed(frm, "项目编号"));
                 main.Hide();
             }
         }

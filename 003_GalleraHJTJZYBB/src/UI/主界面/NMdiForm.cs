@@ -424,5 +424,12 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             ShowMdiChild(new UI.数据管理.数据录入.基表.FrmHNZPJ2());
         }
+
+        private void 基表逻辑校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.逻辑校验.Frm基表逻辑校验 frm = new UI.数据管理.逻辑校验.Frm基表逻辑校验();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }
