@@ -160,6 +160,42 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Fact]
+        public void TheLogicCheckOpensTheFlaggedRecordOfItsQuarterForCorrection()
+        {
+            TestDatabases.Use();
+            JB.HJZB2DataSet ds = new JB.HJZB2DataSet();
+            DataRow flagged = ds.HJZB2.NewRow();
+            flagged["ND"] = 2010m;
+            flagged["JD"] = 2m;
+            flagged["HC101"] = "110105";
+            flagged["HC102"] = "朝阳区";
+            flagged["HJZB201"] = 1m;
+            flagged["HJZB221"] = 3m;
+            ds.HJZB2.Rows.Add(flagged);
+            // the unit's record of the report quarter stays out
+            ds.HJZB2.Rows.Add(2010m, "110105", "朝阳区", 4m);
+            new JB.HJZB2DataSetTableAdapters.HJZB2TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Update(ds.HJZB2);
+
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                mdi.Show();
+                // as JFrm逻辑校验.UpdateRow opens it
+                FrmHJZB2 frm = new FrmHJZB2();
+                frm.NDUpdate = "2010";
+                frm.HC101Update = "110105";
+                frm.JDUpdate = "2";
+                frm.HJZB2State = "校验记录修改";
+                frm.MdiParent = mdi;
+                frm.Show();
+
+                DataGridViewRow row = Assert.Single(Find<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>());
+                Assert.Equal(3m, Convert.ToDecimal(row.Cells["HJZB221"].Value));
+                Assert.Equal("2", Find<TextBox>(frm, "textBoxJD").Text);
+                Assert.Contains("1≥21", Find<Label>(frm, "lblError").Text);
+            }
+        }
+
         private static T Find<T>(Form form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true)[0];

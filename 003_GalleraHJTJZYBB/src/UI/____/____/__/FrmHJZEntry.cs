@@ -25,9 +25,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
         {
             Label labelJD = new Label();
             labelJD.AutoSize = true;
-            labelJD.Location = new System.Drawing.Point(445, 9);
+            labelJD.Location = new System.Drawing.Point(520, 9);
             labelJD.Text = "季度";
-            textBoxJD.Location = new System.Drawing.Point(480, 5);
+            textBoxJD.Location = new System.Drawing.Point(555, 5);
             textBoxJD.Name = "textBoxJD";
             textBoxJD.ReadOnly = true;
             textBoxJD.Size = new System.Drawing.Size(30, 21);
