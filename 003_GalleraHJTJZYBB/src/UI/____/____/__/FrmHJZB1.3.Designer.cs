@@ -65,6 +65,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             this.panelFields.Size = new System.Drawing.Size(852, 180);
             this.splitContainer1.Panel2.Controls.Add(this.panelFields);
             // 各格：行号在前，列依次在后；绑定本表的字段
+            for (int row = 1; row <= 21; row++)
+            {
+                this.SetCell(new System.Windows.Forms.TextBox(), "row" + row.ToString("00"), null, row, 0);
+            }
             this.SetCell(this.txt01_2, "txt01_2", "HJZB101_2", 1, 2);
             this.SetCell(this.txt01_3, "txt01_3", "HJZB101_3", 1, 3);
             this.SetCell(this.txt02_2, "txt02_2", "HJZB102_2", 2, 2);
