@@ -5,7 +5,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
     // 季报各表的录入窗体：框架见FrmHJZEntry。状态属性用调用者（逻辑校验、专表查询的单记录显示）所用的名称。
 
     /// <summary>
-    /// 环境信访工作（来信）季报表(环季专办1表)录入；各格的文本框和校验见FrmHJZB1.cs、FrmHJZB1.3.Designer.cs
+    /// 环境信访工作（来信）季报表(环季专办1表)录入；各格的文本框和校验见FrmHJZB1.cs、FrmHJZB1.Entry.Designer.cs
     /// </summary>
     public partial class FrmHJZB1
     {
