@@ -34,6 +34,27 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZJ3_EnteredFiguresOfACountyAreSavedForTheYear()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, "hNZJ3ToolStripMenuItem");
+                SelectUnit(form, "110101");
+                // 1＝2＋3＋4＋5＋6 holds
+                Enter(form, "txt1", "5");
+                Enter(form, "txt2", "3");
+                Enter(form, "txt6", "2");
+                Enter(form, "txt39", "7");
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZJ3BindingNavigatorSaveItem", DialogResult.OK));
+
+                DataRow saved = Single(new NB.HNZJ3DataSetTableAdapters.HNZJ3TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }.Fill, "110101");
+                Assert.Equal(new object[] { "东城区", 5m, 3m, 2m, 7m }, new[] { saved["HC102"], Convert.ToDecimal(saved["HNZJ301"]), Convert.ToDecimal(saved["HNZJ302"]), Convert.ToDecimal(saved["HNZJ306"]), Convert.ToDecimal(saved["HNZJ339"]) });
+            }
+        }
+
+        [Fact]
         public void HNZJ4_EnteredFiguresOfACountyAreSavedForTheYear()
         {
             TestDatabases.Use();

@@ -4,6 +4,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
     ///</summary>
     public partial class HNZJ3TableAdapter : global::System.ComponentModel.Component {
 
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
+        public virtual int Update(HNZJ3DataSet.HNZJ3DataTable dataTable) {
+            return this.Adapter.Update(dataTable);
+        }
+
         /// <summary>
         ///Insert command.
         ///</summary>

@@ -257,5 +257,10 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
         {
             ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZR1_1());
         }
+
+        private void hNZJ3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            ShowMdiChild(new UI.数据管理.数据录入.年报.FrmHNZJ3());
+        }
     }
 }

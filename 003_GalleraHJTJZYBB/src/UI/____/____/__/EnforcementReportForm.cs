@@ -1,15 +1,229 @@
 using System;
 using System.Windows.Forms;
-using Gallera.HJTJ.ZYBB.DataEntities;
-using Gallera.HJTJ.ZYBB.BusinessLogicLayer;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 
 namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 {
-    public partial class EnforcementReportForm : Form
+    public partial class FrmHNZJ3 : Form
     {
         #region 数据验证
+        private void txt1_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt1.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt1, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt1, "");
+            }
+            if (txt1.Text.Trim() == string.Empty)
+            {
+                txt1.Text = "0";
+            }
+        }
+
+        private void txt2_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt2.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt2, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt2, "");
+            }
+            if (txt2.Text.Trim() == string.Empty)
+            {
+                txt2.Text = "0";
+            }
+        }
+
+        private void txt3_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt3.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt3, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt3, "");
+            }
+            if (txt3.Text.Trim() == string.Empty)
+            {
+                txt3.Text = "0";
+            }
+        }
+
+        private void txt4_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt4.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt4, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt4, "");
+            }
+            if (txt4.Text.Trim() == string.Empty)
+            {
+                txt4.Text = "0";
+            }
+        }
+
+        private void txt5_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt5.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt5, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt5, "");
+            }
+            if (txt5.Text.Trim() == string.Empty)
+            {
+                txt5.Text = "0";
+            }
+        }
+
+        private void txt6_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt6.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt6, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt6, "");
+            }
+            if (txt6.Text.Trim() == string.Empty)
+            {
+                txt6.Text = "0";
+            }
+        }
+
+        private void txt7_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt7.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt7, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt7, "");
+            }
+            if (txt7.Text.Trim() == string.Empty)
+            {
+                txt7.Text = "0";
+            }
+        }
+
+        private void txt8_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt8.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt8, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt8, "");
+            }
+            if (txt8.Text.Trim() == string.Empty)
+            {
+                txt8.Text = "0";
+            }
+        }
+
+        private void txt9_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt9.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt9, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt9, "");
+            }
+            if (txt9.Text.Trim() == string.Empty)
+            {
+                txt9.Text = "0";
+            }
+        }
+
+        private void txt10_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt10.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt10, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt10, "");
+            }
+            if (txt10.Text.Trim() == string.Empty)
+            {
+                txt10.Text = "0";
+            }
+        }
+
+        private void txt11_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt11.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt11, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt11, "");
+            }
+            if (txt11.Text.Trim() == string.Empty)
+            {
+                txt11.Text = "0";
+            }
+        }
+
+        private void txt12_Validating(object sender, System.ComponentModel.CancelEventArgs e)
+        {
+            bool i = RegularExpressionRules.validating(RegularExpressionRules.RegularExpressionRule.IntOrNull, txt12.Text);
+            if (!i)
+            {
+                e.Cancel = true;
+                errorProvider1.SetError(txt12, "非数字");
+            }
+            else
+            {
+                errorProvider1.SetError(txt12, "");
+            }
+            if (txt12.Text.Trim() == string.Empty)
+            {
+                txt12.Text = "0";
+            }
+        }
+
         /// <summary>
         /// Accepts an integer or blank in txt13 and turns blank into "0". txt14 to txt39 repeat
         /// this pattern field by field.
@@ -525,7 +739,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             // The field's own Validating handler runs before any text is copied, so the check
             // reads the text as that handler leaves it.
-            this.txt6_Validating(null, null);
+            this.txt6_Validating(null, new System.ComponentModel.CancelEventArgs());
             // CheckHNZJ3data is shared by all Leave handlers. Each handler loads only the inputs
             // its own check needs, so the other properties keep whatever was last assigned to
             // them. Field txtN maps to HNZJ3 followed by N in two digits, e.g. txt6 to HNZJ306 and
@@ -561,7 +775,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt8_Leave(object sender, EventArgs e)
         {
-            this.txt8_Validating(null, null);
+            this.txt8_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZJ3data.HNZJ307 = this.txt7.Text;
             CheckHNZJ3data.HNZJ308 = this.txt8.Text;
             CheckHNZJ3data.CheckHNZJ308();
@@ -582,7 +796,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt10_Leave(object sender, EventArgs e)
         {
-            this.txt10_Validating(null, null);
+            this.txt10_Validating(null, new System.ComponentModel.CancelEventArgs());
             // HNZJ310 is loaded before HNZJ309 here; both are set before the check runs, so the
             // order between them does not matter.
             CheckHNZJ3data.HNZJ310 = this.txt10.Text;
@@ -605,7 +819,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt11_Leave(object sender, EventArgs e)
         {
-            this.txt11_Validating(null, null);
+            this.txt11_Validating(null, new System.ComponentModel.CancelEventArgs());
             // Leaving txt11 reruns CheckHNZJ310, the same check as leaving txt10, with HNZJ311
             // also loaded. The result colours txt11, not txt10.
             CheckHNZJ3data.HNZJ310 = this.txt10.Text;
@@ -628,7 +842,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt12_Leave(object sender, EventArgs e)
         {
-            this.txt12_Validating(null, null);
+            this.txt12_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZJ3data.HNZJ312 = this.txt12.Text;
             // txt11 is copied again here, so the check sees its current text even if it changed
             // after txt11_Leave ran.
@@ -651,7 +865,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt15_Leave(object sender, EventArgs e)
         {
-            this.txt15_Validating(null, null);
+            this.txt15_Validating(null, new System.ComponentModel.CancelEventArgs());
             // txt14 is loaded alongside txt15 because CheckHNZJ315 runs with both values assigned.
             CheckHNZJ3data.HNZJ314 = this.txt14.Text;
             CheckHNZJ3data.HNZJ315 = this.txt15.Text;
@@ -673,7 +887,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt21_Leave(object sender, EventArgs e)
         {
-            this.txt21_Validating(null, null);
+            this.txt21_Validating(null, new System.ComponentModel.CancelEventArgs());
             // txt20 is loaded alongside txt21 so CheckHNZJ321 runs with both values assigned.
             CheckHNZJ3data.HNZJ320 = this.txt20.Text;
             CheckHNZJ3data.HNZJ321 = this.txt21.Text;
@@ -696,7 +910,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt23_Leave(object sender, EventArgs e)
         {
-            this.txt23_Validating(null, null);
+            this.txt23_Validating(null, new System.ComponentModel.CancelEventArgs());
             // txt22 is loaded alongside txt23 so CheckHNZJ323 runs with both values assigned.
             CheckHNZJ3data.HNZJ322 = this.txt22.Text;
             CheckHNZJ3data.HNZJ323 = this.txt23.Text;
@@ -718,7 +932,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txt19_Leave(object sender, EventArgs e)
         {
-            this.txt19_Validating(null, null);
+            this.txt19_Validating(null, new System.ComponentModel.CancelEventArgs());
             // CheckHNZJ319 is given txt13 to txt19 except txt15. HNZJ315 keeps whatever was last
             // assigned to it, e.g. by txt15_Leave.
             CheckHNZJ3data.HNZJ313 = this.txt13.Text;
@@ -756,5 +970,263 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // own resources.
             base.Dispose(disposing);
         }
+
+        #region 录入框架（与FrmHNZJ4相同）
+        public string HNZFstate = string.Empty;
+        public string HC101Show = string.Empty;
+        public string NDShow = string.Empty;
+        public string HC101Update = string.Empty;
+        public string NDUpdate = string.Empty;
+        private string HC101;
+        private string ND;
+        private string WhereClause;
+        private StateRules.State _State;
+        private CheckHNZJ3 CheckHNZJ3data = new CheckHNZJ3();
+        private Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox checkAllMessageBox = new Gallera.HJTJ.ZYBB.Message.CheckAllMessageBox();
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter hC11TableAdapter;
+        private Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet hC11DataSet;
+
+        public FrmHNZJ3()
+        {
+            InitializeComponent();
+            this.hNZJ3TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
+            this.hC11TableAdapter.Connection.ConnectionString = Program.NBGxConString;
+            this.hC11DataSet = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSet();
+
+            this.HC101 = NAreaRules.HC101.ToString();
+            this.ND = NAreaRules.ND.ToString();
+            this.WhereClause = NAreaRules.GetALLUnderlingConditon(this.HC101, this.ND);
+        }
+
+        private StateRules.State State
+        {
+            set
+            {
+                _State = value;
+                ControlStateSet();
+            }
+        }
+
+        private void FrmHNZJ3_Load(object sender, EventArgs e)
+        {
+            if (this.HNZFstate == "单记录显示")
+            {
+                this.WhereClause = " where HC101 = '" + (this.HC101Show ?? string.Empty).Replace("'", "''") + "' and ND =" + Convert.ToInt32(this.NDShow) + "";
+                this.hNZJ3TableAdapter.Fill(this.hNZJ3DataSet.HNZJ3, this.WhereClause);
+            }
+            else if (this.HNZFstate == "校验记录修改")
+            {
+                this.WhereClause = " where HC101 = '" + (this.HC101Update ?? string.Empty).Replace("'", "''") + "' and ND =" + Convert.ToInt32(this.NDUpdate) + "";
+                this.hNZJ3TableAdapter.Fill(this.hNZJ3DataSet.HNZJ3, this.WhereClause);
+                this.AllTextBoxLeave();
+            }
+            else
+            {
+                this.hNZJ3TableAdapter.Fill(this.hNZJ3DataSet.HNZJ3, this.WhereClause);
+                LoadTreeView();
+                InitialNDHC101();
+                LoadStateSet();
+            }
+        }
+
+        private void treeViewHC11_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (this.JudgeRecordCount() == 0)
+            {
+                this.LoadStateSet();
+                this.hNZJ3BindingSource.AddNew();
+                this.FillHC101HC102ND();
+                if (!NAreaRules.Judge市辖区(this.HC101))
+                {
+                    this.bindingNavigatorDeleteItem.Enabled = false;
+                    this.hNZJ3BindingNavigatorSaveItem.Enabled = false;
+                }
+                else
+                {
+                    this.bindingNavigatorDeleteItem.Enabled = false;
+                    this.hNZJ3BindingNavigatorSaveItem.Enabled = true;
+                }
+            }
+            else
+            {
+                this.LoadStateSet();
+            }
+        }
+
+        private void bindingNavigatorDeleteItem_Click(object sender, EventArgs e)
+        {
+            DialogResult DRshow = MessageBox.Show("确定要删除该记录吗？", "系统消息", MessageBoxButtons.OKCancel, MessageBoxIcon.Information);
+            if (DRshow == DialogResult.OK)
+            {
+                try
+                {
+                    this.hNZJ3BindingSource.RemoveCurrent();
+                    this.Validate();
+                    this.hNZJ3BindingSource.EndEdit();
+                    this.hNZJ3TableAdapter.Update(this.hNZJ3DataSet.HNZJ3);
+                    DeleteStateSet();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
+            }
+        }
+
+        private void hNZJ3BindingNavigatorSaveItem_Click(object sender, EventArgs e)
+        {
+            if (this.CheckAll() == DialogResult.OK)
+            {
+                try
+                {
+                    this.Validate();
+                    this.hNZJ3BindingSource.EndEdit();
+                    this.hNZJ3TableAdapter.Update(this.hNZJ3DataSet.HNZJ3);
+                    MessageBox.Show("保存成功记录！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    SaveStateSet();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.ToString());
+                }
+            }
+        }
+
+        private void toolStripBtn撤销_Click(object sender, EventArgs e)
+        {
+            this.hNZJ3BindingSource.CancelEdit();
+            CancelStateSet();
+        }
+
+        private void toolStripBtn退出_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void AllTextBox_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Enter)
+            {
+                SendKeys.Send("{Tab}");
+            }
+        }
+
+        /// <summary>
+        /// 自动添加当前记录使用单位代码和使用单位
+        /// </summary>
+        private void FillHC101HC102ND()
+        {
+            this.hC101TextBox.Text = this.treeViewHC11.SelectedNode.Tag.ToString();
+            this.hC102TextBox.Text = this.treeViewHC11.SelectedNode.Text.Replace("本级", "");
+            this.nDTextBox.Text = NAreaRules.ND.ToString();
+        }
+
+        private void InitialNDHC101()
+        {
+            this.nDTextBox.Text = NAreaRules.ND.ToString();
+            this.hC101TextBox.Text = NAreaRules.HC101.ToString();
+            this.hC102TextBox.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+        }
+
+        /// <summary>
+        /// 添加修改指标的离开焦点事件：把各指标交给校验规则
+        /// </summary>
+        private void AllTextBoxLeave()
+        {
+            txt6_Leave(null, null);
+            txt8_Leave(null, null);
+            txt10_Leave(null, null);
+            txt11_Leave(null, null);
+            txt12_Leave(null, null);
+            txt15_Leave(null, null);
+            txt19_Leave(null, null);
+            txt21_Leave(null, null);
+            txt23_Leave(null, null);
+        }
+
+        private void LoadTreeView()
+        {
+            this.hC11TableAdapter.Fill(this.hC11DataSet.HC11);
+            TreeViewRules.Fill(this.HC101, this.treeViewHC11, this.hC11DataSet.HC11);
+        }
+
+        private int JudgeRecordCount()
+        {
+            try
+            {
+                this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
+            }
+            catch
+            {
+                this.HC101 = NAreaRules.HC101.ToString();
+            }
+            this.WhereClause = NAreaRules.GetRootConditon(this.HC101, this.ND);
+            return this.hNZJ3TableAdapter.Fill(this.hNZJ3DataSet.HNZJ3, this.WhereClause);
+        }
+
+        /// <summary>
+        /// 校验录入数据
+        /// </summary>
+        private DialogResult CheckAll()
+        {
+            this.AllTextBoxLeave();
+            string checkString = CheckHNZJ3data.CheckAll().TrimEnd(',');
+            if (checkString != string.Empty)
+            {
+                checkAllMessageBox.textBoxMessage.Text = "不符合下列指标关系：" + checkString;
+                return checkAllMessageBox.ShowDialog();
+            }
+            return DialogResult.OK;
+        }
+
+        private void ControlStateSet()
+        {
+            switch (_State)
+            {
+                case StateRules.State.添加修改状态无数据:
+                case StateRules.State.保存状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    hNZJ3BindingNavigatorSaveItem.Enabled = true;
+                    break;
+                case StateRules.State.添加修改状态有数据:
+                case StateRules.State.保存状态有数据:
+                case StateRules.State.撤销状态有数据:
+                    bindingNavigatorDeleteItem.Enabled = true;
+                    hNZJ3BindingNavigatorSaveItem.Enabled = true;
+                    break;
+                case StateRules.State.撤销状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    hNZJ3BindingNavigatorSaveItem.Enabled = false;
+                    break;
+                case StateRules.State.删除状态无数据:
+                    bindingNavigatorDeleteItem.Enabled = false;
+                    break;
+                case StateRules.State.删除状态有数据:
+                    bindingNavigatorDeleteItem.Enabled = true;
+                    break;
+            }
+        }
+
+        private void LoadStateSet()
+        {
+            State = JudgeRecordCount() == 0 ? StateRules.State.添加修改状态无数据 : StateRules.State.添加修改状态有数据;
+        }
+
+        private void DeleteStateSet()
+        {
+            State = JudgeRecordCount() == 0 ? StateRules.State.删除状态无数据 : StateRules.State.删除状态有数据;
+        }
+
+        private void CancelStateSet()
+        {
+            State = JudgeRecordCount() == 0 ? StateRules.State.撤销状态无数据 : StateRules.State.撤销状态有数据;
+        }
+
+        private void SaveStateSet()
+        {
+            State = JudgeRecordCount() == 0 ? StateRules.State.保存状态无数据 : StateRules.State.保存状态有数据;
+        }
+        #endregion
     }
 }

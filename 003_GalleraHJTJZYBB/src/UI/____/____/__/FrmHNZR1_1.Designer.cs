@@ -3321,7 +3321,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
        
         private void txtT_1_Leave(object sender, EventArgs e)
         {
-            txtT_1_Validating(null, null);
+            txtT_1_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_1 = txtG_1.Text;
             CheckHNZR1data.HNZRP_1 = txtP_1.Text;
             CheckHNZR1data.HNZRQ_1 = txtQ_1.Text;
@@ -3342,7 +3342,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtT_2_Leave(object sender, EventArgs e)
         {
-            txtT_2_Validating(null, null);
+            txtT_2_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_2 = txtG_2.Text;
             CheckHNZR1data.HNZRP_2 = txtP_2.Text;
             CheckHNZR1data.HNZRQ_2 = txtQ_2.Text;
@@ -3364,7 +3364,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void txtT_3_Leave(object sender, EventArgs e)
         {
-            txtT_3_Validating(null, null);
+            txtT_3_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_3 = txtG_3.Text;
             CheckHNZR1data.HNZRP_3 = txtP_3.Text;
             CheckHNZR1data.HNZRQ_3 = txtQ_3.Text;
@@ -3386,7 +3386,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void txtT_4_Leave(object sender, EventArgs e)
         {
-            txtT_4_Validating(null, null);
+            txtT_4_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_4 = txtG_4.Text;
             CheckHNZR1data.HNZRP_4 = txtP_4.Text;
             CheckHNZR1data.HNZRQ_4 = txtQ_4.Text;
@@ -3407,7 +3407,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtT_5_Leave(object sender, EventArgs e)
         {
-            txtT_5_Validating(null, null);
+            txtT_5_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_5 = txtG_5.Text;
             CheckHNZR1data.HNZRP_5 = txtP_5.Text;
             CheckHNZR1data.HNZRQ_5 = txtQ_5.Text;
@@ -3428,7 +3428,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtT_6_Leave(object sender, EventArgs e)
         {
-            txtT_6_Validating(null, null);
+            txtT_6_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_6 = txtG_6.Text;
             CheckHNZR1data.HNZRP_6 = txtP_6.Text;
             CheckHNZR1data.HNZRQ_6 = txtQ_6.Text;

@@ -292,7 +292,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // The field's own format check runs first. After that, the related text boxes are
             // copied into CheckHNZR1data, because CheckHNZRF_1 reads those shared properties
             // rather than the controls.
-            this.txtF_1_Validating(null, null);
+            this.txtF_1_Validating(null, new System.ComponentModel.CancelEventArgs());
             // B, C, D and F of the same row are all copied, so the cross-field check sees current
             // values even for fields the user has not left.
             CheckHNZR1data.HNZRB_1 = this.txtB_1.Text;
@@ -320,7 +320,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_2_Leave(object sender, EventArgs e)
         {
-            this.txtF_2_Validating(null, null);
+            this.txtF_2_Validating(null, new System.ComponentModel.CancelEventArgs());
             // The same pattern is used for row 2, with B, C, D and F taken from the _2 controls.
             CheckHNZR1data.HNZRB_2 = this.txtB_2.Text;
             CheckHNZR1data.HNZRC_2 = this.txtC_2.Text;
@@ -344,7 +344,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_3_Leave(object sender, EventArgs e)
         {
-            this.txtF_3_Validating(null, null);
+            this.txtF_3_Validating(null, new System.ComponentModel.CancelEventArgs());
             // The same pattern is used for row 3.
             CheckHNZR1data.HNZRB_3 = this.txtB_3.Text;
             CheckHNZR1data.HNZRC_3 = this.txtC_3.Text;
@@ -368,7 +368,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_4_Leave(object sender, EventArgs e)
         {
-            this.txtF_4_Validating(null, null);
+            this.txtF_4_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRB_4 = this.txtB_4.Text;
             CheckHNZR1data.HNZRC_4 = this.txtC_4.Text;
             CheckHNZR1data.HNZRD_4 = this.txtD_4.Text;
@@ -391,7 +391,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_5_Leave(object sender, EventArgs e)
         {
-            this.txtF_5_Validating(null, null);
+            this.txtF_5_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRB_5 = this.txtB_5.Text;
             CheckHNZR1data.HNZRC_5 = this.txtC_5.Text;
             CheckHNZR1data.HNZRD_5 = this.txtD_5.Text;
@@ -414,7 +414,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_6_Leave(object sender, EventArgs e)
         {
-            this.txtF_6_Validating(null, null);
+            this.txtF_6_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRB_6 = this.txtB_6.Text;
             CheckHNZR1data.HNZRC_6 = this.txtC_6.Text;
             CheckHNZR1data.HNZRD_6 = this.txtD_6.Text;
@@ -437,7 +437,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtF_7_Leave(object sender, EventArgs e)
         {
-            this.txtF_7_Validating(null, null);
+            this.txtF_7_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRB_7 = this.txtB_7.Text;
             CheckHNZR1data.HNZRC_7 = this.txtC_7.Text;
             CheckHNZR1data.HNZRD_7 = this.txtD_7.Text;
@@ -457,7 +457,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_1_Leave(object sender, EventArgs e)
         {
-            this.txtL_1_Validating(null, null);
+            this.txtL_1_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_1 = this.txtG_1.Text;
             CheckHNZR1data.HNZRI_1 = this.txtI_1.Text;
             CheckHNZR1data.HNZRJ_1 = this.txtJ_1.Text;
@@ -477,7 +477,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_2_Leave(object sender, EventArgs e)
         {
-            this.txtL_2_Validating(null, null);
+            this.txtL_2_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_2 = this.txtG_2.Text;
             CheckHNZR1data.HNZRI_2 = this.txtI_2.Text;
             CheckHNZR1data.HNZRJ_2 = this.txtJ_2.Text;
@@ -497,7 +497,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_3_Leave(object sender, EventArgs e)
         {
-            this.txtL_3_Validating(null, null);
+            this.txtL_3_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_3 = this.txtG_3.Text;
             CheckHNZR1data.HNZRI_3 = this.txtI_3.Text;
             CheckHNZR1data.HNZRJ_3 = this.txtJ_3.Text;
@@ -517,7 +517,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_4_Leave(object sender, EventArgs e)
         {
-            this.txtL_4_Validating(null, null);
+            this.txtL_4_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_4 = this.txtG_4.Text;
             CheckHNZR1data.HNZRI_4 = this.txtI_4.Text;
             CheckHNZR1data.HNZRJ_4 = this.txtJ_4.Text;
@@ -537,7 +537,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_5_Leave(object sender, EventArgs e)
         {
-            this.txtL_5_Validating(null, null);
+            this.txtL_5_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_5 = this.txtG_5.Text;
             CheckHNZR1data.HNZRI_5 = this.txtI_5.Text;
             CheckHNZR1data.HNZRJ_5 = this.txtJ_5.Text;
@@ -557,7 +557,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_6_Leave(object sender, EventArgs e)
         {
-            this.txtL_6_Validating(null, null);
+            this.txtL_6_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_6 = this.txtG_6.Text;
             CheckHNZR1data.HNZRI_6 = this.txtI_6.Text;
             CheckHNZR1data.HNZRJ_6 = this.txtJ_6.Text;
@@ -577,7 +577,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtL_7_Leave(object sender, EventArgs e)
         {
-            this.txtL_7_Validating(null, null);
+            this.txtL_7_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRG_7 = this.txtG_7.Text;
             CheckHNZR1data.HNZRI_7 = this.txtI_7.Text;
             CheckHNZR1data.HNZRJ_7 = this.txtJ_7.Text;
@@ -601,7 +601,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtE_1_Leave(object sender, EventArgs e)
         {
-            this.txtE_1_Validating(null, null);
+            this.txtE_1_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_1 = this.txtD_1.Text;
             CheckHNZR1data.HNZRE_1 = this.txtE_1.Text;
             CheckHNZR1data.CheckHNRE_1();
@@ -619,7 +619,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_2_Leave(object sender, EventArgs e)
         {
-            this.txtE_2_Validating(null, null);
+            this.txtE_2_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_2 = this.txtD_2.Text;
             CheckHNZR1data.HNZRE_2 = this.txtE_2.Text;
             CheckHNZR1data.CheckHNRE_2();
@@ -637,7 +637,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_3_Leave(object sender, EventArgs e)
         {
-            this.txtE_3_Validating(null, null);
+            this.txtE_3_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_3 = this.txtD_3.Text;
             CheckHNZR1data.HNZRE_3 = this.txtE_3.Text;
             CheckHNZR1data.CheckHNRE_3();
@@ -655,7 +655,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_4_Leave(object sender, EventArgs e)
         {
-            this.txtE_4_Validating(null, null);
+            this.txtE_4_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_4 = this.txtD_4.Text;
             CheckHNZR1data.HNZRE_4 = this.txtE_4.Text;
             CheckHNZR1data.CheckHNRE_4();
@@ -673,7 +673,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_5_Leave(object sender, EventArgs e)
         {
-            this.txtE_5_Validating(null, null);
+            this.txtE_5_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_5 = this.txtD_5.Text;
             CheckHNZR1data.HNZRE_5 = this.txtE_5.Text;
             CheckHNZR1data.CheckHNRE_5();
@@ -691,7 +691,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_6_Leave(object sender, EventArgs e)
         {
-            this.txtE_6_Validating(null, null);
+            this.txtE_6_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_6 = this.txtD_6.Text;
             CheckHNZR1data.HNZRE_6 = this.txtE_6.Text;
             CheckHNZR1data.CheckHNRE_6();
@@ -709,7 +709,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtE_7_Leave(object sender, EventArgs e)
         {
-            this.txtE_7_Validating(null, null);
+            this.txtE_7_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRD_7 = this.txtD_7.Text;
             CheckHNZR1data.HNZRE_7 = this.txtE_7.Text;
             CheckHNZR1data.CheckHNRE_7();
@@ -730,7 +730,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private void txtK_1_Leave(object sender, EventArgs e)
         {
-            this.txtK_1_Validating(null, null);
+            this.txtK_1_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_1 = this.txtJ_1.Text;
             CheckHNZR1data.HNZRK_1 = this.txtK_1.Text;
             CheckHNZR1data.CheckHNRK_1();
@@ -748,7 +748,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_2_Leave(object sender, EventArgs e)
         {
-            this.txtK_2_Validating(null, null);
+            this.txtK_2_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_2 = this.txtJ_2.Text;
             CheckHNZR1data.HNZRK_2 = this.txtK_2.Text;
             CheckHNZR1data.CheckHNRK_2();
@@ -766,7 +766,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_3_Leave(object sender, EventArgs e)
         {
-            this.txtK_3_Validating(null, null);
+            this.txtK_3_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_3 = this.txtJ_3.Text;
             CheckHNZR1data.HNZRK_3 = this.txtK_3.Text;
             CheckHNZR1data.CheckHNRK_3();
@@ -784,7 +784,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_4_Leave(object sender, EventArgs e)
         {
-            this.txtK_4_Validating(null, null);
+            this.txtK_4_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_4 = this.txtJ_4.Text;
             CheckHNZR1data.HNZRK_4 = this.txtK_4.Text;
             CheckHNZR1data.CheckHNRK_4();
@@ -802,7 +802,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_5_Leave(object sender, EventArgs e)
         {
-            this.txtK_5_Validating(null, null);
+            this.txtK_5_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_5 = this.txtJ_5.Text;
             CheckHNZR1data.HNZRK_5 = this.txtK_5.Text;
             CheckHNZR1data.CheckHNRK_5();
@@ -820,7 +820,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_6_Leave(object sender, EventArgs e)
         {
-            this.txtK_6_Validating(null, null);
+            this.txtK_6_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_6 = this.txtJ_6.Text;
             CheckHNZR1data.HNZRK_6 = this.txtK_6.Text;
             CheckHNZR1data.CheckHNRK_6();
@@ -838,7 +838,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
         private void txtK_7_Leave(object sender, EventArgs e)
         {
-            this.txtK_7_Validating(null, null);
+            this.txtK_7_Validating(null, new System.ComponentModel.CancelEventArgs());
             CheckHNZR1data.HNZRJ_7 = this.txtJ_7.Text;
             CheckHNZR1data.HNZRK_7 = this.txtK_7.Text;
             CheckHNZR1data.CheckHNRK_7();
