@@ -484,7 +484,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname1.Location = new System.Drawing.Point(70, 10);
+            this.flagname1.Location = new System.Drawing.Point(166, 10);
             this.flagname1.Name = "flagname1";
             this.flagname1.ReadOnly = true;
             this.flagname1.Size = new System.Drawing.Size(92, 21);
@@ -494,7 +494,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource2, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname2.Location = new System.Drawing.Point(166, 10);
+            this.flagname2.Location = new System.Drawing.Point(262, 10);
             this.flagname2.Name = "flagname2";
             this.flagname2.ReadOnly = true;
             this.flagname2.Size = new System.Drawing.Size(92, 21);
@@ -504,7 +504,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource3, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname3.Location = new System.Drawing.Point(262, 10);
+            this.flagname3.Location = new System.Drawing.Point(358, 10);
             this.flagname3.Name = "flagname3";
             this.flagname3.ReadOnly = true;
             this.flagname3.Size = new System.Drawing.Size(92, 21);
@@ -514,7 +514,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource4, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname4.Location = new System.Drawing.Point(358, 10);
+            this.flagname4.Location = new System.Drawing.Point(454, 10);
             this.flagname4.Name = "flagname4";
             this.flagname4.ReadOnly = true;
             this.flagname4.Size = new System.Drawing.Size(92, 21);
@@ -524,7 +524,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource5, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname5.Location = new System.Drawing.Point(454, 10);
+            this.flagname5.Location = new System.Drawing.Point(550, 10);
             this.flagname5.Name = "flagname5";
             this.flagname5.ReadOnly = true;
             this.flagname5.Size = new System.Drawing.Size(92, 21);
@@ -534,7 +534,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagname6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagname6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource6, "flagname", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagname6.Location = new System.Drawing.Point(550, 10);
+            this.flagname6.Location = new System.Drawing.Point(646, 10);
             this.flagname6.Name = "flagname6";
             this.flagname6.ReadOnly = true;
             this.flagname6.Size = new System.Drawing.Size(92, 21);
@@ -551,7 +551,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode1.Location = new System.Drawing.Point(70, 36);
+            this.flagcode1.Location = new System.Drawing.Point(166, 36);
             this.flagcode1.Name = "flagcode1";
             this.flagcode1.ReadOnly = true;
             this.flagcode1.Size = new System.Drawing.Size(92, 21);
@@ -561,7 +561,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource2, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode2.Location = new System.Drawing.Point(166, 36);
+            this.flagcode2.Location = new System.Drawing.Point(262, 36);
             this.flagcode2.Name = "flagcode2";
             this.flagcode2.ReadOnly = true;
             this.flagcode2.Size = new System.Drawing.Size(92, 21);
@@ -571,7 +571,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource3, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode3.Location = new System.Drawing.Point(262, 36);
+            this.flagcode3.Location = new System.Drawing.Point(358, 36);
             this.flagcode3.Name = "flagcode3";
             this.flagcode3.ReadOnly = true;
             this.flagcode3.Size = new System.Drawing.Size(92, 21);
@@ -581,7 +581,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource4, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode4.Location = new System.Drawing.Point(358, 36);
+            this.flagcode4.Location = new System.Drawing.Point(454, 36);
             this.flagcode4.Name = "flagcode4";
             this.flagcode4.ReadOnly = true;
             this.flagcode4.Size = new System.Drawing.Size(92, 21);
@@ -591,7 +591,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource5, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode5.Location = new System.Drawing.Point(454, 36);
+            this.flagcode5.Location = new System.Drawing.Point(550, 36);
             this.flagcode5.Name = "flagcode5";
             this.flagcode5.ReadOnly = true;
             this.flagcode5.Size = new System.Drawing.Size(92, 21);
@@ -601,7 +601,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.flagcode6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.flagcode6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource6, "flagcode", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.flagcode6.Location = new System.Drawing.Point(550, 36);
+            this.flagcode6.Location = new System.Drawing.Point(646, 36);
             this.flagcode6.Name = "flagcode6";
             this.flagcode6.ReadOnly = true;
             this.flagcode6.Size = new System.Drawing.Size(92, 21);
@@ -618,7 +618,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_1.Location = new System.Drawing.Point(70, 62);
+            this.textBoxND_1.Location = new System.Drawing.Point(166, 62);
             this.textBoxND_1.Name = "textBoxND_1";
             this.textBoxND_1.ReadOnly = true;
             this.textBoxND_1.Size = new System.Drawing.Size(92, 21);
@@ -628,7 +628,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource2, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_2.Location = new System.Drawing.Point(166, 62);
+            this.textBoxND_2.Location = new System.Drawing.Point(262, 62);
             this.textBoxND_2.Name = "textBoxND_2";
             this.textBoxND_2.ReadOnly = true;
             this.textBoxND_2.Size = new System.Drawing.Size(92, 21);
@@ -638,7 +638,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource3, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_3.Location = new System.Drawing.Point(262, 62);
+            this.textBoxND_3.Location = new System.Drawing.Point(358, 62);
             this.textBoxND_3.Name = "textBoxND_3";
             this.textBoxND_3.ReadOnly = true;
             this.textBoxND_3.Size = new System.Drawing.Size(92, 21);
@@ -648,7 +648,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource4, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_4.Location = new System.Drawing.Point(358, 62);
+            this.textBoxND_4.Location = new System.Drawing.Point(454, 62);
             this.textBoxND_4.Name = "textBoxND_4";
             this.textBoxND_4.ReadOnly = true;
             this.textBoxND_4.Size = new System.Drawing.Size(92, 21);
@@ -658,7 +658,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource5, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_5.Location = new System.Drawing.Point(454, 62);
+            this.textBoxND_5.Location = new System.Drawing.Point(550, 62);
             this.textBoxND_5.Name = "textBoxND_5";
             this.textBoxND_5.ReadOnly = true;
             this.textBoxND_5.Size = new System.Drawing.Size(92, 21);
@@ -668,7 +668,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxND_6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxND_6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource6, "ND", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxND_6.Location = new System.Drawing.Point(550, 62);
+            this.textBoxND_6.Location = new System.Drawing.Point(646, 62);
             this.textBoxND_6.Name = "textBoxND_6";
             this.textBoxND_6.ReadOnly = true;
             this.textBoxND_6.Size = new System.Drawing.Size(92, 21);
@@ -685,7 +685,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_1.Location = new System.Drawing.Point(70, 88);
+            this.textBoxHC101_1.Location = new System.Drawing.Point(166, 88);
             this.textBoxHC101_1.Name = "textBoxHC101_1";
             this.textBoxHC101_1.ReadOnly = true;
             this.textBoxHC101_1.Size = new System.Drawing.Size(92, 21);
@@ -695,7 +695,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource2, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_2.Location = new System.Drawing.Point(166, 88);
+            this.textBoxHC101_2.Location = new System.Drawing.Point(262, 88);
             this.textBoxHC101_2.Name = "textBoxHC101_2";
             this.textBoxHC101_2.ReadOnly = true;
             this.textBoxHC101_2.Size = new System.Drawing.Size(92, 21);
@@ -705,7 +705,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource3, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_3.Location = new System.Drawing.Point(262, 88);
+            this.textBoxHC101_3.Location = new System.Drawing.Point(358, 88);
             this.textBoxHC101_3.Name = "textBoxHC101_3";
             this.textBoxHC101_3.ReadOnly = true;
             this.textBoxHC101_3.Size = new System.Drawing.Size(92, 21);
@@ -715,7 +715,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource4, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_4.Location = new System.Drawing.Point(358, 88);
+            this.textBoxHC101_4.Location = new System.Drawing.Point(454, 88);
             this.textBoxHC101_4.Name = "textBoxHC101_4";
             this.textBoxHC101_4.ReadOnly = true;
             this.textBoxHC101_4.Size = new System.Drawing.Size(92, 21);
@@ -725,7 +725,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource5, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_5.Location = new System.Drawing.Point(454, 88);
+            this.textBoxHC101_5.Location = new System.Drawing.Point(550, 88);
             this.textBoxHC101_5.Name = "textBoxHC101_5";
             this.textBoxHC101_5.ReadOnly = true;
             this.textBoxHC101_5.Size = new System.Drawing.Size(92, 21);
@@ -735,7 +735,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC101_6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC101_6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource6, "HC101", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC101_6.Location = new System.Drawing.Point(550, 88);
+            this.textBoxHC101_6.Location = new System.Drawing.Point(646, 88);
             this.textBoxHC101_6.Name = "textBoxHC101_6";
             this.textBoxHC101_6.ReadOnly = true;
             this.textBoxHC101_6.Size = new System.Drawing.Size(92, 21);
@@ -752,7 +752,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource1, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_1.Location = new System.Drawing.Point(70, 114);
+            this.textBoxHC102_1.Location = new System.Drawing.Point(166, 114);
             this.textBoxHC102_1.Name = "textBoxHC102_1";
             this.textBoxHC102_1.ReadOnly = true;
             this.textBoxHC102_1.Size = new System.Drawing.Size(92, 21);
@@ -762,7 +762,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource2, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_2.Location = new System.Drawing.Point(166, 114);
+            this.textBoxHC102_2.Location = new System.Drawing.Point(262, 114);
             this.textBoxHC102_2.Name = "textBoxHC102_2";
             this.textBoxHC102_2.ReadOnly = true;
             this.textBoxHC102_2.Size = new System.Drawing.Size(92, 21);
@@ -772,7 +772,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_3.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_3.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource3, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_3.Location = new System.Drawing.Point(262, 114);
+            this.textBoxHC102_3.Location = new System.Drawing.Point(358, 114);
             this.textBoxHC102_3.Name = "textBoxHC102_3";
             this.textBoxHC102_3.ReadOnly = true;
             this.textBoxHC102_3.Size = new System.Drawing.Size(92, 21);
@@ -782,7 +782,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_4.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_4.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource4, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_4.Location = new System.Drawing.Point(358, 114);
+            this.textBoxHC102_4.Location = new System.Drawing.Point(454, 114);
             this.textBoxHC102_4.Name = "textBoxHC102_4";
             this.textBoxHC102_4.ReadOnly = true;
             this.textBoxHC102_4.Size = new System.Drawing.Size(92, 21);
@@ -792,7 +792,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_5.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource5, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_5.Location = new System.Drawing.Point(454, 114);
+            this.textBoxHC102_5.Location = new System.Drawing.Point(550, 114);
             this.textBoxHC102_5.Name = "textBoxHC102_5";
             this.textBoxHC102_5.ReadOnly = true;
             this.textBoxHC102_5.Size = new System.Drawing.Size(92, 21);
@@ -802,7 +802,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             this.textBoxHC102_6.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.textBoxHC102_6.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.bindingSource6, "HC102", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
-            this.textBoxHC102_6.Location = new System.Drawing.Point(550, 114);
+            this.textBoxHC102_6.Location = new System.Drawing.Point(646, 114);
             this.textBoxHC102_6.Name = "textBoxHC102_6";
             this.textBoxHC102_6.ReadOnly = true;
             this.textBoxHC102_6.Size = new System.Drawing.Size(92, 21);
