@@ -48,6 +48,22 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void AnnualCheckListsTheUnitThatBreaksTheRule()
+        {
+            TestDatabases.Use();
+            // rule HNZF01>=HNZF02: 东城区 breaks it, 西城区 keeps it
+            Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 1, 3)");
+            Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110102', '西城区', 5, 3)");
+            using (NMdiForm main = new NMdiForm())
+            {
+                Form frm = Check(main, "年报", "radioBtnHNZF");
+                Assert.Equal(new[] { "110101" }, Listed(frm, "行政区代码"));
+                Assert.Equal("HNZF01小于HNZF02", Listed(frm, "出错信息提示")[0]);
+                main.Hide();
+            }
+        }
+
+        [Fact]
         public void AnnualBaseCheckListsTheProjectThatBreaksTheRule()
         {
             TestDatabases.Use();

@@ -436,5 +436,12 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.MdiParent = this;
             frm.Show();
         }
+
+        private void 年报逻辑校验ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.逻辑校验.NFrm逻辑校验 frm = new UI.数据管理.逻辑校验.NFrm逻辑校验();
+            frm.MdiParent = this;
+            frm.Show();
+        }
     }
 }
