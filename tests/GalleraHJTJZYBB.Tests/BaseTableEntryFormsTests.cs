@@ -129,6 +129,51 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Fact]
+        public void TheQuarterlyLogicCheckOpensTheFlaggedProjectWithItsFailingFigureInRed()
+        {
+            TestDatabases.Use();
+            JB.HJZPJ2DataSet ds = new JB.HJZPJ2DataSet();
+            foreach (DataTable table in new DataTable[] { ds.HNZPJ2_1, ds.HNZPJ2_2, ds.HNZPJ2_3 })
+            {
+                DataRow row = table.NewRow();
+                row["ND"] = 2010;
+                row["JD"] = 3;
+                row["HC101"] = "110101";
+                row["HNZPJ201"] = "P003";
+                row["HC201"] = "01";
+                table.Rows.Add(row);
+            }
+            // the project's dates, which the form shows in date pickers
+            foreach (string date in new[] { "HNZPJ2_104", "HNZPJ2_106", "HNZPJ2_112", "HNZPJ2_115", "HNZPJ2_118" })
+                ds.HNZPJ2_1.Rows[0][date] = new DateTime(2010, 7, 1);
+            ds.HNZPJ2_2.Rows[0]["HNZPJ2_201"] = 20;
+            ds.HNZPJ2_2.Rows[0]["HNZPJ2_211"] = 5;
+            new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_1TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Update(ds.HNZPJ2_1);
+            new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_2TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Update(ds.HNZPJ2_2);
+            new JB.HJZPJ2DataSetTableAdapters.HNZPJ2_3TableAdapter { Connection = { ConnectionString = Program.JBGxConString } }.Update(ds.HNZPJ2_3);
+
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                mdi.Show();
+                // as Frm季表逻辑校验.UpdateRow opens it
+                UI.数据管理.数据录入.季报.FrmHJZPJ2 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ2();
+                frm.NDUpdate = "2010";
+                frm.HC101Update = "110101";
+                frm.HNZPJ201Update = "P003";
+                frm.JDUpdate = "3";
+                frm.HNZPJ2State = "校验记录修改";
+                frm.MdiParent = mdi;
+                frm.Show();
+
+                Assert.Equal("P003", Find<TextBox>(frm, "hNZPJ201TextBox").Text);
+                TextBox failing = Find<TextBox>(frm, "hNZPJ2_211TextBox");
+                Assert.Equal("5", failing.Text);
+                Assert.Equal(System.Drawing.Color.Red, failing.ForeColor);
+                mdi.Hide();
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {

@@ -378,7 +378,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // bindingNavigatorCountItem
             // 
             this.bindingNavigatorCountItem.Name = "bindingNavigatorCountItem";
-            this.bindingNavigatorCountItem.Text = "/ {0}";
             // 
             // bindingNavigatorSeparator1
             // 
