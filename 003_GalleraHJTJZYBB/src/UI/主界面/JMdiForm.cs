@@ -160,6 +160,97 @@ namespace Gallera.HJTJ.ZYBB.UI.主界面
             frm.Show();
         }
 
+        private void hJZB1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZB1 frm = new UI.数据管理.数据录入.季报.FrmHJZB1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZB2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZB2 frm = new UI.数据管理.数据录入.季报.FrmHJZB2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZJ1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZJ1 frm = new UI.数据管理.数据录入.季报.FrmHJZJ1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZJ2 frm = new UI.数据管理.数据录入.季报.FrmHJZJ2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP1ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP1 frm = new UI.数据管理.数据录入.季报.FrmHJZP1();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP2 frm = new UI.数据管理.数据录入.季报.FrmHJZP2();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        private void hJZP3ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            UI.数据管理.数据录入.季报.FrmHJZP3 frm = new UI.数据管理.数据录入.季报.FrmHJZP3();
+            frm.MdiParent = this;
+            frm.Show();
+        }
+
+        /// <summary>
+        /// 季报原表输出：一个 DataPrintHJZP，其各报表窗体每次重用
+        /// </summary>
+        private DataPrintHJZP dataPrintHJZP = new DataPrintHJZP();
+
+        /// <summary>
+        /// 报表输出 › 原表输出 › 季报：当前地区、年度、季度的所选表（菜单项的 Tag）
+        /// </summary>
+        private void 打印季报ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            dataPrintHJZP.tableChoosed = (DataPrintHJZP.PrintTable)((ToolStripItem)sender).Tag;
+            dataPrintHJZP.HC101 = JAreaRules.HC101;
+            dataPrintHJZP.HC102 = JAreaRules.HC102;
+            dataPrintHJZP.ND = JAreaRules.ND.ToString();
+            dataPrintHJZP.JD = JAreaRules.JD.ToString();
+            dataPrintHJZP.ExcutePreview();
+        }
+
+        /// <summary>
+        /// 报表输出 › 原表输出 › 基表：当前地区、年度、季度的第一个建设项目的竣工环境保护验收登记表
+        /// </summary>
+        private void 打印HJZPJ2ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            string whereClause = JAreaRules.GetRootConditon(JAreaRules.HC101, JAreaRules.ND.ToString(), JAreaRules.JD.ToString());
+            DataBase.JB.ViewHJZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter adapter = new DataBase.JB.ViewHJZPJ2ataSetTableAdapters.ViewHNZPJ2TableAdapter();
+            adapter.Connection.ConnectionString = Program.JBGxConString;
+            System.Data.DataTable projects = adapter.Fill(whereClause);
+            if (projects.Rows.Count == 0)
+            {
+                MessageBox.Show("不存在需要打印的数据！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            UI.报表输出.原表输出.基表.FrmHJZPJ2 frm = new UI.报表输出.原表输出.基表.FrmHJZPJ2();
+            frm.HC101 = JAreaRules.HC101;
+            frm.HC102 = JAreaRules.HC102;
+            frm.ND = JAreaRules.ND.ToString();
+            frm.JD = JAreaRules.JD.ToString();
+            frm.ID = projects.Rows[0]["HNZPJ201"].ToString();
+            frm.whereClause = whereClause;
+            frm.ShowDialog();
+        }
+
         private void 基表HJZPJ1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             UI.数据管理.数据录入.季报.FrmHJZPJ1 frm = new UI.数据管理.数据录入.季报.FrmHJZPJ1();
