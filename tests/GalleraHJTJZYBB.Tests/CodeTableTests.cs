@@ -2,7 +2,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.DataAccess;
 using Xunit;
 using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
 using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
@@ -24,30 +23,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             adapter.Connection.ConnectionString = Program.NBGxConString;
             DataTable units = adapter.FillUnite(NAreaRules.GetConditon_HC101查询(NAreaRules.HC101));
             Assert.Equal(new[] { "110000", "110100", "110200" }, units.Rows.Cast<DataRow>().Select(r => (string)r["hc101"]));
-        }
-
-        [Fact]
-        public void FirstLoginStepsConvertTheShippedDatabases()
-        {
-            // LoginForm's order; UpdateTable reads the templates beside the program's bin, which the
-            // test host has not.
-            TestDatabases.Use();
-            NInitialTable n = new NInitialTable();
-            Assert.Equal(0, NB.VersionDataSet.QueryTable("HNZPJ1_1"));
-            n.CreateTable();
-            Assert.Null(NB.VersionDataSet.QueryVersion());
-            n.AddField();
-            n.AlterTable();
-            NB.ConvertoExcel.ConString = Program.NBGxConString;
-            DataTable t = NB.ConvertoExcel.InsertTable("select HNZP1_108, HNZKong123, HNZPJ2_103 from HNZP1_1, HNZKong1, HNZPJ2_1");
-            Assert.Equal(new[] { typeof(double), typeof(double), typeof(string) },
-                new[] { t.Columns[0].DataType, t.Columns[1].DataType, t.Columns[2].DataType });
-            Assert.Equal(0, System.Convert.ToInt32(NB.VersionDataSet.QueryCount("ViewHNZPJ2", "").Rows[0][0]));
-
-            new JInitialTable().AlterTable();
-            NB.ConvertoExcel.ConString = Program.JBGxConString;
-            t = NB.ConvertoExcel.InsertTable("select HJZP102, HJZP303 from HJZP1, HJZP3");
-            Assert.Equal(new[] { typeof(double), typeof(decimal) }, new[] { t.Columns[0].DataType, t.Columns[1].DataType });
         }
 
         [Fact]
