@@ -34,6 +34,40 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZJ2_TheQuerysSingleRecordDisplayShowsTheUnitsCasesOfTheYear()
+        {
+            TestDatabases.Use();
+            NB.HNZJ2DataSet ds = new NB.HNZJ2DataSet();
+            NB.HNZJ2DataSetTableAdapters.HNZJ2TableAdapter adapter = new NB.HNZJ2DataSetTableAdapters.HNZJ2TableAdapter();
+            adapter.Connection.ConnectionString = Program.NBGxConString;
+            foreach (string hc101 in new[] { "110101", "110102" })
+            {
+                DataRow row = ds.HNZJ2.NewRow();
+                row["ND"] = 2009m;
+                row["HC101"] = hc101;
+                row["HNZJ201"] = 1m;
+                row["HNZJ202"] = "被处罚人" + hc101;
+                ds.HNZJ2.Rows.Add(row);
+            }
+            adapter.Update(ds.HNZJ2);
+
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                mdi.Show();
+                // as the query's 单记录显示 (FrmHNZJ2.3.cs) opens it
+                UI.数据管理.数据录入.年报.FrmHNZJ2 fm = new UI.数据管理.数据录入.年报.FrmHNZJ2();
+                fm.NDshow = "2009";
+                fm.HC101show = "110102";
+                fm.HNZFstate = "单记录显示";
+                fm.MdiParent = mdi;
+                fm.Show();
+
+                DataGridView grid = (DataGridView)fm.Controls.Find("HNZR2DGV", true)[0];
+                Assert.Equal("被处罚人110102", Assert.Single(grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)).Cells["hNZJ202DataGridViewTextBoxColumn"].Value);
+            }
+        }
+
+        [Fact]
         public void HNZJ3_EnteredFiguresOfACountyAreSavedForTheYear()
         {
             TestDatabases.Use();

@@ -403,14 +403,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
-#if ANNUAL_ENTRY1 // 数据管理.数据录入.年报.FrmHNZJ2 (another issue) is not in the build yet
             数据管理.数据录入.年报.FrmHNZJ2 fm = new 数据管理.数据录入.年报.FrmHNZJ2();
             fm.NDshow = HNZJ2DGV["年度", HNZJ2DGV.CurrentCell.RowIndex].Value.ToString();
             fm.HC101show = HNZJ2DGV["单位代码", HNZJ2DGV.CurrentCell.RowIndex].Value.ToString();
             fm.HNZFstate = "单记录显示";
             fm.MdiParent = this.ParentForm;
             fm.Show();
-#endif
         }
 
         private void btn_导出数据_Click(object sender, EventArgs e)

@@ -422,7 +422,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // 
             // textBox4
             // 
-            this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZJ2BindingSource, "HNZJ210", true));
+            this.textBox4.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZJ2BindingSource, "HNZJ210", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.textBox4.Location = new System.Drawing.Point(303, 157);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(111, 21);

@@ -365,6 +365,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void FrmHNZR2_Load(object sender, EventArgs e)
         {
+            if (HNZFstate == "单记录显示")
+            {
+                // 查询的单记录显示：只装入该单位该年度的记录，不加载单位树
+                hNZJ2TableAdapter.Fill(hNZJ2DataSet.HNZJ2, NAreaRules.GetRootConditon(HC101show, NDshow));
+                return;
+            }
             // The first load uses the root condition from the constructor, before any tree node
             // exists.
             hNZJ2TableAdapter.Fill(hNZJ2DataSet.HNZJ2, WhereClause);

@@ -147,7 +147,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
-#if ANNUAL_ENTRY1 // 数据管理.数据录入.年报.FrmHNZJ4 (another issue) is not in the build yet
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZJ4 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZJ4();
             // The year and unit code are read from the row of the current cell. The grid must have
             // a current cell, and those two columns must be present.
@@ -156,7 +155,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             frm.HNZJ4State = "单记录显示";
             frm.MdiParent = this.ParentForm;
             frm.Show();
-#endif
         }
 
         private void btn_退出_Click(object sender, EventArgs e)
