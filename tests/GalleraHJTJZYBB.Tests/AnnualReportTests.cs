@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using System.Threading;
 using Microsoft.Reporting.WinForms;
 using Mono.Data.Sqlite;
 using Xunit;
@@ -16,12 +15,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>报表输出 › 原表输出 › 年报: FrmReportPrint's 打印 through NDataPrint to the report forms.</summary>
     public class AnnualReportTests
     {
-        /// <summary>What a modal window opened by click showed: the window, its title, the report's path and first data source.</summary>
+        /// <summary>What a modal window opened by click showed: the window, its title, the report, its header and first data source.</summary>
         private sealed class Shown
         {
             public Form Form;
             public string Text;
             public LocalReport Report;
+            public string Header;
             public DataTable Rows;
         }
 
@@ -31,14 +31,12 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         /// <summary>
-        /// Runs click; the modal window it opens (report preview or message box) is read and closed when idle.
-        /// The test host's start-up path has no "bin" to replace, so the forms' report path names no file here:
-        /// the report's data are read from the data sources the form set before that path is read.
+        /// Runs click, as started from the program's bin (the forms find Report\ there); the modal window it
+        /// opens (report preview or message box) is read and closed when idle.
         /// </summary>
         private static Shown Click(Form owner, Action click)
         {
             Shown shown = null;
-            ThreadExceptionEventHandler noDefinition = (s, e) => Assert.IsType<LocalProcessingException>(e.Exception);
             EventHandler idle = delegate
             {
                 Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x != owner && x.Modal && x.Visible && x.IsHandleCreated);
@@ -48,14 +46,17 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 if (viewer != null)
                 {
                     shown.Report = viewer.LocalReport;
+                    shown.Header = viewer.Controls[0].Controls.OfType<Label>().First().Text;
                     shown.Rows = viewer.LocalReport.DataSources[0].Value as DataTable;
                 }
                 f.BeginInvoke((Action)f.Close);
             };
             Application.Idle += idle;
-            Application.ThreadException += noDefinition;
-            try { click(); }
-            finally { Application.Idle -= idle; Application.ThreadException -= noDefinition; }
+            using (new TestDatabases.ProgramBin())
+            {
+                try { click(); }
+                finally { Application.Idle -= idle; }
+            }
             return shown;
         }
 
@@ -99,10 +100,12 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.IsType<年报.FrmHNZF>(own.Form);
                 Assert.Equal(new object[] { "110101", "东城区本级", 3.0 }, Row(own.Rows, "HC101", "HC102", "HNZF01"));
                 Assert.Single(own.Rows.Rows);
+                Assert.Contains("ParameterHC102: 东城区本级", own.Header);
 
                 // 合计数据 of the province: the sums of its counties under the province's name
                 Shown sum = Preview(frm, "110000", "HNZF", false);
                 Assert.Equal(new object[] { "110000", "北京市", 7.0, 3.0 }, Row(sum.Rows, "HC101", "HC102", "HNZF01", "HNZF02"));
+                Assert.Contains("ParameterHC102: 北京市" + Environment.NewLine, sum.Header);
 
                 // HNZG gives 合计 only: the rows of all units under the province
                 Shown g = Preview(frm, "110000", "HNZG", false);
@@ -128,9 +131,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             年报.FrmHNZF report = new 年报.FrmHNZF { mode = "本级数据", HC101 = "110101", HC102 = "东城区", ND = "2010", whereClause = NAreaRules.GetRootConditon("110101", "2010") };
             LocalReport shown = Click(null, () => report.ShowDialog()).Report;
 
-            // the pages Print() sends to the printer (EMFStreamPrintDocument renders them so), on the
-            // report read from the program's Report folder, as bitmaps: there is no printer here
-            shown.ReportPath = System.IO.Path.Combine(TestDatabases.Built, "..", "Report", "ReportHNZF.rdlc");
+            // the pages Print() sends to the printer (EMFStreamPrintDocument renders them so), as
+            // bitmaps: there is no printer here
             System.Collections.Generic.List<System.IO.Stream> pages = new System.Collections.Generic.List<System.IO.Stream>();
             Warning[] warnings;
             shown.Render("Image", "<DeviceInfo><OutputFormat>PNG</OutputFormat></DeviceInfo>", (n, x, e, m, w) => { pages.Add(new System.IO.MemoryStream()); return pages[pages.Count - 1]; }, out warnings);
