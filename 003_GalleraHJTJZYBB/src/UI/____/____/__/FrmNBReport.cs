@@ -6,7 +6,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
 {
     /// <summary>
     /// 年报单表打印窗体（FrmHNZG、FrmHNZF、FrmHNZR2、FrmHNZKe2、FrmHNZKe3、FrmHNZKong1、FrmHNZJ1、FrmHNZX 共用）：
-    /// 载入 Report\Report表名.rdlc，数据源“表名DataSet_表名”，参数 ParameterHC102、ParameterND
+    /// 载入 Report\Report表名.rdlc，数据源“表名DataSet_表名”，参数 ParameterHC102、ParameterND（季报的 FrmJBReport 另加 ParameterJD）
     /// </summary>
     public abstract class FrmNBReport : Form
     {
@@ -55,6 +55,17 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
         /// </summary>
         protected abstract System.Data.DataTable GetData();
 
+        /// <summary>
+        /// 报表参数：本级数据的单位名称后加“本级”
+        /// </summary>
+        protected virtual ReportParameter[] Parameters()
+        {
+            ReportParameter[] parameters = new ReportParameter[2];
+            parameters[0] = new ReportParameter("ParameterHC102", mode == "合计数据" ? _HC102 : _HC102 + "本级");
+            parameters[1] = new ReportParameter("ParameterND", _ND);
+            return parameters;
+        }
+
         private void FrmNBReport_Load(object sender, EventArgs e)
         {
             load();
@@ -65,10 +76,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             reportViewer1.LocalReport.ReportPath = Application.StartupPath.Replace("bin", @"Report\Report" + _table + ".rdlc");
             reportViewer1.LocalReport.DataSources.Clear();
             reportViewer1.LocalReport.DataSources.Add(new ReportDataSource(_table + "DataSet_" + _table, GetData()));
-            ReportParameter[] parameters = new ReportParameter[2];
-            parameters[0] = new ReportParameter("ParameterHC102", mode == "合计数据" ? _HC102 : _HC102 + "本级");
-            parameters[1] = new ReportParameter("ParameterND", _ND);
-            reportViewer1.LocalReport.SetParameters(parameters);
+            reportViewer1.LocalReport.SetParameters(Parameters());
             reportViewer1.RefreshReport();
         }
 
