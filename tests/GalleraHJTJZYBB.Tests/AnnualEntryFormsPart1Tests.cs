@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Xunit;
 using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
@@ -203,12 +202,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         private static void SelectUnit(Form form, string hc101)
         {
             TreeView tree = (TreeView)form.Controls.Find("treeViewHC11", true)[0];
-            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
-        }
-
-        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
+            tree.SelectedNode = FormDriver.Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
         }
 
         /// <summary>Types a figure into a box and leaves it: the box's validator runs on leaving it.</summary>
@@ -236,29 +230,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
             return Assert.Single(fill(" where HC101 = '" + hc101 + "' and ND = " + NAreaRules.ND).Rows.Cast<DataRow>());
         }
 
-        /// <summary>
-        /// Clicks a navigator button; every modal dialog it opens is answered (the relation check's with the given result).
-        /// Returns what each dialog said: the relation check's message, else the message box caption.
-        /// </summary>
+        /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>
         private static List<string> Click(Form form, string button, DialogResult answer)
         {
-            List<string> dialogs = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        CheckAllMessageBox check = open as CheckAllMessageBox;
-                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
-                        open.DialogResult = check != null ? answer : DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                ToolStripItem item = form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == button);
-                item.PerformClick();
-            }
-            return dialogs;
+            return FormDriver.AnswerDialogs(answer, form.Controls.OfType<ToolStrip>().SelectMany(s => s.Items.Cast<ToolStripItem>()).Single(i => i.Name == button).PerformClick);
         }
     }
 }

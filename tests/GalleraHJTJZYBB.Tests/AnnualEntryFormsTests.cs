@@ -4,7 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报;
 using Xunit;
@@ -127,41 +126,17 @@ namespace Gallera.HJTJ.ZYBB.Tests
         private static DataGridView SelectUnit(Form form, string hc101)
         {
             TreeView tree = (TreeView)form.Controls.Find("treeViewHC11", true)[0];
-            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
+            tree.SelectedNode = FormDriver.Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
             DataGridView grid = (DataGridView)form.Controls.Find("dataGridView1", true)[0];
             Assert.Equal(NAreaRules.ND.ToString(), form.Controls.Find("textBoxND", true)[0].Text);
             Assert.Equal(hc101, grid.Rows[0].Cells["HC101"].Value);
             return grid;
         }
 
-        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
-        }
-
-        /// <summary>
-        /// Clicks a navigator button; every modal dialog it opens is answered with the given result.
-        /// Returns what each dialog said: the relation check's message, else the message box caption.
-        /// </summary>
+        /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>
         private static List<string> Click(Form form, string button, DialogResult answer)
         {
-            List<string> dialogs = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        CheckAllMessageBox check = open as CheckAllMessageBox;
-                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
-                        open.DialogResult = check != null ? answer : DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                ToolStrip navigator = (ToolStrip)form.Controls.Find("bindingNavigator1", true)[0];
-                navigator.Items[button].PerformClick();
-            }
-            return dialogs;
+            return FormDriver.AnswerDialogs(answer, FormDriver.Find<ToolStrip>(form, "bindingNavigator1").Items[button].PerformClick);
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.DataAccess;
 using Gallera.HJTJ.ZYBB.UI.主界面;
-using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using Xunit;
 
@@ -26,15 +25,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             n.AddField();
             n.AlterTable();
             return dir;
-        }
-
-        static void Execute(string db, string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + db))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
-            }
         }
 
         static T Get<T>(object o, string name)
@@ -124,7 +114,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             string dir = Use();
             // two counties of 110100 in the report year 2010 (NAreaRules: 2010, 110000), one in 2009
-            Execute(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102, HNZB101_1) VALUES (2010, '110101', '东城区', 5), (2010, '110102', '西城区', 7), (2009, '110101', '东城区', 100)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102, HNZB101_1) VALUES (2010, '110101', '东城区', 5), (2010, '110102', '西城区', 7), (2009, '110101', '东城区', 100)");
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZB1ToolStripMenuItem);
@@ -159,10 +149,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             Use();
             foreach (string t in new[] { "HNZB2", "HNZG", "HNZKe1", "HNZKe2", "HNZKong1", "HNZKong2", "HNZS1", "HNZJ3", "HNZJ4", "HNZJ5", "HNZX" })
-                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区')");
             // the 环评综表 queries read the quarterly database, for the industry chosen (the first, 01)
             foreach (string t in new[] { "HNZP1_1", "HNZP1_2", "HNZP2" })
-                Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, HC201) VALUES (2010, '110101', '东城区', '01'), (2010, '110102', '西城区', '01')");
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, HC201) VALUES (2010, '110101', '东城区', '01'), (2010, '110102', '西城区', '01')");
             using (NMdiForm mdi = new NMdiForm())
             {
                 foreach (ToolStripMenuItem item in new[] { mdi.查询HNZB2ToolStripMenuItem, mdi.查询HNZGToolStripMenuItem, mdi.查询HNZKe1ToolStripMenuItem, mdi.查询HNZKe2ToolStripMenuItem, mdi.查询HNZK1ToolStripMenuItem, mdi.查询HNZK2ToolStripMenuItem, mdi.查询HNZS1ToolStripMenuItem, mdi.查询HNZJ3ToolStripMenuItem, mdi.查询HNZJ4ToolStripMenuItem, mdi.查询HNZJ5ToolStripMenuItem, mdi.查询HNZXToolStripMenuItem, mdi.查询HNZP1_1ToolStripMenuItem, mdi.查询HNZP1_2ToolStripMenuItem, mdi.查询HNZP2ToolStripMenuItem })
@@ -179,9 +169,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             Use();
             foreach (string t in new[] { "HNZR2", "HNZS2", "HNZJ2" })
-                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区'), (2009, '110101', '东城区'), (2010, '110000', '北京市')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区'), (2009, '110101', '东城区'), (2010, '110000', '北京市')");
             foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3", "HNZPJ1_4", "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
-                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, " + t.Substring(0, 6) + "01) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2009, '110101', 'P3'), (2010, '110000', 'P4')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, " + t.Substring(0, 6) + "01) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2009, '110101', 'P3'), (2010, '110000', 'P4')");
             using (NMdiForm mdi = new NMdiForm())
             {
                 foreach (ToolStripMenuItem item in new[] { mdi.查询HNZR2ToolStripMenuItem, mdi.查询HNZS2ToolStripMenuItem, mdi.查询HNZJ2ToolStripMenuItem, mdi.查询HNZPJ1_1ToolStripMenuItem, mdi.查询HNZPJ1_2ToolStripMenuItem, mdi.查询HNZPJ2ToolStripMenuItem })
@@ -202,7 +192,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZP1_1QueryReadsTheQuarterlyDatabaseForTheChosenIndustryAndExports()
         {
             string dir = Use();
-            Execute(Program.JBPath, "INSERT INTO HNZP1_1 (ND, HC101, HC102, HC201, HNZP1_101) VALUES (2010, '110101', '东城区', '01', 3), (2010, '110102', '西城区', '01', 4), (2010, '110101', '东城区', '02', 50)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZP1_1 (ND, HC101, HC102, HC201, HNZP1_101) VALUES (2010, '110101', '东城区', '01', 3), (2010, '110102', '西城区', '01', 4), (2010, '110101', '东城区', '02', 50)");
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZP1_1ToolStripMenuItem);
@@ -225,7 +215,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             string dir = Use();
             foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
-                Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2010, '110000', 'P3')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110101', 'P1'), (2010, '110102', 'P2'), (2010, '110000', 'P3')");
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZPJ1_1ToolStripMenuItem);
@@ -243,7 +233,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZK1QueryShowsTheFieldChosenInTheFieldChooser()
         {
             Use();
-            Execute(Program.NBPath, "INSERT INTO HNZKong1 (ND, HC101, HC102, HNZKong101, HNZKong102) VALUES (2010, '110101', '东城区', 5, 1), (2010, '110102', '西城区', 7, 1)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZKong1 (ND, HC101, HC102, HNZKong101, HNZKong102) VALUES (2010, '110101', '东城区', 5, 1), (2010, '110102', '西城区', 7, 1)");
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZK1ToolStripMenuItem);
@@ -274,7 +264,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZR2QueryListsTheFieldChosenInTheFieldChooser()
         {
             Use();
-            Execute(Program.NBPath, "INSERT INTO HNZR2 (ND, HC101, HC102, HNZR201, HNZR202) VALUES (2010, '110000', '北京市', '北京局', 'x')");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZR2 (ND, HC101, HC102, HNZR201, HNZR202) VALUES (2010, '110000', '北京市', '北京局', 'x')");
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZR2ToolStripMenuItem);

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Microsoft.Reporting.WinForms;
-using Mono.Data.Sqlite;
 using Xunit;
 using 年报 = Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报;
 using 基表 = Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表;
@@ -60,37 +59,23 @@ namespace Gallera.HJTJ.ZYBB.Tests
             return shown;
         }
 
-        private static void Execute(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Program.NBPath))
-            {
-                c.Open();
-                new SqliteCommand(sql, c).ExecuteNonQuery();
-            }
-        }
-
         private static Shown Preview(年报.FrmReportPrint frm, string hc101, string table, bool root)
         {
             TreeView tree = Get<TreeView>(frm, "treeViewHC11");
             tree.ExpandAll();
-            tree.SelectedNode = Flatten(tree.Nodes).First(n => (string)n.Tag == hc101);
+            tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == hc101);
             Get<RadioButton>(frm, "RadioButton" + table).Checked = true;
             Get<RadioButton>(frm, root ? "radioButtonRoot" : "radioButtonTotal").Checked = true;
             return Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
-        }
-
-        private static TreeNode[] Flatten(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes))).ToArray();
         }
 
         [Fact]
         public void PreviewShowsOwnRowOrTheSumsAndSaysWhenThereIsNoData()
         {
             TestDatabases.Use();
-            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 3, 1)");
-            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110228', '密云县', 4, 2)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102) VALUES (2010, '110102', '西城区')");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 3, 1)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110228', '密云县', 4, 2)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102) VALUES (2010, '110102', '西城区')");
             using (年报.FrmReportPrint frm = new 年报.FrmReportPrint())
             {
                 frm.Show();
@@ -127,7 +112,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void PrintRendersTheReportPages()
         {
             TestDatabases.Use();
-            Execute("INSERT INTO HNZF (ND, HC101, HC102, HNZF01) VALUES (2010, '110101', '东城区', 3)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01) VALUES (2010, '110101', '东城区', 3)");
             年报.FrmHNZF report = new 年报.FrmHNZF { mode = "本级数据", HC101 = "110101", HC102 = "东城区", ND = "2010", whereClause = NAreaRules.GetRootConditon("110101", "2010") };
             LocalReport shown = Click(null, () => report.ShowDialog()).Report;
 
@@ -146,8 +131,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             new DataAccess.NInitialTable().CreateTable();
             foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
-                Execute("INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', 'P1')");
-            Execute("UPDATE HNZPJ1_1 SET HNZPJ102 = '项目甲'");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', 'P1')");
+            TestDatabases.Execute(Program.NBPath, "UPDATE HNZPJ1_1 SET HNZPJ102 = '项目甲'");
             using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
             {
                 frm.Show();

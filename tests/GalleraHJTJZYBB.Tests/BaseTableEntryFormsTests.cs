@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataAccess;
-using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Xunit;
 using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
@@ -118,7 +117,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 Form form = Open(mdi, "基表HNZPJ2ToolStripMenuItem");
                 EnterProject2(form);
-                Find<TextBox>(form, "hNZPJ2_211TextBox").Text = "99";
+                FormDriver.Find<TextBox>(form, "hNZPJ2_211TextBox").Text = "99";
 
                 List<string> dialogs = Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.Cancel);
 
@@ -166,8 +165,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 frm.MdiParent = mdi;
                 frm.Show();
 
-                Assert.Equal("P003", Find<TextBox>(frm, "hNZPJ201TextBox").Text);
-                TextBox failing = Find<TextBox>(frm, "hNZPJ2_211TextBox");
+                Assert.Equal("P003", FormDriver.Find<TextBox>(frm, "hNZPJ201TextBox").Text);
+                TextBox failing = FormDriver.Find<TextBox>(frm, "hNZPJ2_211TextBox");
                 Assert.Equal("5", failing.Text);
                 Assert.Equal(System.Drawing.Color.Red, failing.ForeColor);
                 mdi.Hide();
@@ -177,18 +176,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
-            TreeView tree = Find<TreeView>(form, "treeViewHC11");
-            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
+            TreeView tree = FormDriver.Find<TreeView>(form, "treeViewHC11");
+            tree.SelectedNode = FormDriver.Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
             Click(form, "bindingNavigator1", "bindingNavigatorAddNewItem", DialogResult.OK);
-            DataGridView projects = Find<DataGridView>(form, "dataGridView1");
+            DataGridView projects = FormDriver.Find<DataGridView>(form, "dataGridView1");
             DataGridViewRow project = Assert.Single(projects.Rows.Cast<DataGridViewRow>());
             Assert.Equal(hc101, project.Cells["HC101"].Value);
             project.Cells["HNZPJ101"].Value = "P001";
             project.Cells["HNZPJ102"].Value = "项目一";
             project.Cells["HC201"].Value = "01";
-            TabControl tabs = Find<TabControl>(form, "tabControl1");
+            TabControl tabs = FormDriver.Find<TabControl>(form, "tabControl1");
             tabs.SelectedIndex = 1;
-            DataGridViewRow sub = Assert.Single(Find<DataGridView>(form, "dataGridView2").Rows.Cast<DataGridViewRow>());
+            DataGridViewRow sub = Assert.Single(FormDriver.Find<DataGridView>(form, "dataGridView2").Rows.Cast<DataGridViewRow>());
             Assert.Equal("P001", sub.Cells["HNZPJ101"].Value);
             sub.Cells["HNZPJ1_201"].Value = 5m;
         }
@@ -199,13 +198,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// </summary>
         private static void EnterProject2(Form form)
         {
-            Find<TextBox>(form, "hNZPJ201TextBox").Text = "P002";
-            Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
-            Find<ComboBox>(form, "hC201ComboBox").SelectedIndex = 1;
+            FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = "P002";
+            FormDriver.Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
+            FormDriver.Find<ComboBox>(form, "hC201ComboBox").SelectedIndex = 1;
             foreach (string box in new[] { "hNZPJ2_201TextBox", "hNZPJ2_206TextBox", "hNZPJ2_211TextBox" })
-                Find<TextBox>(form, box).Text = "20";
+                FormDriver.Find<TextBox>(form, box).Text = "20";
             foreach (string box in new[] { "hNZPJ2_301TextBox", "hNZPJ2_306TextBox", "hNZPJ2_311TextBox" })
-                Find<TextBox>(form, box).Text = "3";
+                FormDriver.Find<TextBox>(form, box).Text = "3";
         }
 
         /// <summary>The annual database as the first login leaves it: with the base tables the login creates.</summary>
@@ -223,43 +222,15 @@ namespace Gallera.HJTJ.ZYBB.Tests
             return Assert.Single(mdi.MdiChildren);
         }
 
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
-
         private static DataRow Single(DataTable table)
         {
             return Assert.Single(table.Rows.Cast<DataRow>());
         }
 
-        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
-        }
-
-        /// <summary>
-        /// Clicks a navigator button; every modal dialog it opens is answered (the relation check with the given result).
-        /// Returns what each dialog said: the relation check's message, else the message box caption.
-        /// </summary>
+        /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>
         private static List<string> Click(Form form, string navigator, string button, DialogResult answer)
         {
-            List<string> dialogs = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        CheckAllMessageBox check = open as CheckAllMessageBox;
-                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
-                        open.DialogResult = check != null ? answer : DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                Find<ToolStrip>(form, navigator).Items[button].PerformClick();
-            }
-            return dialogs;
+            return FormDriver.AnswerDialogs(answer, FormDriver.Find<ToolStrip>(form, navigator).Items[button].PerformClick);
         }
     }
 }

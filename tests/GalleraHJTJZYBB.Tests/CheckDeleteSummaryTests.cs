@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.DataAccess;
 using Gallera.HJTJ.ZYBB.UI.主界面;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -13,17 +12,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>Delete, summary and reporting status, started from the main windows' 数据管理 menu.</summary>
     public class CheckDeleteSummaryTests
     {
-        private static object Scalar(string path, string sql, params object[] values)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + path))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                foreach (object value in values)
-                    command.Parameters.Add(new SqliteParameter { Value = value });
-                connection.Open();
-                return command.ExecuteScalar();
-            }
-        }
 
         private static T Field<T>(object form, string name)
         {
@@ -58,15 +46,15 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             foreach (object[] r in new[] { new object[] { 2010, "110000" }, new object[] { 2010, "110100" }, new object[] { 2011, "110000" } })
-                Scalar(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102) VALUES (?, ?, 'x')", r);
+                TestDatabases.Scalar(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102) VALUES (?, ?, 'x')", r);
             NMdiForm main = new NMdiForm();
             main.Show();
             Click(main, DialogResult.OK, "数据删除", "年报数据删除");
             Form frm = main.MdiChildren.Single();
             Field<RadioButton>(frm, "radioButtonRoot").Checked = true;
             Answering(DialogResult.OK, Field<Button>(frm, "buttonOK").PerformClick);
-            Assert.Equal(0L, Scalar(Program.NBPath, "SELECT count(*) FROM HNZB1 WHERE ND = 2010 AND HC101 = '110000'"));
-            Assert.Equal(2L, Scalar(Program.NBPath, "SELECT count(*) FROM HNZB1"));
+            Assert.Equal(0L, TestDatabases.Scalar(Program.NBPath, "SELECT count(*) FROM HNZB1 WHERE ND = 2010 AND HC101 = '110000'"));
+            Assert.Equal(2L, TestDatabases.Scalar(Program.NBPath, "SELECT count(*) FROM HNZB1"));
             main.Dispose();
         }
 
@@ -76,11 +64,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             new NInitialTable().CreateTable();
             foreach (object[] r in new[] { new object[] { 2010, "110000" }, new object[] { 2011, "110000" } })
-                Scalar(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HNZPJ101) VALUES (?, ?, 'P')", r);
+                TestDatabases.Scalar(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HNZPJ101) VALUES (?, ?, 'P')", r);
             foreach (object[] r in new[] { new object[] { 2010, 4, "110101" }, new object[] { 2010, 3, "110101" } })
             {
-                Scalar(Program.JBPath, "INSERT INTO HNZPJ2_1 (ND, JD, HC101, HNZPJ201) VALUES (?, ?, ?, 'P')", r);
-                Scalar(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102) VALUES (?, ?, ?, 'x')", r);
+                TestDatabases.Scalar(Program.JBPath, "INSERT INTO HNZPJ2_1 (ND, JD, HC101, HNZPJ201) VALUES (?, ?, ?, 'P')", r);
+                TestDatabases.Scalar(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102) VALUES (?, ?, ?, 'x')", r);
             }
             NMdiForm nmain = new NMdiForm();
             Click(nmain, DialogResult.OK, "数据删除", "基表数据删除");
@@ -88,9 +76,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Click(jmain, DialogResult.OK, "数据删除", "基表数据删除");
             Click(jmain, DialogResult.OK, "数据删除", "季报数据删除");
             Assert.Equal(new object[] { "2011", "3", "3" }, new[] {
-                Scalar(Program.NBPath, "SELECT group_concat(ND) FROM HNZPJ1_1"),
-                Scalar(Program.JBPath, "SELECT group_concat(JD) FROM HNZPJ2_1"),
-                Scalar(Program.JBPath, "SELECT group_concat(JD) FROM HJZB1") });
+                TestDatabases.Scalar(Program.NBPath, "SELECT group_concat(ND) FROM HNZPJ1_1"),
+                TestDatabases.Scalar(Program.JBPath, "SELECT group_concat(JD) FROM HNZPJ2_1"),
+                TestDatabases.Scalar(Program.JBPath, "SELECT group_concat(JD) FROM HJZB1") });
             nmain.Dispose();
             jmain.Dispose();
         }
@@ -99,9 +87,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             foreach (object[] p in new[] { new object[] { "P1", 20000 }, new object[] { "P2", 30000 } })
             {
-                Scalar(path, "INSERT INTO HNZPJ1_1 (ND, " + jd + "HC101, HC102, HNZPJ101, HC201, HNZPJ1_105) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', '东城区', ?, '04', ?)", p);
-                Scalar(path, "INSERT INTO HNZPJ1_2 (ND, " + jd + "HC101, HNZPJ101) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', ?)", p[0]);
-                Scalar(path, "INSERT INTO HNZPJ1_3 (ND, " + jd + "HC101, HNZPJ101) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', ?)", p[0]);
+                TestDatabases.Scalar(path, "INSERT INTO HNZPJ1_1 (ND, " + jd + "HC101, HC102, HNZPJ101, HC201, HNZPJ1_105) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', '东城区', ?, '04', ?)", p);
+                TestDatabases.Scalar(path, "INSERT INTO HNZPJ1_2 (ND, " + jd + "HC101, HNZPJ101) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', ?)", p[0]);
+                TestDatabases.Scalar(path, "INSERT INTO HNZPJ1_3 (ND, " + jd + "HC101, HNZPJ101) VALUES (2010, " + (jd == "" ? "" : "4, ") + "'110101', ?)", p[0]);
             }
         }
 
@@ -115,14 +103,14 @@ namespace Gallera.HJTJ.ZYBB.Tests
             NMdiForm nmain = new NMdiForm();
             Click(nmain, DialogResult.OK, "数据汇总");
             Assert.Equal(new object[] { 2.0, 5.0 }, new object[] {
-                Convert.ToDouble(Scalar(Program.NBPath, "SELECT HNZP1_104 FROM HNZP1_1 WHERE ND = 2010 AND HC101 = '110101'")),
-                Convert.ToDouble(Scalar(Program.NBPath, "SELECT HNZP1_108 FROM HNZP1_1 WHERE ND = 2010 AND HC101 = '110101'")) });
+                Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, "SELECT HNZP1_104 FROM HNZP1_1 WHERE ND = 2010 AND HC101 = '110101'")),
+                Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, "SELECT HNZP1_108 FROM HNZP1_1 WHERE ND = 2010 AND HC101 = '110101'")) });
 
             JMdiForm jmain = new JMdiForm();
             jmain.Show();
             Click(jmain, DialogResult.OK, "数据汇总");
             Answering(DialogResult.OK, Field<Button>(jmain.MdiChildren.Single(), "button_collect").PerformClick);
-            Assert.Equal(5.0, Convert.ToDouble(Scalar(Program.JBPath, "SELECT HJZP105 FROM HJZP1 WHERE ND = 2010 AND JD = 4 AND HC101 = '110101' AND HC201 = '1'")));
+            Assert.Equal(5.0, Convert.ToDouble(TestDatabases.Scalar(Program.JBPath, "SELECT HJZP105 FROM HJZP1 WHERE ND = 2010 AND JD = 4 AND HC101 = '110101' AND HC201 = '1'")));
             nmain.Dispose();
             jmain.Dispose();
         }
@@ -131,7 +119,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void ReportingStatusListsTheCountyWithoutHNZB1()
         {
             TestDatabases.Use();
-            Scalar(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102) VALUES (2010, '110228', '密云县')");
+            TestDatabases.Scalar(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102) VALUES (2010, '110228', '密云县')");
             NMdiForm main = new NMdiForm();
             main.Show();
             Click(main, DialogResult.OK, "数据上报情况");

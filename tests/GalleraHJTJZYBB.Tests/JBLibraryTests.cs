@@ -4,7 +4,6 @@ using Gallera.HJTJ.ZYBB.DataBase.JB.HJZB2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZP1DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -14,18 +13,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// </summary>
     public class JBLibraryTests
     {
-        // Seeds rows straight into the database copy (the adapters the jobs use only read these tables).
-        private static void Execute(string sql, params object[] values)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + Program.JBPath))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                foreach (object value in values)
-                    command.Parameters.Add(new SqliteParameter { Value = value });
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
 
         // FrmHJZPJ2 saves a new project through Update(table) and reads it back with Fill(table, where).
         [Fact]
@@ -64,10 +51,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             const string insert = "INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HC202, HJZP101, HJZP104) VALUES (?, ?, ?, ?, ?, ?, ?, ?)";
-            Execute(insert, 2026, 1, "110100", "市本级", "1", "本季度", 2, 10);
-            Execute(insert, 2026, 1, "110101", "东城区", "1", "本季度", 3, 20);
-            Execute(insert, 2026, 1, "110102", "西城区", "1", "本季度", 5, 40);
-            Execute(insert, 2026, 2, "110102", "西城区", "1", "本季度", 100, 100);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, 1, "110100", "市本级", "1", "本季度", 2, 10);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, 1, "110101", "东城区", "1", "本季度", 3, 20);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, 1, "110102", "西城区", "1", "本季度", 5, 40);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, 2, "110102", "西城区", "1", "本季度", 100, 100);
 
             var adapter = new HJZP1TableAdapter();
             adapter.Connection.ConnectionString = Program.JBGxConString;
@@ -87,8 +74,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             const string insert = "INSERT INTO HJZB2 (ND, HC101, HC102, JD, HJZB201) VALUES (?, ?, ?, ?, ?)";
-            Execute(insert, 2026, "110101", "东城区", 1, 1);
-            Execute(insert, 2026, "110101", "东城区", 2, 2);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, "110101", "东城区", 1, 1);
+            TestDatabases.Execute(Program.JBPath, insert, 2026, "110101", "东城区", 2, 2);
 
             var adapter = new HJZB2TableAdapter();
             adapter.Connection.ConnectionString = Program.JBGxConString;
@@ -108,9 +95,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             foreach (object[] p in new[] { new object[] { "110101", "P1", "04", 20000, 5000 }, new object[] { "110102", "P2", "15", 30000, 10000 } })
             {
-                Execute("INSERT INTO HNZPJ1_1 (ND, JD, HC101, HC102, HNZPJ101, HC201, HNZPJ1_105, HNZPJ1_106) VALUES (2026, 1, ?, '区', ?, ?, ?, ?)", p);
-                Execute("INSERT INTO HNZPJ1_2 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
-                Execute("INSERT INTO HNZPJ1_3 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZPJ1_1 (ND, JD, HC101, HC102, HNZPJ101, HC201, HNZPJ1_105, HNZPJ1_106) VALUES (2026, 1, ?, '区', ?, ?, ?, ?)", p);
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZPJ1_2 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZPJ1_3 (ND, JD, HC101, HNZPJ101) VALUES (2026, 1, ?, ?)", p[0], p[1]);
             }
             const string where = " where ND = 2026 and JD = 1 and HC101 like '11%'";
             var hjzp1 = new HJZP1TableAdapter();

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.DataAccess;
 using Gallera.HJTJ.ZYBB.UI.主界面;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -13,17 +12,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>The four logic-check forms, opened from the main windows' 数据管理 › 逻辑校验 menu, run the active HERR rules.</summary>
     public class LogicCheckTests
     {
-        private static void Execute(string path, string sql, params object[] values)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + path))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                foreach (object value in values)
-                    command.Parameters.Add(new SqliteParameter { Value = value });
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
 
         private static T Field<T>(object form, string name)
         {
@@ -52,8 +40,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             // rule HNZF01>=HNZF02: 东城区 breaks it, 西城区 keeps it
-            Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 1, 3)");
-            Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110102', '西城区', 5, 3)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110101', '东城区', 1, 3)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01, HNZF02) VALUES (2010, '110102', '西城区', 5, 3)");
             using (NMdiForm main = new NMdiForm())
             {
                 Form frm = Check(main, "年报", "radioBtnHNZF");
@@ -71,8 +59,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             // rule HNZPJ1_2.HNZPJ1_201>=0: P1 breaks it, P2 keeps it
             foreach (object[] p in new[] { new object[] { "P1", -1 }, new object[] { "P2", 1 } })
             {
-                Execute(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102) VALUES (2010, '110101', '东城区', ?, 'x')", p[0]);
-                Execute(Program.NBPath, "INSERT INTO HNZPJ1_2 (ND, HC101, HNZPJ101, HNZPJ1_201) VALUES (2010, '110101', ?, ?)", p);
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102) VALUES (2010, '110101', '东城区', ?, 'x')", p[0]);
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_2 (ND, HC101, HNZPJ101, HNZPJ1_201) VALUES (2010, '110101', ?, ?)", p);
             }
             using (NMdiForm main = new NMdiForm())
             {
@@ -87,8 +75,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             // rule 1_1>2+14+…+19 as the form runs it: 东城区's total exceeds its items, 西城区's doesn't
-            Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110101', '东城区', 10, 3)");
-            Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110102', '西城区', 3, 3)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110101', '东城区', 10, 3)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1, HJZB114_1) VALUES (2010, 4, '110102', '西城区', 3, 3)");
             using (JMdiForm main = new JMdiForm())
             {
                 Form frm = Check(main, "季报", "radioBtnHJZB1");
@@ -112,8 +100,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             foreach (object[] p in new[] { new object[] { "P1", -1 }, new object[] { "P2", 1 } })
             {
-                Execute(Program.JBPath, "INSERT INTO HNZPJ2_1 (ND, JD, HC101, HC102, HNZPJ201, HNZPJ202) VALUES (2010, 4, '110101', '东城区', ?, 'x')", p[0]);
-                Execute(Program.JBPath, "INSERT INTO HNZPJ2_2 (ND, JD, HC101, HNZPJ201, HNZPJ2_201) VALUES (2010, 4, '110101', ?, ?)", p);
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZPJ2_1 (ND, JD, HC101, HC102, HNZPJ201, HNZPJ202) VALUES (2010, 4, '110101', '东城区', ?, 'x')", p[0]);
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO HNZPJ2_2 (ND, JD, HC101, HNZPJ201, HNZPJ2_201) VALUES (2010, 4, '110101', ?, ?)", p);
             }
             using (JMdiForm main = new JMdiForm())
             {

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using Gallera.HJTJ.ZYBB.DataBase.NB;
-using Mono.Data.Sqlite;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZGDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZR1DataSetTableAdapters;
 using Xunit;
@@ -14,25 +13,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// </summary>
     public class NBLibraryPart1Tests
     {
-        private static void Execute(string sql)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + Program.NBPath))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static object Scalar(string sql)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + Program.NBPath))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                connection.Open();
-                return command.ExecuteScalar();
-            }
-        }
 
         [Fact]
         public void HNZR1RowsAreFilledByWhereClauseSavedThroughUpdateAndDeletedByWhereClause()
@@ -77,18 +57,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZGProvinceSummarySumsTheProvinceAndEachCity()
         {
             TestDatabases.Use();
-            string city = Scalar("SELECT HC102 FROM HC1 WHERE HC101 = '110100'") as string;
+            string city = TestDatabases.Scalar(Program.NBPath, "SELECT HC102 FROM HC1 WHERE HC101 = '110100'") as string;
             if (city == null)
             {
                 city = "市辖区";
-                Execute("INSERT INTO HC1 (HC101, HC102) VALUES ('110100', '市辖区')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO HC1 (HC101, HC102) VALUES ('110100', '市辖区')");
             }
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110000', '北京市', 1)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110100', '市辖区', 2)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110101', '东城区', 3)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110102', '西城区', 4)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '120000', '天津市', 100)");
-            Execute("INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2008, '110101', '东城区', 50)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110000', '北京市', 1)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110100', '市辖区', 2)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110101', '东城区', 3)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '110102', '西城区', 4)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2009, '120000', '天津市', 100)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZG (ND, HC101, HC102, HNZG01) VALUES (2008, '110101', '东城区', 50)");
             var adapter = new HNZGTableAdapter();
             adapter.Connection.ConnectionString = Program.NBGxConString;
 

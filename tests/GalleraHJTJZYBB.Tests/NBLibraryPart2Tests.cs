@@ -7,7 +7,6 @@ using Gallera.HJTJ.ZYBB.DataBase.NB.HNZP2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZXDataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_2DataSetTableAdapters;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -18,15 +17,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// </summary>
     public class NBLibraryPart2Tests
     {
-        private static void Execute(string sql)
-        {
-            using (var connection = new SqliteConnection("Data Source=" + Program.NBPath))
-            using (var command = new SqliteCommand(sql, connection))
-            {
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
-        }
 
         /// <summary>The base tables and their views, as the first login creates them.</summary>
         private static void CreateBaseTables()
@@ -77,10 +67,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             CreateBaseTables();
-            Execute("INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102, HC201, HC202) VALUES (2009, '110000', '北京市', 'P01', '甲', '04', '电力')");
-            Execute("INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102, HC201, HC202) VALUES (2009, '110000', '北京市', 'P02', '乙', '04', '电力')");
-            Execute("INSERT INTO HNZPJ1_4 (ND, HC101, HNZPJ101, HC201, HNZPJ1_402, HNZPJ1_405, HNZPJ1_455) VALUES (2009, '110000', 'P01', '04', '国家级', 3, 10)");
-            Execute("INSERT INTO HNZPJ1_4 (ND, HC101, HNZPJ101, HC201, HNZPJ1_402, HNZPJ1_405, HNZPJ1_429, HNZPJ1_432, HNZPJ1_455) VALUES (2009, '110000', 'P02', '04', '地方级', 2, '国家级', 4, 5)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102, HC201, HC202) VALUES (2009, '110000', '北京市', 'P01', '甲', '04', '电力')");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_1 (ND, HC101, HC102, HNZPJ101, HNZPJ102, HC201, HC202) VALUES (2009, '110000', '北京市', 'P02', '乙', '04', '电力')");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_4 (ND, HC101, HNZPJ101, HC201, HNZPJ1_402, HNZPJ1_405, HNZPJ1_455) VALUES (2009, '110000', 'P01', '04', '国家级', 3, 10)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZPJ1_4 (ND, HC101, HNZPJ101, HC201, HNZPJ1_402, HNZPJ1_405, HNZPJ1_429, HNZPJ1_432, HNZPJ1_455) VALUES (2009, '110000', 'P02', '04', '地方级', 2, '国家级', 4, 5)");
             const string where = " where HC101 like '11%'  and ND = 2009";
             var view = new ViewHNZPJ1_2TableAdapter();
             view.Connection.ConnectionString = Program.NBGxConString;
@@ -105,10 +95,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZXNationalSummarySumsTheCountryAndEachProvince()
         {
             TestDatabases.Use();
-            Execute("INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '100000', '全国', 1)");
-            Execute("INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '110000', '北京市', 2)");
-            Execute("INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '110101', '东城区', 3)");
-            Execute("INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2008, '110101', '东城区', 40)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '100000', '全国', 1)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '110000', '北京市', 2)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2009, '110101', '东城区', 3)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZX (ND, HC101, HC102, HNZX01) VALUES (2008, '110101', '东城区', 40)");
             var adapter = new HNZXTableAdapter();
             adapter.Connection.ConnectionString = Program.NBGxConString;
 
@@ -126,11 +116,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HNZP2RowsAreImportedFromAnotherAnnualDatabase()
         {
             string dir = TestDatabases.Use();
-            Execute("INSERT INTO HNZP2 (ND, HC101, HC102, HC201, HC202, HNZP201) VALUES (2009, '110000', '北京市', '04', '电力', 7)");
-            Execute("INSERT INTO HNZP2 (ND, HC101, HC102, HC201, HC202, HNZP201) VALUES (2008, '110000', '北京市', '04', '电力', 8)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZP2 (ND, HC101, HC102, HC201, HC202, HNZP201) VALUES (2009, '110000', '北京市', '04', '电力', 7)");
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZP2 (ND, HC101, HC102, HC201, HC202, HNZP201) VALUES (2008, '110000', '北京市', '04', '电力', 8)");
             string source = System.IO.Path.Combine(dir, "source.mdb");
             System.IO.File.Copy(Program.NBPath, source);
-            Execute("DELETE FROM HNZP2");
+            TestDatabases.Execute(Program.NBPath, "DELETE FROM HNZP2");
             var adapter = new HNZP2TableAdapter();
             adapter.Connection.ConnectionString = Program.NBGxConString;
             var data = new HNZP2DataSet();

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报;
 using Xunit;
@@ -57,8 +56,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 // 1≤2+14+…: as many under row 14 as in all (row 01)
                 cell.Text = "2";
                 Assert.False(Leave(cell));
-                Find<TextBox>(form, "txt14_3").Text = "2";
-                Assert.False(Leave(Find<TextBox>(form, "txt14_3")));
+                FormDriver.Find<TextBox>(form, "txt14_3").Text = "2";
+                Assert.False(Leave(FormDriver.Find<TextBox>(form, "txt14_3")));
                 Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigatorSaveItem", DialogResult.OK));
                 Assert.Equal(2m, Convert.ToDecimal(Saved("HJZB1", "110102").Rows[0]["HJZB101_3"]));
 
@@ -78,10 +77,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 Form form = OpenFromMenu(mdi, "hJZJ1ToolStripMenuItem");
                 DataGridView grid = SelectUnit(form, "110101");
-                Find<TextBox>(form, "txt06_2").Text = "1";
-                Assert.False(Leave(Find<TextBox>(form, "txt06_2")));
-                Find<TextBox>(form, "txt07_2").Text = "5";
-                Assert.False(Leave(Find<TextBox>(form, "txt07_2")));
+                FormDriver.Find<TextBox>(form, "txt06_2").Text = "1";
+                Assert.False(Leave(FormDriver.Find<TextBox>(form, "txt06_2")));
+                FormDriver.Find<TextBox>(form, "txt07_2").Text = "5";
+                Assert.False(Leave(FormDriver.Find<TextBox>(form, "txt07_2")));
                 Assert.Contains("6≥7(万元)", form.Controls.Find("lblErrors", true)[0].Text);
 
                 List<string> dialogs = Click(form, "bindingNavigatorSaveItem", DialogResult.Cancel);
@@ -143,20 +142,20 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 mdi.Show();
                 mdi.查询HJZJ2ToolStripMenuItem.PerformClick();
                 Form query = mdi.MdiChildren.Single();
-                Find<ComboBox>(query, "jDComboBox").SelectedValue = "3";
-                Find<RadioButton>(query, "radioButton原表").Checked = true;
-                Find<Button>(query, "btn_查询").PerformClick();
+                FormDriver.Find<ComboBox>(query, "jDComboBox").SelectedValue = "3";
+                FormDriver.Find<RadioButton>(query, "radioButton原表").Checked = true;
+                FormDriver.Find<Button>(query, "btn_查询").PerformClick();
                 // the query's designer keeps the button hidden; shown, its click opens the entry form
-                Button show = Find<Button>(query, "btn_单记录显示");
+                Button show = FormDriver.Find<Button>(query, "btn_单记录显示");
                 show.Visible = true;
                 show.PerformClick();
 
                 FrmHJZJ2 entry = mdi.MdiChildren.OfType<FrmHJZJ2>().Single();
-                DataGridViewRow row = Assert.Single(Find<DataGridView>(entry, "dataGridView1").Rows.Cast<DataGridViewRow>());
+                DataGridViewRow row = Assert.Single(FormDriver.Find<DataGridView>(entry, "dataGridView1").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("110102", row.Cells["HC101"].Value);
                 Assert.Equal(3m, Convert.ToDecimal(row.Cells["JD"].Value));
-                Assert.Equal("3", Find<TextBox>(entry, "textBoxJD").Text);
-                Assert.Empty(Find<TreeView>(entry, "treeViewHC11").Nodes);
+                Assert.Equal("3", FormDriver.Find<TextBox>(entry, "textBoxJD").Text);
+                Assert.Empty(FormDriver.Find<TreeView>(entry, "treeViewHC11").Nodes);
             }
         }
 
@@ -189,16 +188,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 frm.MdiParent = mdi;
                 frm.Show();
 
-                DataGridViewRow row = Assert.Single(Find<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>());
+                DataGridViewRow row = Assert.Single(FormDriver.Find<DataGridView>(frm, "dataGridView1").Rows.Cast<DataGridViewRow>());
                 Assert.Equal(3m, Convert.ToDecimal(row.Cells["HJZB221"].Value));
-                Assert.Equal("2", Find<TextBox>(frm, "textBoxJD").Text);
-                Assert.Contains("1≥21", Find<Label>(frm, "lblError").Text);
+                Assert.Equal("2", FormDriver.Find<TextBox>(frm, "textBoxJD").Text);
+                Assert.Contains("1≥21", FormDriver.Find<Label>(frm, "lblError").Text);
             }
-        }
-
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
         }
 
         private static DataTable Saved(string table, string hc101)
@@ -240,41 +234,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// <summary>Clicks the unit's node in the tree: its record of the quarter, or a new one with its code, name, year and quarter.</summary>
         private static DataGridView SelectUnit(Form form, string hc101)
         {
-            TreeView tree = Find<TreeView>(form, "treeViewHC11");
-            tree.SelectedNode = Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
-            DataGridView grid = Find<DataGridView>(form, "dataGridView1");
-            Assert.Equal("2010", Find<TextBox>(form, "textBoxND").Text);
+            TreeView tree = FormDriver.Find<TreeView>(form, "treeViewHC11");
+            tree.SelectedNode = FormDriver.Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
+            DataGridView grid = FormDriver.Find<DataGridView>(form, "dataGridView1");
+            Assert.Equal("2010", FormDriver.Find<TextBox>(form, "textBoxND").Text);
             Assert.Equal(hc101, grid.Rows[0].Cells["HC101"].Value);
             return grid;
         }
 
-        private static IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
-        {
-            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
-        }
-
-        /// <summary>
-        /// Clicks a navigator button; every modal dialog it opens is answered with the given result.
-        /// Returns what each dialog said: the relation check's message, else the message box caption.
-        /// </summary>
+        /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>
         private static List<string> Click(Form form, string button, DialogResult answer)
         {
-            List<string> dialogs = new List<string>();
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += delegate
-                {
-                    foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList())
-                    {
-                        CheckAllMessageBox check = open as CheckAllMessageBox;
-                        dialogs.Add(check != null ? check.textBoxMessage.Text : open.Text);
-                        open.DialogResult = check != null ? answer : DialogResult.OK;
-                    }
-                };
-                timer.Start();
-                Find<ToolStrip>(form, "bindingNavigator1").Items[button].PerformClick();
-            }
-            return dialogs;
+            return FormDriver.AnswerDialogs(answer, FormDriver.Find<ToolStrip>(form, "bindingNavigator1").Items[button].PerformClick);
         }
     }
 }

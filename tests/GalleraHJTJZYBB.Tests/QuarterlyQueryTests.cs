@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.UI.主界面;
-using Mono.Data.Sqlite;
 using NPOI.HSSF.UserModel;
 using Xunit;
 
@@ -14,14 +13,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// <summary>The quarterly queries (数据查询.专表查询.季报), opened from JMdiForm's menu on a copy of the quarterly database.</summary>
     public class QuarterlyQueryTests
     {
-        static void Execute(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Program.JBPath))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c)) cmd.ExecuteNonQuery();
-            }
-        }
 
         static T Get<T>(object o, string name)
         {
@@ -93,7 +84,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             string dir = TestDatabases.Use();
             // two counties of 110100, quarters 3 and 4 of the report year 2010 (JAreaRules: 2010, 4, 110000)
-            Execute("INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1) VALUES (2010, '110101', '东城区', 4, 5), (2010, '110102', '西城区', 4, 7), (2010, '110101', '东城区', 3, 100), (2010, '110102', '西城区', 3, 200)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1) VALUES (2010, '110101', '东城区', 4, 5), (2010, '110102', '西城区', 4, 7), (2010, '110101', '东城区', 3, 100), (2010, '110102', '西城区', 3, 200)");
             using (JMdiForm mdi = new JMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HJZB1ToolStripMenuItem);
@@ -139,8 +130,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             // the province and one county, quarters 3 and 4; the view joins the three parts of the base table
             foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
-                Execute("INSERT INTO " + t + " (ND, JD, HC101, HNZPJ101) VALUES (2010, 4, '110000', 'P1'), (2010, 3, '110000', 'P2'), (2010, 4, '110101', 'P3'), (2010, 3, '110101', 'P4')");
-            Execute("UPDATE HNZPJ1_1 SET HC102 = '北京市', HNZPJ102 = '项目' || HNZPJ101");
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, JD, HC101, HNZPJ101) VALUES (2010, 4, '110000', 'P1'), (2010, 3, '110000', 'P2'), (2010, 4, '110101', 'P3'), (2010, 3, '110101', 'P4')");
+            TestDatabases.Execute(Program.JBPath, "UPDATE HNZPJ1_1 SET HC102 = '北京市', HNZPJ102 = '项目' || HNZPJ101");
             using (JMdiForm mdi = new JMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HJZPJ1_1ToolStripMenuItem);
@@ -162,13 +153,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void EveryQuarterlyQueryOpensFromTheMenuAndShowsTheReportQuarter()
         {
             TestDatabases.Use();
-            Execute("INSERT INTO HJZB2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
-            Execute("INSERT INTO HJZJ1 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
-            Execute("INSERT INTO HJZJ2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZJ1 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZJ2 (ND, HC101, HC102, JD) VALUES (2010, '110000', '北京市', 4)");
             foreach (string t in new[] { "HJZP1", "HJZP2", "HJZP3" })
-                Execute("INSERT INTO " + t + " (ND, HC101, HC102, JD, HC201) VALUES (2010, '110000', '北京市', 4, '1')");
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, JD, HC201) VALUES (2010, '110000', '北京市', 4, '1')");
             foreach (string t in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
-                Execute("INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P1')");
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P1')");
             using (JMdiForm mdi = new JMdiForm())
             {
                 foreach (ToolStripMenuItem item in new[] { mdi.查询HJZB2ToolStripMenuItem, mdi.查询HJZJ1ToolStripMenuItem, mdi.查询HJZJ2ToolStripMenuItem, mdi.查询HJZP1ToolStripMenuItem, mdi.查询HJZP2ToolStripMenuItem, mdi.查询HJZP3ToolStripMenuItem, mdi.查询HJZPJ2ToolStripMenuItem })
@@ -185,7 +176,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         public void HJZB1QueryShowsTheFieldsChosenInTheFieldChooser()
         {
             TestDatabases.Use();
-            Execute("INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1, HJZB101_3) VALUES (2010, '110101', '东城区', 4, 5, 1), (2010, '110102', '西城区', 4, 7, 1)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, HC101, HC102, JD, HJZB101_1, HJZB101_3) VALUES (2010, '110101', '东城区', 4, 5, 1), (2010, '110102', '西城区', 4, 7, 1)");
             using (JMdiForm mdi = new JMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HJZB1ToolStripMenuItem);

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Microsoft.Reporting.WinForms;
-using Mono.Data.Sqlite;
 using Xunit;
 
 namespace Gallera.HJTJ.ZYBB.Tests
@@ -31,15 +30,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 OnPrintPage(new PrintPageEventArgs(Graphics.FromImage(page), bounds, bounds, null));
                 OnEndPrint(new PrintEventArgs());
                 return page;
-            }
-        }
-
-        private static void Execute(string sql)
-        {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + Program.JBPath))
-            {
-                c.Open();
-                new SqliteCommand(sql, c).ExecuteNonQuery();
             }
         }
 
@@ -72,9 +62,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             DataBase.JB.VersionDataSet.ConString = Program.JBGxConString;
-            Execute("INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2010, 4, '110000', '北京市', '1', 5)");
-            Execute("INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2009, 4, '110000', '北京市', '1', 4)");
-            Execute("INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1) VALUES (2010, 4, '110000', '北京市', 7)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2010, 4, '110000', '北京市', '1', 5)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZP1 (ND, JD, HC101, HC102, HC201, HJZP101) VALUES (2009, 4, '110000', '北京市', '1', 4)");
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, JD, HC101, HC102, HJZB101_1) VALUES (2010, 4, '110000', '北京市', 7)");
             using (new TestDatabases.ProgramBin())
             using (JMdiForm mdi = new JMdiForm())
             {
@@ -112,8 +102,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal("信息提示", Click(mdi.打印HJZPJ2ToolStripMenuItem).Text);
 
                 foreach (string t in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
-                    Execute("INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P01')");
-                Execute("UPDATE HNZPJ2_1 SET HC102 = '北京市', HNZPJ202 = '污水厂'");
+                    TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P01')");
+                TestDatabases.Execute(Program.JBPath, "UPDATE HNZPJ2_1 SET HC102 = '北京市', HNZPJ202 = '污水厂'");
                 Tuple<string, DataTable> report = Report(Click(mdi.打印HJZPJ2ToolStripMenuItem));
                 Assert.Contains("ParameterHC102: 北京市" + Environment.NewLine + "ParameterHNZPJ201: P01" + Environment.NewLine + "ParameterHNZPJ202: 污水厂", report.Item1);
                 Assert.Equal("P01", report.Item2.Rows.Cast<DataRow>().Single()["HNZPJ201"]);

@@ -15,10 +15,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
     /// </summary>
     public class SharedPiecesTests
     {
-        private static T Find<T>(Form form, string name) where T : Control
-        {
-            return (T)form.Controls.Find(name, true)[0];
-        }
 
         // FrmHJZB2's 选择字段: type "J" reads the quarterly UNIT table, the annual one has no HJZB2.
         [Fact]
@@ -29,18 +25,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (var chooser = new Frm选择字段 { type = "J", Sqlwhere = where })
             {
                 chooser.Show();
-                ListBox all = Find<ListBox>(chooser, "listBoxAll");
+                ListBox all = FormDriver.Find<ListBox>(chooser, "listBoxAll");
                 all.SelectedValue = "HJZB202";
-                Find<Button>(chooser, "btn多条增加").PerformClick();
-                Assert.Equal(1, Find<ListBox>(chooser, "listBoxLocal").Items.Count);
-                Find<Button>(chooser, "btn确定").PerformClick();
+                FormDriver.Find<Button>(chooser, "btn多条增加").PerformClick();
+                Assert.Equal(1, FormDriver.Find<ListBox>(chooser, "listBoxLocal").Items.Count);
+                FormDriver.Find<Button>(chooser, "btn确定").PerformClick();
                 Assert.Equal("HJZB202 as [来访人次()]", chooser.Sqlnone);
                 Assert.Equal("sum(HJZB202) as [来访人次()]", chooser.Sqlsum);
             }
             using (var chooser = new Frm选择字段 { type = "N", Sqlwhere = where })
             {
                 chooser.Show();
-                Assert.Equal(0, Find<ListBox>(chooser, "listBoxAll").Items.Count);
+                Assert.Equal(0, FormDriver.Find<ListBox>(chooser, "listBoxAll").Items.Count);
             }
         }
 
@@ -52,9 +48,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (var settings = new NFrm设置校验规则())
             {
                 settings.Show();
-                var rules = (DataTable)Find<DataGridView>(settings, "dataGridViewHERR").DataSource;
+                var rules = (DataTable)FormDriver.Find<DataGridView>(settings, "dataGridViewHERR").DataSource;
                 rules.Select("表名='HNZB1' and 序号=1")[0]["选中状态"] = false;
-                Find<Button>(settings, "btn确定").PerformClick();
+                FormDriver.Find<Button>(settings, "btn确定").PerformClick();
             }
             DataTable active = DataCheck.GetErrTable("HNZB1", "true");
             Assert.Equal(new[] { "2" }, active.Select().Select(r => r["序号"].ToString()).ToArray());

@@ -1,5 +1,4 @@
 using System.Linq;
-using Mono.Data.Sqlite;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.UI.主界面;
 using Xunit;
@@ -24,12 +23,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
 
         private static long Scalar(string path, string sql)
         {
-            using (SqliteConnection c = new SqliteConnection("Data Source=" + path))
-            {
-                c.Open();
-                using (SqliteCommand cmd = new SqliteCommand(sql, c))
-                    return System.Convert.ToInt64(cmd.ExecuteScalar());
-            }
+            return System.Convert.ToInt64(TestDatabases.Scalar(path, sql));
         }
 
         private static Form LogIn(string radio)

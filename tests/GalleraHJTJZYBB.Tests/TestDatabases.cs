@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using Mono.Data.Sqlite;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Xunit;
@@ -25,6 +26,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Program.NBPath = Path.Combine(dir, "专业年报数据库.mdb");
             Program.JBPath = Path.Combine(dir, "专业季报数据库.mdb");
             return dir;
+        }
+
+        /// <summary>Runs a statement on a database copy, with positional values.</summary>
+        public static void Execute(string path, string sql, params object[] values)
+        {
+            Scalar(path, sql, values);
+        }
+
+        /// <summary>The first column of the first row of a query on a database copy.</summary>
+        public static object Scalar(string path, string sql, params object[] values)
+        {
+            using (var connection = new SqliteConnection("Data Source=" + path))
+            using (var command = new SqliteCommand(sql, connection))
+            {
+                foreach (object value in values)
+                    command.Parameters.Add(new SqliteParameter { Value = value });
+                connection.Open();
+                return command.ExecuteScalar();
+            }
         }
 
         [DllImport("__Internal")]
