@@ -51,15 +51,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public TJJDDataTable TJJD {
-            get {
-                return this.tableTJJD;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             代码表DataSet cln = ((代码表DataSet)(base.Clone()));
             cln.InitVars();

@@ -42,24 +42,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public HC2DataTable HC2 {
-            get {
-                return this.tableHC2;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.Browsable(false)]
-        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
-        public TJNDDataTable TJND {
-            get {
-                return this.tableTJND;
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             代码表DataSet cln = ((代码表DataSet)(base.Clone()));
             cln.InitVars();

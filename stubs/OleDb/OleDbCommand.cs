@@ -70,12 +70,6 @@ namespace System.Data.OleDb
             get { return _parameters; }
         }
 
-        public new OleDbTransaction Transaction
-        {
-            get { return _transaction; }
-            set { _transaction = value; }
-        }
-
         protected override DbTransaction DbTransaction
         {
             get { return _transaction; }

@@ -171,11 +171,6 @@ namespace System.Data.OleDb
             _inner = inner;
         }
 
-        public new OleDbConnection Connection
-        {
-            get { return _connection; }
-        }
-
         protected override DbConnection DbConnection
         {
             get { return _connection; }

@@ -19,11 +19,6 @@ namespace System.Data.OleDb
         {
         }
 
-        public OleDbDataAdapter(OleDbCommand selectCommand)
-        {
-            _selectCommand = selectCommand;
-        }
-
         public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
         {
             _selectCommand = new OleDbCommand(selectCommandText, selectConnection);

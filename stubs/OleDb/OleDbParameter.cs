@@ -161,12 +161,6 @@ namespace System.Data.OleDb
             set { _items[index] = value; }
         }
 
-        public new OleDbParameter this[string parameterName]
-        {
-            get { return _items[RequiredIndexOf(parameterName)]; }
-            set { _items[RequiredIndexOf(parameterName)] = value; }
-        }
-
         public OleDbParameter Add(OleDbParameter value)
         {
             if (value == null)
@@ -178,12 +172,6 @@ namespace System.Data.OleDb
         public OleDbParameter AddWithValue(string parameterName, object value)
         {
             return Add(new OleDbParameter(parameterName, value));
-        }
-
-        public void AddRange(OleDbParameter[] values)
-        {
-            foreach (OleDbParameter value in values)
-                Add(value);
         }
 
         public override int Add(object value)

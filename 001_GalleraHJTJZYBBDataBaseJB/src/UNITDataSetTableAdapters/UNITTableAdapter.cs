@@ -108,17 +108,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public virtual int Fill(UNITDataSet.UNITDataTable dataTable, string WhereClause) {
-            this.CommandCollection[0].CommandText = "SELECT 表名, 字段名, 字段中文名, 字段类型, 单位 FROM UNIT" + WhereClause + "";
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public virtual global::System.Data.DataTable Fill(string WhereClause) {
             global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
             this.CommandCollection[0].CommandText = "SELECT 表名, 字段名, 字段中文名, 字段类型, 单位 FROM UNIT" + WhereClause + "";

@@ -194,22 +194,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZP1_1DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
-        private global::System.Data.DataTable FillWithValues(string sqlStr, params object[] values) {
-            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            this.CommandCollection[0].CommandText = sqlStr;
-            for (int i = 0; (i < values.Length); i = (i + 1)) {
-                this.CommandCollection[0].Parameters.AddWithValue(("p" + i), values[i]);
-            }
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            try {
-                this.Adapter.Fill(dataTable);
-            }
-            finally {
-                this.CommandCollection[0].Parameters.Clear();
-            }
-            return dataTable;
-        }
-        
         public int Fill(HNZP1_1DataSet.HNZP1_1DataTable dataTable, string WhereClause) {
             string sqlStr = "SELECT ND, HC101, HC102, HC201, HC202, HNZP1_101, HNZP1_102, HNZP1_103, HNZP1_104, HNZP1_105, " +
                 "HNZP1_106, HNZP1_107, HNZP1_108, HNZP1_109, HNZP1_110, HNZP1_111, HNZP1_112, HNZP1_113, HNZP1_114, " +

@@ -183,22 +183,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZP1_2DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
-        private global::System.Data.DataTable FillWithValues(string sqlStr, params object[] values) {
-            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            this.CommandCollection[0].CommandText = sqlStr;
-            for (int i = 0; (i < values.Length); i = (i + 1)) {
-                this.CommandCollection[0].Parameters.AddWithValue(("p" + i), values[i]);
-            }
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            try {
-                this.Adapter.Fill(dataTable);
-            }
-            finally {
-                this.CommandCollection[0].Parameters.Clear();
-            }
-            return dataTable;
-        }
-        
         public int Fill(HNZP1_2DataSet.HNZP1_2DataTable dataTable, string WhereClause) {
             string sqlStr = "SELECT ND, HC101, HC102, HC201, HC202, HNZP1_201, HNZP1_202, HNZP1_203, HNZP1_204, HNZP1_205, " +
                 "HNZP1_206, HNZP1_207, HNZP1_208, HNZP1_209, HNZP1_210, HNZP1_211, HNZP1_212, HNZP1_213, HNZP1_214, " +

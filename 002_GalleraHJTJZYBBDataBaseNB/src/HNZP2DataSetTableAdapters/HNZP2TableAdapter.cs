@@ -196,22 +196,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZP2DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
-        private global::System.Data.DataTable FillWithValues(string sqlStr, params object[] values) {
-            global::System.Data.DataTable dataTable = new global::System.Data.DataTable();
-            this.CommandCollection[0].CommandText = sqlStr;
-            for (int i = 0; (i < values.Length); i = (i + 1)) {
-                this.CommandCollection[0].Parameters.AddWithValue(("p" + i), values[i]);
-            }
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            try {
-                this.Adapter.Fill(dataTable);
-            }
-            finally {
-                this.CommandCollection[0].Parameters.Clear();
-            }
-            return dataTable;
-        }
-        
         public int Fill(HNZP2DataSet.HNZP2DataTable dataTable, string WhereClause) {
             string sqlStr = "SELECT ND, HC101, HC102, HC201, HC202, HNZP201, HNZP202, HNZP203, HNZP204, HNZP205, HNZP206, " +
                 "HNZP207, HNZP208, HNZP209, HNZP210, HNZP211, HNZP212, HNZP213, HNZP214, HNZP215, HNZP216, HNZP217, " +

@@ -280,31 +280,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
-        private string SelectCommandText {
-            get {
-                return "SELECT ND, HC101, HNZPJ201, HC201, HNZPJ2_201, HNZPJ2_202, HNZPJ2_203, HNZPJ2_204, HNZPJ2_205, " +
-                    "HNZPJ2_206, HNZPJ2_207, HNZPJ2_208, HNZPJ2_209, HNZPJ2_210, HNZPJ2_211, HNZPJ2_212, HNZPJ2_213, " +
-                    "HNZPJ2_214, HNZPJ2_215, HNZPJ2_216, HNZPJ2_217, HNZPJ2_218, HNZPJ2_219, HNZPJ2_220, HNZPJ2_221, " +
-                    "HNZPJ2_222, HNZPJ2_223, HNZPJ2_224, HNZPJ2_225, HNZPJ2_226, HNZPJ2_227, HNZPJ2_228, HNZPJ2_229, " +
-                    "HNZPJ2_230, HNZPJ2_231, HNZPJ2_232, HNZPJ2_233, HNZPJ2_234, HNZPJ2_235, HNZPJ2_236, HNZPJ2_237, " +
-                    "HNZPJ2_238, HNZPJ2_239, HNZPJ2_240, HNZPJ2_241, HNZPJ2_242, HNZPJ2_243, HNZPJ2_244, HNZPJ2_245, " +
-                    "HNZPJ2_246, HNZPJ2_247, HNZPJ2_248, HNZPJ2_249, HNZPJ2_250, HNZPJ2_251, HNZPJ2_252, HNZPJ2_253, " +
-                    "HNZPJ2_254, HNZPJ2_255, HNZPJ2_256, HNZPJ2_257, HNZPJ2_258, HNZPJ2_259, HNZPJ2_260 FROM HNZPJ2_2";
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable) {
-            this.CommandCollection[0].CommandText = this.SelectCommandText;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable) {

@@ -270,31 +270,6 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
             this._commandCollection[0].CommandType = global::System.Data.CommandType.Text;
         }
         
-        private string SelectCommandText {
-            get {
-                return "SELECT ND, HC101, HNZPJ201, HC201, HNZPJ2_301, HNZPJ2_302, HNZPJ2_303, HNZPJ2_304, HNZPJ2_305, " +
-                    "HNZPJ2_306, HNZPJ2_307, HNZPJ2_308, HNZPJ2_309, HNZPJ2_310, HNZPJ2_311, HNZPJ2_312, HNZPJ2_313, " +
-                    "HNZPJ2_314, HNZPJ2_315, HNZPJ2_316, HNZPJ2_317, HNZPJ2_318, HNZPJ2_319, HNZPJ2_320, HNZPJ2_321, " +
-                    "HNZPJ2_322, HNZPJ2_323, HNZPJ2_324, HNZPJ2_325, HNZPJ2_326, HNZPJ2_327, HNZPJ2_328, HNZPJ2_329, " +
-                    "HNZPJ2_330, HNZPJ2_331, HNZPJ2_332, HNZPJ2_333, HNZPJ2_334, HNZPJ2_335, HNZPJ2_336, HNZPJ2_337, " +
-                    "HNZPJ2_338, HNZPJ2_339, HNZPJ2_340, HNZPJ2_341, HNZPJ2_342, HNZPJ2_343, HNZPJ2_344, HNZPJ2_345, " +
-                    "HNZPJ2_346, HNZPJ2_347, HNZPJ2_348, HNZPJ2_349, HNZPJ2_350, HNZPJ2_351, HNZPJ2_352, HNZPJ2_353, " +
-                    "HNZPJ2_354, HNZPJ2_355, HNZPJ2_356, HNZPJ2_357, HNZPJ2_358, HNZPJ2_359, HNZPJ2_360 FROM HNZPJ2_3";
-            }
-        }
-        
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
-        public virtual int Fill(HNZPJ2DataSet.HNZPJ2_3DataTable dataTable) {
-            this.CommandCollection[0].CommandText = this.SelectCommandText;
-            this.Adapter.SelectCommand = this.CommandCollection[0];
-            if ((this.ClearBeforeFill == true)) {
-                dataTable.Clear();
-            }
-            int returnValue = this.Adapter.Fill(dataTable);
-            return returnValue;
-        }
-        
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Update, true)]
         public virtual int Update(HNZPJ2DataSet.HNZPJ2_3DataTable dataTable) {

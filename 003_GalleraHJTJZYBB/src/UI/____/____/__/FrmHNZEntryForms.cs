@@ -59,8 +59,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         }
 
         public string HNZFstate { get { return EntryState; } set { EntryState = value; } }
-        public string HC101show { set { HC101Show = value; } }
-        public string NDshow { set { NDShow = value; } }
     }
 
     /// <summary>
