@@ -1,9 +1,11 @@
 // Stand-in for DAO, the Access database engine's COM interop (namespace dao), which can't be had
 // here. Only the members the program calls: DBEngine.OpenDatabase, Database.Execute and Close.
 // Execute runs the Jet statement "SELECT ... INTO [Excel 8.0;DATABASE=file].[sheet] FROM ..." the
-// program sends: its SELECT goes to the SQLite database file through Mono.Data.Sqlite, and the rows
-// are written under a header row of column names to that sheet of a real .xls file through NPOI.
+// program sends: its SELECT, turned into SQLite by the OleDb stand-in's JetSql, goes to the SQLite
+// database file through Mono.Data.Sqlite, and the rows are written under a header row of column
+// names to that sheet of a real .xls file through NPOI.
 using System;
+using System.Data.OleDb;
 using System.IO;
 using System.Text.RegularExpressions;
 using Mono.Data.Sqlite;
@@ -40,6 +42,7 @@ namespace dao
 
         internal Database(string path)
         {
+            JetSql.RegisterFunctions();
             _connection = new SqliteConnection("Data Source=" + path);
             _connection.Open();
         }
@@ -51,9 +54,9 @@ namespace dao
             {
                 throw new NotSupportedException("Only SELECT ... INTO [Excel 8.0;DATABASE=...].[...] is supported: " + Query);
             }
-            // Jet's LIKE wildcards * and ? are SQLite's % and _.
-            string select = m.Groups["select"].Value + " " + LikePattern.Replace(m.Groups["from"].Value,
-                lm => "LIKE '" + lm.Groups["p"].Value.Replace('*', '%').Replace('?', '_') + "'");
+            // Jet's LIKE wildcards * and ? are SQLite's % and _; the rest of Jet's SQL is turned as the OleDb stand-in turns it.
+            string select = JetSql.Translate(_connection, m.Groups["select"].Value + " " + LikePattern.Replace(m.Groups["from"].Value,
+                lm => "LIKE '" + lm.Groups["p"].Value.Replace('*', '%').Replace('?', '_') + "'")).Sql;
             string file = m.Groups["file"].Value.Replace('\\', '/');
             string sheetName = m.Groups["sheet"].Value;
 

@@ -109,6 +109,48 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        /// <summary>Clicks the form's field-chooser button; in the chooser adds the field of the given caption and confirms.</summary>
+        static void ChooseField(Form q, string button, string caption)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段");
+                if (chooser == null) return;
+                t.Stop();
+                ListBox all = Get<ListBox>(chooser, "listBoxAll");
+                all.SelectedIndex = Enumerable.Range(0, all.Items.Count).First(i => all.GetItemText(all.Items[i]) == caption);
+                Get<Button>(chooser, "btn多条增加").PerformClick();
+                Get<Button>(chooser, "btn确定").PerformClick();
+            };
+            t.Start();
+            Get<Button>(q, button).PerformClick();
+            t.Stop();
+        }
+
+        static IEnumerable<string> Names(DataTable grid)
+        {
+            return grid.Rows.Cast<DataRow>().Select(r => (string)r["单位名称"]);
+        }
+
+        static IEnumerable<string> Names(List<List<string>> sheet)
+        {
+            return sheet.Skip(1).Select(r => r[sheet[0].IndexOf("单位名称")]);
+        }
+
+        /// <summary>Adds the rows to the converted annual database copy, opens the query from NMdiForm's menu, runs the steps on it and returns the sheet its export writes.</summary>
+        static List<List<string>> ExportQuery(string rows, Func<NMdiForm, ToolStripMenuItem> item, Action<Form> steps)
+        {
+            string dir = Use();
+            TestDatabases.Execute(Program.NBPath, rows);
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, item(mdi));
+                steps(q);
+                return Export(q, Path.Combine(dir, "export.xls"));
+            }
+        }
+
         [Fact]
         public void HNZB1QueryShowsRawRowsTheCitySumNothingForAnEmptyUnitAndExports()
         {
@@ -237,20 +279,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZK1ToolStripMenuItem);
-                // in the chooser: add the first field offered (已发放危险废物经营许可证数) and confirm
-                Timer t = new Timer { Interval = 200 };
-                t.Tick += delegate
-                {
-                    Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段");
-                    if (chooser == null) return;
-                    t.Stop();
-                    Get<ListBox>(chooser, "listBoxAll").SelectedIndex = 0;
-                    Get<Button>(chooser, "btn多条增加").PerformClick();
-                    Get<Button>(chooser, "btn确定").PerformClick();
-                };
-                t.Start();
-                Get<Button>(q, "btn选择字段").PerformClick();
-                t.Stop();
+                ChooseField(q, "btn选择字段", "已发放危险废物经营许可证数");
                 Get<Button>(q, "btn_查询").PerformClick();
 
                 DataTable sums = Grid(q);
@@ -268,27 +297,23 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form q = Open(mdi, mdi.查询HNZR2ToolStripMenuItem);
-                // the 选择字段 button opens the chooser: choose 机构名称 only
-                Timer t = new Timer { Interval = 200 };
-                t.Tick += delegate
-                {
-                    Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.GetType().Name == "Frm选择字段");
-                    if (chooser == null) return;
-                    t.Stop();
-                    ListBox all = Get<ListBox>(chooser, "listBoxAll");
-                    all.SelectedIndex = Enumerable.Range(0, all.Items.Count).First(i => all.GetItemText(all.Items[i]) == "机构名称");
-                    Get<Button>(chooser, "btn多条增加").PerformClick();
-                    Get<Button>(chooser, "btn确定").PerformClick();
-                };
-                t.Start();
-                Get<Button>(q, "button1").PerformClick();
-                t.Stop();
+                // the 选择字段 button: choose 机构名称 only
+                ChooseField(q, "button1", "机构名称");
                 Get<Button>(q, "btn_查询").PerformClick();
 
                 DataTable rows = Grid(q);
                 Assert.Equal("北京局", rows.Rows.Cast<DataRow>().Single()[rows.Columns.Count - 1]);
                 Assert.DoesNotContain(rows.Columns.Cast<DataColumn>(), c => c.ColumnName.StartsWith("机构属性"));
             }
+        }
+
+        [Fact]
+        public void LevelQueryExportWritesTheUnitNamesAsText()
+        {
+            // the export runs the form's own select (HC102+'本级') through DAO
+            List<List<string>> sheet = ExportQuery("INSERT INTO HNZR2 (ND, HC101, HC102) VALUES (2010, '110000', '北京市')", mdi => mdi.查询HNZR2ToolStripMenuItem,
+                q => Assert.Equal(new[] { "北京市本级" }, Names(Grid(q))));
+            Assert.Equal(new[] { "北京市本级" }, Names(sheet));
         }
     }
 }
