@@ -95,7 +95,7 @@ namespace System.Data.OleDb
             if (proc.Success)
                 m = "CREATE VIEW " + proc.Groups[1].Value + " AS " + proc.Groups[2].Value;
             m = Regex.Replace(m, @"^(\s*)delete\s+\*\s+from\b", "$1DELETE FROM", IS);
-            Match into = Regex.Match(m, @"^\s*select\s+(.*?)\s+into\s+(\S+)\s+from\b", IS);
+            Match into = Regex.Match(m, @"^\s*select\s+(.*?)\s*\binto\s+(\S+)\s+from\b", IS);
             if (into.Success && Unmask(into.Groups[2].Value, segments).IndexOf(';') < 0)
                 m = "CREATE TABLE " + into.Groups[2].Value + " AS SELECT " + into.Groups[1].Value + " FROM" + m.Substring(into.Index + into.Length);
 

@@ -315,5 +315,19 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 q => Assert.Equal(new[] { "北京市本级" }, Names(Grid(q))));
             Assert.Equal(new[] { "北京市本级" }, Names(sheet));
         }
+
+        [Fact]
+        public void HNZS1ExportsTheRawRowsOfTheChosenField()
+        {
+            // the chosen field list ends in "]", which the work table's SELECT runs into its INTO
+            List<List<string>> sheet = ExportQuery("INSERT INTO HNZS1 (ND, HC101, HC102, HNZS101_1) VALUES (2010, '110101', '东城区', 5), (2010, '110102', '西城区', 7)", mdi => mdi.查询HNZS1ToolStripMenuItem, q =>
+            {
+                ChooseField(q, "btn选择字段", "自然保护区个数");
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+            });
+            Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(sheet));
+            Assert.Equal(new[] { "5", "7" }, sheet.Skip(1).Select(r => r.Last()));
+        }
     }
 }
