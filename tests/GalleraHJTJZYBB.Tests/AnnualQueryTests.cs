@@ -329,5 +329,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(sheet));
             Assert.Equal(new[] { "5", "7" }, sheet.Skip(1).Select(r => r.Last()));
         }
+
+        [Fact]
+        public void HNZK2ExportAfterTheSumWritesTheRawRowsShown()
+        {
+            // it opens on the city sums; then 原表
+            List<List<string>> sheet = ExportQuery("INSERT INTO HNZKong2 (ND, HC101, HC102) VALUES (2010, '110101', '东城区'), (2010, '110102', '西城区')", mdi => mdi.查询HNZK2ToolStripMenuItem, q =>
+            {
+                Get<RadioButton>(q, "radioButton原表").Checked = true;
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(Grid(q)));
+            });
+            Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(sheet));
+        }
     }
 }

@@ -184,6 +184,9 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZKong2DataSetTableAdapters {
         public System.Data.DataTable FillSingleFieldsAsChinese(string Fileds,string WhereClause)
         {
             System.Data.DataTable result = new DataTable();
+            this.CreatStr = "SELECT  ND as 年度, HC101, HC102+'本级' as 单位名称," + Fileds + " into temptable FROM  HNZKong2 " + WhereClause + " order by HC101 ";
+            this.InsertStr1 = string.Empty;
+            this.InsertStr2 = string.Empty;
             string strGetData = "SELECT  ND as 年度, HC101, HC102+'本级' as 单位名称," + Fileds + " FROM  HNZKong2 " + WhereClause + " order by HC101 ";
             CommandCollection[0].CommandText = strGetData;
             this.Adapter.SelectCommand = CommandCollection[0];
