@@ -116,6 +116,21 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void SummaryAgainWithOverwriteReplacesTheTotals()
+        {
+            TestDatabases.Use();
+            new NInitialTable().CreateTable();
+            InsertProjects(Program.NBPath, "");
+            NMdiForm nmain = new NMdiForm();
+            Click(nmain, DialogResult.OK, "数据汇总");
+            TestDatabases.Execute(Program.NBPath, "UPDATE HNZPJ1_1 SET HNZPJ1_105 = 15000 WHERE HNZPJ101 = 'P1'");
+            // 是 to 已存在综表数据,是否覆盖环评综表中的数据？
+            Click(nmain, DialogResult.Yes, "数据汇总");
+            Assert.Equal(4.5, Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, "SELECT HNZP1_108 FROM HNZP1_1 WHERE ND = 2010 AND HC101 = '110101'")));
+            nmain.Dispose();
+        }
+
+        [Fact]
         public void ReportingStatusListsTheCountyWithoutHNZB1()
         {
             TestDatabases.Use();

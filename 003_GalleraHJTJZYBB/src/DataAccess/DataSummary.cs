@@ -406,20 +406,23 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                     break;
                 case DataState.存在基表数据不存在综表数据:
                 case DataState.存在基表数据存在综表数据并覆盖:
-                    // The "done" message is in a finally block, so it is shown even when Summary
-                    // throws. The exception still propagates to the caller after the message is
+                    // The "done" message is in a finally block, so it is shown even when Delete or
+                    // Summary throws. The exception still propagates to the caller after the message is
                     // closed.
                     try
                     {
                         switch (_tableChoosed)
                         {
                             case SummaryTable.HNZP1_1:
+                                this.HNZP1_1TableAdapter.Delete(whereClause);
                                 this.ViewHNZPJ1_1TableAdapter.Summary(whereClause);
                                 break;
                             case SummaryTable.HNZP1_2:
+                                this.HNZP1_2TableAdapter.Delete(whereClause);
                                 this.ViewHNZPJ1_2TableAdapter.Summary(whereClause);
                                 break;
                             case SummaryTable.HNZP2:
+                                this.HNZP2TableAdapter.Delete(whereClause);
                                 this.ViewHNZPJ2TableAdapter.Summary(whereClause);
                                 break;
                         }
