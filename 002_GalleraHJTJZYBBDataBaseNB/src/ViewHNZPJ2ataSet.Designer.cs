@@ -31,11 +31,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
                 base.Columns.Add(this.columnHNZPJ2_101);
                 this.columnHNZPJ2_102 = new global::System.Data.DataColumn("HNZPJ2_102", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHNZPJ2_102);
-                this.columnHNZPJ2_103 = new global::System.Data.DataColumn("HNZPJ2_103", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnHNZPJ2_103 = new global::System.Data.DataColumn("HNZPJ2_103", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHNZPJ2_103);
                 this.columnHNZPJ2_104 = new global::System.Data.DataColumn("HNZPJ2_104", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHNZPJ2_104);
-                this.columnHNZPJ2_105 = new global::System.Data.DataColumn("HNZPJ2_105", typeof(decimal), null, global::System.Data.MappingType.Element);
+                this.columnHNZPJ2_105 = new global::System.Data.DataColumn("HNZPJ2_105", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHNZPJ2_105);
                 this.columnHNZPJ2_106 = new global::System.Data.DataColumn("HNZPJ2_106", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHNZPJ2_106);

@@ -145,5 +145,33 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal("P1", Get<string>(register.Form, "_ID"));
             }
         }
+
+        [Fact]
+        public void BaseTablePreviewOpensTheAcceptanceRegisterOfAProjectWithATextCapacity()
+        {
+            TestDatabases.Use();
+            DataBase.NB.VersionDataSet.ConString = Program.NBGxConString;
+            DataAccess.NInitialTable n = new DataAccess.NInitialTable();
+            n.CreateTable();
+            n.AddField();
+            // the 1.10.01 conversion: 设计生产能力 and 实际生产能力 become text
+            n.AlterTable();
+            foreach (string t in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ201) VALUES (2010, '110000', 'Y1')");
+            TestDatabases.Execute(Program.NBPath, "UPDATE HNZPJ2_1 SET HNZPJ202 = '项目乙', HNZPJ2_103 = '年产10万吨', HNZPJ2_105 = '年产8万吨'");
+            using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
+            {
+                // no approval register at the province: the list of those says so on opening
+                FormDriver.AnswerDialogs(DialogResult.OK, frm.Show);
+                Get<RadioButton>(frm, "RadioButtonHNZPJ2").Checked = true;
+                ListBox projects = Get<ListBox>(frm, "listBox1");
+                projects.SelectedIndex = 0;
+                frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
+                Shown register = Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+                Assert.IsType<基表.FrmHNZPJ2>(register.Form);
+                DataRowView row = ((BindingSource)register.Report.DataSources[0].Value).List.Cast<DataRowView>().Single();
+                Assert.Equal(new object[] { "年产10万吨", "年产8万吨" }, new[] { row["HNZPJ2_103"], row["HNZPJ2_105"] });
+            }
+        }
     }
 }
