@@ -131,7 +131,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Use();
             new DataAccess.NInitialTable().CreateTable();
             foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
-                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', 'P1')");
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', 'P1'), (2010, '110000', 'P2'), (2010, '110101', 'P3')");
             TestDatabases.Execute(Program.NBPath, "UPDATE HNZPJ1_1 SET HNZPJ102 = '项目甲'");
             using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
             {
@@ -143,6 +143,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Shown register = Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
                 Assert.IsType<基表.FrmHNZPJ1>(register.Form);
                 Assert.Equal("P1", Get<string>(register.Form, "_ID"));
+                // the register's table holds the chosen project only
+                Assert.Equal(new object[] { "P1" }, ((BindingSource)register.Report.DataSources[0].Value).List.Cast<DataRowView>().Select(r => r["HNZPJ101"]));
             }
         }
 

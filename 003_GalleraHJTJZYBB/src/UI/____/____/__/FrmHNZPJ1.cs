@@ -21,8 +21,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         /// </summary>
         Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter ViewHNZPJ1_1TableAdapter;
         /// <summary>
-        /// Typed dataset filled by LoadHNZPJ1 with an empty filter. It is bound to the report as
-        /// the data source "ViewHNZPJ1_1DataSet_ViewHNZPJ1_1".
+        /// Typed dataset filled by LoadHNZPJ1 from whereClause. It is bound to the report as the
+        /// data source "ViewHNZPJ1_1DataSet_ViewHNZPJ1_1".
         /// </summary>
         Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ1_1DataSet ViewHNZPJ1_1DataSet;
         /// <summary>
@@ -84,8 +84,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         /// </summary>
         private string _whereClause;
         /// <summary>
-        /// Filter text passed to both views' Fill calls in SetParameters. It must be set before
-        /// Load or Print runs, because the queries are built from it at that moment.
+        /// Filter text passed to the views' Fill calls in LoadHNZPJ1 and SetParameters. It must be
+        /// set before Load or Print runs, because the queries are built from it at that moment.
         /// </summary>
         public string whereClause { set { _whereClause = value; } }
         #endregion
@@ -448,8 +448,6 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             string ParameterHNZPJ1_491 = "";
             // Part 1 view: year, division codes and columns HNZPJ1_101 to HNZPJ1_375.
             System.Data.DataSet ds_ViewHNZPJ1_1 = new System.Data.DataSet();
-            // The filter from whereClause is applied here; the empty filter in LoadHNZPJ1 only
-            // feeds the bound data source.
             ds_ViewHNZPJ1_1.Tables.Add(ViewHNZPJ1_1TableAdapter.Fill(_whereClause));
             // Only the first row is used. Further rows matching the filter are ignored, and with
             // no rows every part 1 value stays "".
@@ -1407,9 +1405,9 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         /// </summary>
         private void LoadHNZPJ1()
         {
-            // Fills the bound table with an empty filter. This is separate from the filtered reads
-            // that produce the parameter values.
-            this.ViewHNZPJ1_1TableAdapter.Fill(this.ViewHNZPJ1_1DataSet.ViewHNZPJ1_1, "");
+            // Fills the bound table with the same filter as the reads that produce the parameter
+            // values.
+            this.ViewHNZPJ1_1TableAdapter.Fill(this.ViewHNZPJ1_1DataSet.ViewHNZPJ1_1, this._whereClause);
             ViewHNZPJ1BindingSource1_1.DataSource = this.ViewHNZPJ1_1DataSet;
             ViewHNZPJ1BindingSource1_1.DataMember = "ViewHNZPJ1_1";
 
