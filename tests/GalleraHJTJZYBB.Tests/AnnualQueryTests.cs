@@ -165,7 +165,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
-        public void EveryLevelQueryListsTheCountyRowsOfTheYear()
+        public void EveryLevelQueryListsTheCountyRowsOfTheYearAndAChosenCountysOwn()
         {
             Use();
             foreach (string t in new[] { "HNZR2", "HNZS2", "HNZJ2" })
@@ -184,6 +184,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     Get<CheckBox>(q, "checkBox区县").Checked = true;
                     Get<Button>(q, "btn_查询").PerformClick();
                     Assert.True(2 == Grid(q).Rows.Count, q.GetType().Name + " " + Grid(q).Rows.Count);
+                    // a county chosen in the tree: its own row of the year
+                    Select(q, "110101");
+                    Get<Button>(q, "btn_查询").PerformClick();
+                    Assert.True(1 == Grid(q).Rows.Count, q.GetType().Name + " 110101 " + Grid(q).Rows.Count);
                 }
             }
         }

@@ -558,9 +558,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
             }
             else
             {
-                // Equality on the county code while excluding codes ending in 01. For "370101"
-                // this matches no rows.
-                strCondition = " where HC101 like '" + SqlText(Hc101) + "' and mid(HC101,5,2) not in ('01') ";
+                strCondition = " where HC101 like '" + SqlText(Hc101) + "' ";
             }
             return strCondition;
         }
