@@ -81,6 +81,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 Form frm = Check(main, "季报", "radioBtnHJZB1");
                 Assert.Equal(new[] { "110101" }, Listed(frm, "行政区代码"));
+                Assert.Equal("合计大于各项之和", Listed(frm, "出错信息提示")[0]);
 
                 DataGridView grid = Field<DataGridView>(frm, "dataGridViewHHERR");
                 grid.CurrentCell = grid.Rows[0].Cells["表名"];
