@@ -173,6 +173,22 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AProjectWithoutANumberOfBaseTable1GivesTheFormsMessageAndWritesNothing(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = Open(mdi, quarterly, 1);
+                Click(form, "bindingNavigator1", "bindingNavigatorAddNewItem", DialogResult.OK);
+                FormDriver.Find<DataGridView>(form, "dataGridView1").Rows[0].Cells["HC201"].Value = "01";
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
+                Assert.Equal(0L, TestDatabases.Scalar(quarterly ? Program.JBPath : Program.NBPath, "SELECT COUNT(*) FROM HNZPJ1_1"));
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
@@ -212,6 +228,19 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             new NInitialTable().CreateTable();
+        }
+
+        /// <summary>The annual or the quarterly main window, on databases with the base tables.</summary>
+        private static Form NewMdi(bool quarterly)
+        {
+            UseWithBaseTables();
+            return quarterly ? (Form)new JMdiForm() : new NMdiForm();
+        }
+
+        /// <summary>Base table 1 or 2 (环年专评基1表, 基2表) from the main window's 基表 menu.</summary>
+        private static Form Open(Form mdi, bool quarterly, int table)
+        {
+            return Open(mdi, "基表H" + (quarterly ? "J" : "N") + "ZPJ" + table + "ToolStripMenuItem");
         }
 
         private static Form Open(Form mdi, string itemName)

@@ -327,14 +327,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
             Validate();
-            foreach (BindingSource bindingSource in _BindingSources)
-            {
-                bindingSource.EndEdit();
-            }
             if (KeysAllIsNull())
             {
                 MessageBox.Show("年度、行政区代码、 项目代码、 行业类别不可以空！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
+            }
+            foreach (BindingSource bindingSource in _BindingSources)
+            {
+                bindingSource.EndEdit();
             }
             EnsureSubRows();
             try
@@ -350,13 +350,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
         }
 
         /// <summary>
-        /// 有项目缺年度、行政区代码、项目代码或行业类别时为真
+        /// 有项目缺年度、行政区代码、项目代码或行业类别时为真。查的是项目表的视图：未结束编辑的新项目还不在表里
         /// </summary>
         private bool KeysAllIsNull()
         {
-            foreach (DataRow project in _Tables[0].Rows)
+            foreach (DataRowView project in bindingSource1.List)
             {
-                if (project.RowState != DataRowState.Deleted)
+                if (project.Row.RowState != DataRowState.Deleted)
                 {
                     foreach (string key in new string[] { "ND", "HC101", "HNZPJ101", "HC201" })
                     {
