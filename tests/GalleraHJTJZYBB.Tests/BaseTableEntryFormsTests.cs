@@ -189,6 +189,40 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EachProjectOfBaseTable2ShowsItsOwnPollutantFiguresAndDeletingOneRemovesExactlyItsRows(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                string path = quarterly ? Program.JBPath : Program.NBPath;
+                Dictionary<string, string> figures = new Dictionary<string, string> { { "YS2010A", "1" }, { "YS2010B", "2" } };
+                // the logged-in unit's projects of the year (and quarter), each with its own figure in the project name and the two pollutant tables
+                string keys = quarterly ? "ND, JD, HC101, " : "ND, HC101, ";
+                object[] values = quarterly ? new object[] { JAreaRules.ND, JAreaRules.JD, JAreaRules.HC101 } : new object[] { NAreaRules.ND, NAreaRules.HC101 };
+                foreach (string project in figures.Keys)
+                    foreach (string[] table in new[] { new[] { "HNZPJ2_1", "HNZPJ202" }, new[] { "HNZPJ2_2", "HNZPJ2_201" }, new[] { "HNZPJ2_3", "HNZPJ2_301" } })
+                        TestDatabases.Execute(path, "INSERT INTO " + table[0] + " (" + keys + "HNZPJ201, HC201, " + table[1] + ") VALUES (" + string.Concat(values.Select(v => "?, ")) + "?, '01', ?)",
+                            values.Concat(new object[] { project, figures[project] }).ToArray());
+                // the project's dates, which the form shows in date pickers
+                TestDatabases.Execute(path, "UPDATE HNZPJ2_1 SET HNZPJ2_104 = ?, HNZPJ2_106 = ?, HNZPJ2_112 = ?, HNZPJ2_115 = ?, HNZPJ2_118 = ?", Enumerable.Repeat<object>("2010-07-01 00:00:00", 5).ToArray());
+                Form form = Open(mdi, quarterly, 2);
+                foreach (string move in new[] { "bindingNavigatorMoveNextItem", "bindingNavigatorMovePreviousItem", "bindingNavigatorMoveNextItem" })
+                {
+                    Click(form, "hNZPJ2_1BindingNavigator", move, DialogResult.OK);
+                    string shown = figures[FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text];
+                    Assert.Equal(new[] { shown, shown }, new[] { "hNZPJ2_201TextBox", "hNZPJ2_301TextBox" }.Select(box => FormDriver.Find<TextBox>(form, box).Text));
+                }
+                string deleted = FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text;
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorDeleteItem", DialogResult.OK));
+
+                foreach (string table in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                    Assert.Equal(figures.Keys.Single(k => k != deleted), TestDatabases.Scalar(path, "SELECT group_concat(HNZPJ201) FROM " + table));
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {

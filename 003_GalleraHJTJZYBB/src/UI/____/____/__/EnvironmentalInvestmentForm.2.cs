@@ -549,6 +549,33 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
         }
 
         /// <summary>
+        /// 污染物两表跟随项目表的当前项目
+        /// </summary>
+        private void hNZPJ2_1BindingSource_CurrentChanged(object sender, System.EventArgs e)
+        {
+            FollowProject(hNZPJ2_1BindingSource, hNZPJ2_2BindingSource, hNZPJ2_3BindingSource);
+        }
+
+        /// <summary>
+        /// 各分表移到年度、单位、项目代码与项目表当前行相同的行，删除和编辑才落在同一项目上
+        /// </summary>
+        internal static void FollowProject(BindingSource projects, params BindingSource[] subTables)
+        {
+            System.Data.DataRowView project = projects.Current as System.Data.DataRowView;
+            foreach (BindingSource subTable in subTables)
+            {
+                for (int i = 0; project != null && i < subTable.Count; i++)
+                {
+                    System.Data.DataRowView row = (System.Data.DataRowView)subTable[i];
+                    if (row["ND"].Equals(project["ND"]) && row["HC101"].Equals(project["HC101"]) && row["HNZPJ201"].Equals(project["HNZPJ201"]))
+                    {
+                        subTable.Position = i;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// 查询按钮：提示整个报表的指标关系错误
         /// </summary>
         private void toolStripBtn查询_Click(object sender, System.EventArgs e)

@@ -431,6 +431,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
             // 
             this.hNZPJ2_1BindingSource.DataMember = "HNZPJ2_1";
             this.hNZPJ2_1BindingSource.DataSource = this.hNZPJ2DataSet;
+            this.hNZPJ2_1BindingSource.CurrentChanged += new System.EventHandler(this.hNZPJ2_1BindingSource_CurrentChanged);
             // 
             // hNZPJ2DataSet
             // 

@@ -271,11 +271,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 				try
 				{ 					
 					// Each sub-table is removed and written in turn. If a later Update throws, the
-					// tables already updated keep their deletion.
-					hNZPJ2_1BindingSource.RemoveCurrent();
-					this.Validate();
-					this.hNZPJ2_1BindingSource.EndEdit();
-					this.hNZPJ2_1TableAdapter.Update(this.hNZPJ2DataSet.HNZPJ2_1);
+					// tables already updated keep their deletion. The project goes last: removing it
+					// moves the pollutant tables on to the next project.
 					hNZPJ2_2BindingSource.RemoveCurrent();
 					this.Validate();
 					this.hNZPJ2_2BindingSource.EndEdit();
@@ -284,6 +281,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 					this.Validate();
 					this.hNZPJ2_3BindingSource.EndEdit();
 					this.hNZPJ2_3TableAdapter.Update(this.hNZPJ2DataSet.HNZPJ2_3);
+					hNZPJ2_1BindingSource.RemoveCurrent();
+					this.Validate();
+					this.hNZPJ2_1BindingSource.EndEdit();
+					this.hNZPJ2_1TableAdapter.Update(this.hNZPJ2DataSet.HNZPJ2_1);
 					DeleteStateSet();
 				}
 				catch(Exception ex) 

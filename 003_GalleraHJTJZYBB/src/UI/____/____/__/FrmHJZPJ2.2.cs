@@ -567,10 +567,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
                 try
                 {
 
-                    this.hNZPJ2_1BindingSource.RemoveCurrent();
-                    this.Validate();
-                    this.hNZPJ2_1BindingSource.EndEdit();
-                    this.hnzpJ2_1TableAdapter.Update(this.hjzpJ2DataSet.HNZPJ2_1);
+                    //项目最后删：删去项目时污染物两表跟到下一项目
                     this.hNZPJ2_2BindingSource.RemoveCurrent();
                     this.Validate();
                     this.hNZPJ2_2BindingSource.EndEdit();
@@ -580,6 +577,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
                     this.Validate();
                     this.hNZPJ2_3BindingSource.EndEdit();
                     this.hnzpJ2_3TableAdapter.Update(this.hjzpJ2DataSet.HNZPJ2_3);
+                    this.hNZPJ2_1BindingSource.RemoveCurrent();
+                    this.Validate();
+                    this.hNZPJ2_1BindingSource.EndEdit();
+                    this.hnzpJ2_1TableAdapter.Update(this.hjzpJ2DataSet.HNZPJ2_1);
 
                     //设置记录状态
                     DeleteStateSet();

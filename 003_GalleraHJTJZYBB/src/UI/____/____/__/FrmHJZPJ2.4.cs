@@ -554,6 +554,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
         }
 
         /// <summary>
+        /// 污染物两表跟随项目表的当前项目
+        /// </summary>
+        private void hNZPJ2_1BindingSource_CurrentChanged(object sender, System.EventArgs e)
+        {
+            基表.FrmHNZPJ2.FollowProject(hNZPJ2_1BindingSource, hNZPJ2_2BindingSource, hNZPJ2_3BindingSource);
+        }
+
+        /// <summary>
         /// 查询按钮：提示整个报表的指标关系错误
         /// </summary>
         private void toolStripBtn查询_Click(object sender, System.EventArgs e)
