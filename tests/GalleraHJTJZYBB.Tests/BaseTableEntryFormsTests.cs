@@ -223,6 +223,27 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ASecondProjectOfBaseTable2AddedAfterTheFirstIsSavedBesideIt(bool quarterly)
+        {
+            string[] tables = { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" };
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = Open(mdi, quarterly, 2);
+                EnterProject2(form);
+                Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
+                Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorAddNewItem", DialogResult.OK);
+                EnterProject2(form, "P003");
+
+                Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
+
+                foreach (string table in tables)
+                    Assert.Equal("P002,P003", TestDatabases.Scalar(quarterly ? Program.JBPath : Program.NBPath, "SELECT group_concat(HNZPJ201) FROM (SELECT HNZPJ201 FROM " + table + " ORDER BY 1)"));
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
@@ -246,9 +267,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// Project P002 of the second industry for the first unit (the form's opening record); in each pollutant table
         /// the plant's actual emission (9) and its approved total (6) equal the existing emission (1), as the rules ask.
         /// </summary>
-        private static void EnterProject2(Form form)
+        private static void EnterProject2(Form form, string project = "P002")
         {
-            FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = "P002";
+            FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = project;
             FormDriver.Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
             FormDriver.Find<ComboBox>(form, "hC201ComboBox").SelectedIndex = 1;
             foreach (string box in new[] { "hNZPJ2_201TextBox", "hNZPJ2_206TextBox", "hNZPJ2_211TextBox" })

@@ -352,7 +352,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // 
             // hNZPJ2_118DataTimePicker
             // 
-            this.hNZPJ2_118DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_118", true));
+            this.hNZPJ2_118DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_118", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.hNZPJ2_118DataTimePicker.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_118DataTimePicker.Location = new System.Drawing.Point(838, 267);
             this.hNZPJ2_118DataTimePicker.Name = "hNZPJ2_118DataTimePicker";
@@ -428,7 +428,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // 
             // hNZPJ2_115DataTimePicker
             // 
-            this.hNZPJ2_115DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_115", true));
+            this.hNZPJ2_115DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_115", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.hNZPJ2_115DataTimePicker.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_115DataTimePicker.Location = new System.Drawing.Point(838, 237);
             this.hNZPJ2_115DataTimePicker.Name = "hNZPJ2_115DataTimePicker";
@@ -504,7 +504,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // 
             // hNZPJ2_112DataTimePicker
             // 
-            this.hNZPJ2_112DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_112", true));
+            this.hNZPJ2_112DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_112", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.hNZPJ2_112DataTimePicker.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_112DataTimePicker.Location = new System.Drawing.Point(838, 207);
             this.hNZPJ2_112DataTimePicker.Name = "hNZPJ2_112DataTimePicker";
@@ -662,7 +662,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // 
             // hNZPJ2_106DataTimePicker
             // 
-            this.hNZPJ2_106DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_106", true));
+            this.hNZPJ2_106DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_106", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.hNZPJ2_106DataTimePicker.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_106DataTimePicker.Location = new System.Drawing.Point(838, 147);
             this.hNZPJ2_106DataTimePicker.Name = "hNZPJ2_106DataTimePicker";
@@ -711,7 +711,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             // 
             // hNZPJ2_104DataTimePicker
             // 
-            this.hNZPJ2_104DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_104", true));
+            this.hNZPJ2_104DataTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.hNZPJ2_1BindingSource, "HNZPJ2_104", true, System.Windows.Forms.DataSourceUpdateMode.OnValidation, System.DateTime.Now));
             this.hNZPJ2_104DataTimePicker.Font = new System.Drawing.Font("宋体", 15.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_104DataTimePicker.Location = new System.Drawing.Point(355, 147);
             this.hNZPJ2_104DataTimePicker.Name = "hNZPJ2_104DataTimePicker";

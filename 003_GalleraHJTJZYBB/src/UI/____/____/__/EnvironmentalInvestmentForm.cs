@@ -250,10 +250,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 		private void bindingNavigatorAddNewItem_Click(object sender, System.EventArgs e)
 		{
 			// A new row is added to all three sub-tables so each has a current row; their key
-			// fields are copied from the first table on save.
-			hNZPJ2_1BindingSource.AddNew();
-			hNZPJ2_2BindingSource.AddNew();
-			hNZPJ2_3BindingSource.AddNew();
+			// fields are copied from the first table on save. Mono's AddNew leaves the current row
+			// where it was, so each source is moved onto its new row (the date pickers' bindings
+			// give its empty dates a value, as Mono's binding throws on them).
+			hNZPJ2_1BindingSource.Position=hNZPJ2_1BindingSource.IndexOf(hNZPJ2_1BindingSource.AddNew());
+			hNZPJ2_2BindingSource.Position=hNZPJ2_2BindingSource.IndexOf(hNZPJ2_2BindingSource.AddNew());
+			hNZPJ2_3BindingSource.Position=hNZPJ2_3BindingSource.IndexOf(hNZPJ2_3BindingSource.AddNew());
 			nDTextBox.Text=Year;
 			hC101ComboBox.SelectedIndex=0;
 			// The "add" state is what makes CheckAll run the duplicate-key check.

@@ -546,9 +546,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
  
-            hNZPJ2_1BindingSource.AddNew();
-            hNZPJ2_2BindingSource.AddNew();
-            hNZPJ2_3BindingSource.AddNew();
+            //Mono的AddNew不把当前行移到新行：各表移到自己的新行（新行的空日期由日期框的绑定给值，Mono的绑定遇空日期抛异常）
+            hNZPJ2_1BindingSource.Position = hNZPJ2_1BindingSource.IndexOf(hNZPJ2_1BindingSource.AddNew());
+            hNZPJ2_2BindingSource.Position = hNZPJ2_2BindingSource.IndexOf(hNZPJ2_2BindingSource.AddNew());
+            hNZPJ2_3BindingSource.Position = hNZPJ2_3BindingSource.IndexOf(hNZPJ2_3BindingSource.AddNew());
             this.nDTextBox.Text = ND;
             this.hC101ComboBox.SelectedIndex = 0;
             hnzpj2state = "add";
