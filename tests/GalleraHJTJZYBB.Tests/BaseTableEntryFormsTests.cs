@@ -173,6 +173,77 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AProjectWithoutANumberOfBaseTable1GivesTheFormsMessageAndWritesNothing(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = Open(mdi, quarterly, 1);
+                Click(form, "bindingNavigator1", "bindingNavigatorAddNewItem", DialogResult.OK);
+                FormDriver.Find<DataGridView>(form, "dataGridView1").Rows[0].Cells["HC201"].Value = "01";
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
+                Assert.Equal(0L, TestDatabases.Scalar(quarterly ? Program.JBPath : Program.NBPath, "SELECT COUNT(*) FROM HNZPJ1_1"));
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void EachProjectOfBaseTable2ShowsItsOwnPollutantFiguresAndDeletingOneRemovesExactlyItsRows(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                string path = quarterly ? Program.JBPath : Program.NBPath;
+                Dictionary<string, string> figures = new Dictionary<string, string> { { "YS2010A", "1" }, { "YS2010B", "2" } };
+                // the logged-in unit's projects of the year (and quarter), each with its own figure in the project name and the two pollutant tables
+                string keys = quarterly ? "ND, JD, HC101, " : "ND, HC101, ";
+                object[] values = quarterly ? new object[] { JAreaRules.ND, JAreaRules.JD, JAreaRules.HC101 } : new object[] { NAreaRules.ND, NAreaRules.HC101 };
+                foreach (string project in figures.Keys)
+                    foreach (string[] table in new[] { new[] { "HNZPJ2_1", "HNZPJ202" }, new[] { "HNZPJ2_2", "HNZPJ2_201" }, new[] { "HNZPJ2_3", "HNZPJ2_301" } })
+                        TestDatabases.Execute(path, "INSERT INTO " + table[0] + " (" + keys + "HNZPJ201, HC201, " + table[1] + ") VALUES (" + string.Concat(values.Select(v => "?, ")) + "?, '01', ?)",
+                            values.Concat(new object[] { project, figures[project] }).ToArray());
+                // the project's dates, which the form shows in date pickers
+                TestDatabases.Execute(path, "UPDATE HNZPJ2_1 SET HNZPJ2_104 = ?, HNZPJ2_106 = ?, HNZPJ2_112 = ?, HNZPJ2_115 = ?, HNZPJ2_118 = ?", Enumerable.Repeat<object>("2010-07-01 00:00:00", 5).ToArray());
+                Form form = Open(mdi, quarterly, 2);
+                foreach (string move in new[] { "bindingNavigatorMoveNextItem", "bindingNavigatorMovePreviousItem", "bindingNavigatorMoveNextItem" })
+                {
+                    Click(form, "hNZPJ2_1BindingNavigator", move, DialogResult.OK);
+                    string shown = figures[FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text];
+                    Assert.Equal(new[] { shown, shown }, new[] { "hNZPJ2_201TextBox", "hNZPJ2_301TextBox" }.Select(box => FormDriver.Find<TextBox>(form, box).Text));
+                }
+                string deleted = FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text;
+
+                Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorDeleteItem", DialogResult.OK));
+
+                foreach (string table in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                    Assert.Equal(figures.Keys.Single(k => k != deleted), TestDatabases.Scalar(path, "SELECT group_concat(HNZPJ201) FROM " + table));
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ASecondProjectOfBaseTable2AddedAfterTheFirstIsSavedBesideIt(bool quarterly)
+        {
+            string[] tables = { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" };
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = Open(mdi, quarterly, 2);
+                EnterProject2(form);
+                Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
+                Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorAddNewItem", DialogResult.OK);
+                EnterProject2(form, "P003");
+
+                Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
+
+                foreach (string table in tables)
+                    Assert.Equal("P002,P003", TestDatabases.Scalar(quarterly ? Program.JBPath : Program.NBPath, "SELECT group_concat(HNZPJ201) FROM (SELECT HNZPJ201 FROM " + table + " ORDER BY 1)"));
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
@@ -196,9 +267,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// Project P002 of the second industry for the first unit (the form's opening record); in each pollutant table
         /// the plant's actual emission (9) and its approved total (6) equal the existing emission (1), as the rules ask.
         /// </summary>
-        private static void EnterProject2(Form form)
+        private static void EnterProject2(Form form, string project = "P002")
         {
-            FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = "P002";
+            FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = project;
             FormDriver.Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
             FormDriver.Find<ComboBox>(form, "hC201ComboBox").SelectedIndex = 1;
             foreach (string box in new[] { "hNZPJ2_201TextBox", "hNZPJ2_206TextBox", "hNZPJ2_211TextBox" })
@@ -212,6 +283,19 @@ namespace Gallera.HJTJ.ZYBB.Tests
         {
             TestDatabases.Use();
             new NInitialTable().CreateTable();
+        }
+
+        /// <summary>The annual or the quarterly main window, on databases with the base tables.</summary>
+        private static Form NewMdi(bool quarterly)
+        {
+            UseWithBaseTables();
+            return quarterly ? (Form)new JMdiForm() : new NMdiForm();
+        }
+
+        /// <summary>Base table 1 or 2 (环年专评基1表, 基2表) from the main window's 基表 menu.</summary>
+        private static Form Open(Form mdi, bool quarterly, int table)
+        {
+            return Open(mdi, "基表H" + (quarterly ? "J" : "N") + "ZPJ" + table + "ToolStripMenuItem");
         }
 
         private static Form Open(Form mdi, string itemName)
