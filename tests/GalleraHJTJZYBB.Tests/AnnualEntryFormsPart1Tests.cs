@@ -188,6 +188,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData("hNZKe3ToolStripMenuItem", "toolStripBtn退出")]
+        [InlineData("hNZR1ToolStripMenuItem", "toolStripButton2")]
+        [InlineData("hNZJ3ToolStripMenuItem", "toolStripBtn退出")]
+        [InlineData("hNZJ4ToolStripMenuItem", "toolStripBtn退出")]
+        public void ExitClosesTheFormOnceAUnitIsPicked(string menuItem, string exitButton)
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = OpenFromMenu(mdi, menuItem);
+                SelectUnit(form, "110101");
+
+                Click(form, exitButton, DialogResult.OK);
+
+                Assert.Empty(mdi.MdiChildren);
+            }
+        }
+
         private static Form OpenFromMenu(NMdiForm mdi, string itemName)
         {
             mdi.Show();
