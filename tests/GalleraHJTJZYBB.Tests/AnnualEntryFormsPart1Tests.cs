@@ -33,6 +33,36 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZJ2_CasesAddedOneAfterAnotherInTheRunningProgramAreSavedUnderSerials1To3()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                List<string> dialogs = new List<string>();
+                object[] shown = null;
+                string[][] cases = { new[] { "某化工厂", "2.5" }, new[] { "某造纸厂", "4" }, new[] { "某印染厂", "1.25" } };
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, "hNZJ2ToolStripMenuItem"),
+                    // a click on a node first gives the tree the focus, and Mono's tree then selects its first node
+                    () => form.Controls.Find("treeViewHC11", true)[0].Focus(),
+                    () => SelectUnit(form, "110101"),
+                    () => Case(form, cases[0], dialogs),
+                    () => ((Button)form.Controls.Find("btnnew", true)[0]).PerformClick(),
+                    () => Case(form, cases[1], dialogs),
+                    () => ((Button)form.Controls.Find("btnnew", true)[0]).PerformClick(),
+                    () => Case(form, cases[2], dialogs),
+                    () => shown = ((DataGridView)form.Controls.Find("HNZR2DGV", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["hNZJ202DataGridViewTextBoxColumn"].Value).ToArray());
+
+                Assert.Equal(new[] { "系统消息", "系统消息", "系统消息" }, dialogs);
+                Assert.Equal(new[] { "某化工厂", "某造纸厂", "某印染厂" }, shown);
+                DataTable saved = new NB.HNZJ2DataSetTableAdapters.HNZJ2TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .Fill(" where HC101 = '110101' and ND = " + NAreaRules.ND + " order by HNZJ201");
+                Assert.Equal(new[] { "1 某化工厂 2.5", "2 某造纸厂 4", "3 某印染厂 1.25" }, saved.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["HNZJ201"]) + " " + r["HNZJ202"] + " " + Convert.ToDecimal(r["HNZJ209"])));
+            }
+        }
+
+        [Fact]
         public void HNZJ2_TheQuerysSingleRecordDisplayShowsTheUnitsCasesOfTheYear()
         {
             TestDatabases.Use();
@@ -212,6 +242,14 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.True(box.Focus());
             box.Text = text;
             form.Controls.Find("treeViewHC11", true)[0].Focus();
+        }
+
+        /// <summary>Types a case's name and fine and saves it, keeping what the save said.</summary>
+        private static void Case(Form form, string[] figures, List<string> dialogs)
+        {
+            Enter(form, "textBox75", figures[0]);
+            Enter(form, "textBox142", figures[1]);
+            dialogs.AddRange(Click(form, "hNZJ1BindingNavigatorSaveItem", DialogResult.OK));
         }
 
         private static TextBox Box(Form form, string name)

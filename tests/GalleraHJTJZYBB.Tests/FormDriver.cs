@@ -42,5 +42,30 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
             return dialogs;
         }
+
+        /// <summary>
+        /// Runs the main window in a message loop, as the program's Application.Run does, and does one step a
+        /// timer tick, so that what a step posts (focus, clicks) is handled before the next; then ends the loop.
+        /// A step's exception is thrown again here.
+        /// </summary>
+        public static void Run(Form main, params Action[] steps)
+        {
+            Exception failed = null;
+            int next = 0;
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    timer.Stop();
+                    try { steps[next++](); }
+                    catch (Exception ex) { failed = ex; next = steps.Length; }
+                    if (next < steps.Length) timer.Start(); else Application.ExitThread();
+                };
+                timer.Start();
+                Application.Run(main);
+            }
+            if (failed != null)
+                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failed).Throw();
+        }
     }
 }

@@ -82,6 +82,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             ND = NAreaRules.ND.ToString();
             // The initial filter covers the area-level unit and year, before any node is chosen.
             WhereClause = NAreaRules.GetRootConditon(HC101, ND);
+            // Under Mono, a box bound OnPropertyChanged writes straight back the "" that a blank row
+            // puts into it, and "" is no Decimal: the refresh stops there, the serial box keeps the
+            // last serial, and setting it again writes nothing. ND and the serial parse "" as null.
+            foreach (TextBox box in new[] { textBoxND, textBoxXH })
+            {
+                box.DataBindings["Text"].Parse += (sender, e) => { if ((string)e.Value == "") e.Value = DBNull.Value; };
+            }
         }
 
         private string _HC101;
@@ -335,10 +342,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // the previous node are dropped here.
             int iRcount = JudgeRecordCount();//根据树节点加载数据，返回该节点对应的记录总数
             hNZJ2BindingSource.AllowNew = true;
-            // The blank row is appended to the bound table before the key boxes are written. The
-            // ND, HC101, HC102 and serial assignments below therefore land in this new row, not in
-            // an existing one.
-            hNZJ2BindingSource.AddNew();
+            // The blank row is appended to the bound table and made current before the key boxes are
+            // written (under Mono, AddNew leaves Position on the row that was current). The ND,
+            // HC101, HC102 and serial assignments below therefore land in this new row, not in an
+            // existing one.
+            hNZJ2BindingSource.Position = hNZJ2BindingSource.IndexOf(hNZJ2BindingSource.AddNew());
             textBoxND.Text = NAreaRules.ND.ToString();
             textBoxHC101.Text = treeViewHC11.SelectedNode.Tag.ToString();
             // The node text is stored in the new row's HC102 with "本级" removed.
@@ -427,6 +435,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
                 this.Validate();
                 this.hNZJ2BindingSource.EndEdit();
                 this.hNZJ2TableAdapter.Update(this.hNZJ2DataSet.HNZJ2);
+                // Mono's DataView reports the committed new row as added once more, and its grid then
+                // shows a blank row too many: the grid is laid out again from the table.
+                this.hNZJ2BindingSource.ResetBindings(false);
                 MessageBox.Show("记录成功保存!", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
