@@ -40,6 +40,38 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Fact]
+        public void ASecondRecordAddedAfterASaveGetsEveryFigureTypedAtTheCursor()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                DataGridView grid = null;
+                List<string> dialogs = new List<string>();
+                // 1≥2 and 3=(2÷1)×100% hold for both industries
+                Action<Func<DataGridViewRow>, string[]> enter = (row, record) =>
+                {
+                    string[] columns = { "HC201", "HNZP1_101", "HNZP1_102", "HNZP1_103" };
+                    for (int i = 0; i < columns.Length; i++)
+                        Type(row(), columns[i], record[i]);
+                    dialogs.AddRange(Click(form, "bindingNavigatorSaveItem", DialogResult.OK));
+                };
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, "hNZP1_1ToolStripMenuItem"),
+                    () => grid = SelectUnit(form, "110101"),
+                    () => enter(() => grid.Rows[0], new[] { "01", "5", "3", "60" }),
+                    () => Click(form, "bindingNavigatorAddNewItem", DialogResult.OK),
+                    // the second record is typed where 添加 leaves the cursor
+                    () => enter(() => grid.CurrentRow, new[] { "02", "8", "4", "50" }));
+
+                Assert.Equal(new[] { "系统消息", "系统消息" }, dialogs);
+                DataTable saved = new NB.HNZP1_1DataSetTableAdapters.HNZP1_1TableAdapter { Connection = { ConnectionString = Program.NBGxConString } }
+                    .Fill(" where HC101 = '110101' and ND = " + NAreaRules.ND + " order by HC201");
+                Assert.Equal(new[] { "01 5 3 60", "02 8 4 50" }, saved.Rows.Cast<DataRow>().Select(r => r["HC201"] + " " + Convert.ToDecimal(r["HNZP1_101"]) + " " + Convert.ToDecimal(r["HNZP1_102"]) + " " + Convert.ToDecimal(r["HNZP1_103"])));
+            }
+        }
+
         [Theory]
         [InlineData("hNZB1ToolStripMenuItem", "HNZB126_1", "1≥26（人大建议）")]
         [InlineData("hNZB2ToolStripMenuItem", "HNZB224", "23≥24")]
@@ -131,6 +163,16 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.Equal(NAreaRules.ND.ToString(), form.Controls.Find("textBoxND", true)[0].Text);
             Assert.Equal(hc101, grid.Rows[0].Cells["HC101"].Value);
             return grid;
+        }
+
+        /// <summary>Types a figure into the row's cell of the column, as a click on it and typing do.</summary>
+        private static void Type(DataGridViewRow row, string column, string text)
+        {
+            DataGridView grid = row.DataGridView;
+            grid.CurrentCell = row.Cells[column];
+            Assert.True(grid.BeginEdit(true));
+            grid.EditingControl.Text = text;
+            Assert.True(grid.EndEdit());
         }
 
         /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>

@@ -222,6 +222,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
             DataRowView row = (DataRowView)bindingSource1.AddNew();
+            // Mono's AddNew leaves Position on the row that was current: the new row is made current,
+            // so the figures typed next and the save's EndEdit go to it
+            bindingSource1.Position = bindingSource1.IndexOf(row);
             row["ND"] = textBoxND.Text;
             row["HC101"] = textBoxHC101.Text;
             row["HC102"] = textBoxHC102.Text;
