@@ -244,11 +244,12 @@ namespace Gallera.HJTJ.ZYBB.Tests
             form.Controls.Find("treeViewHC11", true)[0].Focus();
         }
 
-        /// <summary>Types a case's name and fine and saves it, keeping what the save said.</summary>
+        /// <summary>Types a case's name and fine and saves it straight from the fine's box, keeping what the save said.</summary>
         private static void Case(Form form, string[] figures, List<string> dialogs)
         {
             Enter(form, "textBox75", figures[0]);
-            Enter(form, "textBox142", figures[1]);
+            Assert.True(Box(form, "textBox142").Focus());
+            Box(form, "textBox142").Text = figures[1];
             dialogs.AddRange(Click(form, "hNZJ1BindingNavigatorSaveItem", DialogResult.OK));
         }
 

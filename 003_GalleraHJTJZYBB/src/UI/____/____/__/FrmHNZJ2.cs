@@ -431,7 +431,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             {
                 // Validate runs the pending Validating handlers, such as the fine check, and
                 // pushes control values into the row. EndEdit then commits the row, so Update sees
-                // it as added or modified.
+                // it as added or modified. Mono's Validate does nothing, so the tree takes the focus
+                // first and the box being typed in is validated on leaving it.
+                treeViewHC11.Focus();
                 this.Validate();
                 this.hNZJ2BindingSource.EndEdit();
                 this.hNZJ2TableAdapter.Update(this.hNZJ2DataSet.HNZJ2);
