@@ -165,14 +165,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
             return grid;
         }
 
-        /// <summary>Types a figure into the row's cell of the column, as a click on it and typing do.</summary>
+        /// <summary>Types a figure into the row's cell of the column, as a click on it and typing do: the cell stays in edit till the next one is clicked.</summary>
         private static void Type(DataGridViewRow row, string column, string text)
         {
             DataGridView grid = row.DataGridView;
             grid.CurrentCell = row.Cells[column];
             Assert.True(grid.BeginEdit(true));
             grid.EditingControl.Text = text;
-            Assert.True(grid.EndEdit());
         }
 
         /// <summary>Clicks a navigator button, answering its dialogs (FormDriver.AnswerDialogs).</summary>

@@ -253,6 +253,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
+            // Mono's Validate does nothing: the figure still being typed in a cell is committed here
+            dataGridView1.EndEdit();
             Validate();
             bindingSource1.EndEdit();
             if (CheckAll() == DialogResult.OK)
