@@ -244,6 +244,19 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ExitClosesBaseTable2OpenedOnItsNewProject(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Click(Open(mdi, quarterly, 2), "hNZPJ2_1BindingNavigator", "toolStripBtn退出", DialogResult.OK);
+
+                Assert.Empty(mdi.MdiChildren);
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
