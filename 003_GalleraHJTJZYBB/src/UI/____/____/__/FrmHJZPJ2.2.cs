@@ -355,12 +355,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
         public FrmHJZPJ2()
         {
             InitializeComponent();
-            // Mono's Binding refuses a blank box, as it can't parse "" into the figure's number
-            // column (.NET stores DBNull), and Mono validates the boxes before closing: so a blank
-            // box kept 退出 from closing the form. Here a blank parses as DBNull, as in .NET.
-            foreach (BindingSource source in new[] { hNZPJ2_1BindingSource, hNZPJ2_2BindingSource, hNZPJ2_3BindingSource })
-                foreach (Binding binding in this.BindingContext[source].Bindings)
-                    binding.Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
+            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
+            年报.FrmHNZEntry.BlankParsesAsNull(this, hNZPJ2_1BindingSource, hNZPJ2_2BindingSource, hNZPJ2_3BindingSource);
             this.hnzpJ2_1TableAdapter.Connection.ConnectionString = Program.JBGxConString;
             this.hnzpJ2_2TableAdapter.Connection.ConnectionString = Program.JBGxConString;
             this.hnzpJ2_3TableAdapter.Connection.ConnectionString = Program.JBGxConString;

@@ -381,5 +381,17 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             State = JudgeRecordCount() == 0 ? StateRules.State.保存状态无数据 : StateRules.State.保存状态有数据;
         }
+
+        /// <summary>
+        /// Mono's Binding refuses a blank box, as it can't parse "" into the figure's number column
+        /// (.NET stores DBNull), and Mono validates every box before closing: so each blank box kept
+        /// 退出 from closing the hand-built forms. Here a blank parses as DBNull, as in .NET.
+        /// </summary>
+        internal static void BlankParsesAsNull(Control form, params BindingSource[] sources)
+        {
+            foreach (BindingSource source in sources)
+                foreach (Binding binding in form.BindingContext[source].Bindings)
+                    binding.Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
+        }
     }
 }

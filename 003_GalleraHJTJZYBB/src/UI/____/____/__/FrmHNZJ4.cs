@@ -35,11 +35,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         public FrmHNZJ4()
         {
             InitializeComponent();
-            // Mono's Binding refuses a blank box, as it can't parse "" into the figure's number
-            // column (.NET stores DBNull), and Mono validates every box before closing: so each blank
-            // box kept 退出 from closing the form. Here a blank parses as DBNull, as in .NET.
-            foreach (Binding binding in this.BindingContext[this.hNZJ4BindingSource].Bindings)
-                binding.Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
+            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
+            FrmHNZEntry.BlankParsesAsNull(this, this.hNZJ4BindingSource);
             // The connection string is switched before any Fill, so every query on this form runs
             // against Program.NBGxConString and not the designer default.
             this.hNZJ4TableAdapter.Connection.ConnectionString = Program.NBGxConString;

@@ -1040,11 +1040,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         public FrmHNZKe3()
         {
             InitializeComponent();
-            // Mono's Binding refuses a blank box, as it can't parse "" into the figure's number
-            // column (.NET stores DBNull), and Mono validates every box before closing: so each blank
-            // box kept 退出 from closing the form. Here a blank parses as DBNull, as in .NET.
-            foreach (Binding binding in this.BindingContext[this.hNZKe3BindingSource].Bindings)
-                binding.Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
+            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
+            FrmHNZEntry.BlankParsesAsNull(this, this.hNZKe3BindingSource);
             this.hNZKe3TableAdapter.Connection.ConnectionString = Program.NBGxConString;
             this.hC11TableAdapter = new Gallera.HJTJ.ZYBB.DataBase.NB.代码表DataSetTableAdapters.HC11TableAdapter();
             this.hC11TableAdapter.Connection.ConnectionString = Program.NBGxConString;

@@ -933,12 +933,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         public FrmHNZR1_1()
         {
             InitializeComponent();
-            // Mono's Binding refuses a blank box, as it can't parse "" into the figure's number
-            // column (.NET stores DBNull), and Mono validates every box before closing: so each blank
-            // box kept 退出 from closing the form. Here a blank parses as DBNull, as in .NET.
-            foreach (BindingSource source in new[] { bindingSource1, bindingSource2, bindingSource3, bindingSource4, bindingSource5, bindingSource6 })
-                foreach (Binding binding in this.BindingContext[source].Bindings)
-                    binding.Parse += delegate(object s, ConvertEventArgs e) { if ("".Equals(e.Value)) e.Value = DBNull.Value; };
+            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
+            FrmHNZEntry.BlankParsesAsNull(this, bindingSource1, bindingSource2, bindingSource3, bindingSource4, bindingSource5, bindingSource6);
             this.hnzR1TableAdapter1.Connection.ConnectionString = Program.NBGxConString;
             this.hnzR1TableAdapter2.Connection.ConnectionString = Program.NBGxConString;
             this.hnzR1TableAdapter3.Connection.ConnectionString = Program.NBGxConString;
