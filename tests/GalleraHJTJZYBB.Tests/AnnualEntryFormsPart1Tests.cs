@@ -219,6 +219,31 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Theory]
+        [InlineData("hNZKe3ToolStripMenuItem", "hNZKe3BindingNavigatorSaveItem", "hNZKe302TextBox", "HNZKe3", "HNZKe302")]
+        [InlineData("hNZR1ToolStripMenuItem", "hNZR1BindingNavigatorSaveItem", "txtB_1", "HNZR1", "HNZRB")]
+        [InlineData("hNZJ3ToolStripMenuItem", "hNZJ3BindingNavigatorSaveItem", "txt39", "HNZJ3", "HNZJ339")]
+        [InlineData("hNZJ4ToolStripMenuItem", "hNZJ4BindingNavigatorSaveItem", "hNZJ420_1TextBox", "HNZJ4", "HNZJ420")]
+        public void AFigureTypedLastIsSavedStraightFromItsBox(string menuItem, string saveButton, string box, string table, string column)
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, menuItem),
+                    // a click on a node first gives the tree the focus, and Mono's tree then selects its first node
+                    () => form.Controls.Find("treeViewHC11", true)[0].Focus(),
+                    () => SelectUnit(form, "110105"),
+                    () => Assert.True(Box(form, box).Focus()),
+                    () => Box(form, box).Text = "5",
+                    // a click on a ToolStrip button leaves the focus in the box
+                    () => Click(form, saveButton, DialogResult.OK));
+
+                Assert.Equal(1L, TestDatabases.Scalar(Program.NBPath, "select count(*) from " + table + " where HC101 = ? and ND = ? and " + column + " = 5", "110105", NAreaRules.ND));
+            }
+        }
+
+        [Theory]
         [InlineData("hNZKe3ToolStripMenuItem", "toolStripBtn退出")]
         [InlineData("hNZR1ToolStripMenuItem", "toolStripButton2")]
         [InlineData("hNZJ3ToolStripMenuItem", "toolStripBtn退出")]

@@ -1082,6 +1082,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             {
                 try
                 {
+                    // Mono's Validate does nothing and a click on a ToolStrip button leaves the focus in the
+                    // box being typed in: the tree takes the focus first, so the box is validated on leaving it.
+                    treeViewHC11.Focus();
                     this.Validate();
                     this.hNZJ3BindingSource.EndEdit();
                     this.hNZJ3TableAdapter.Update(this.hNZJ3DataSet.HNZJ3);
