@@ -84,11 +84,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             WhereClause = NAreaRules.GetRootConditon(HC101, ND);
             // Under Mono, a box bound OnPropertyChanged writes straight back the "" that a blank row
             // puts into it, and "" is no Decimal: the refresh stops there, the serial box keeps the
-            // last serial, and setting it again writes nothing. ND and the serial parse "" as null.
-            foreach (TextBox box in new[] { textBoxND, textBoxXH })
-            {
-                box.DataBindings["Text"].Parse += (sender, e) => { if ((string)e.Value == "") e.Value = DBNull.Value; };
-            }
+            // last serial, and setting it again writes nothing; and a blank fine kept 退出 from
+            // closing the form. So every box parses "" as null (see BlankParsesAsNull).
+            FrmHNZEntry.BlankParsesAsNull(this, this.hNZJ2BindingSource);
         }
 
         private string _HC101;
