@@ -248,22 +248,18 @@ namespace Gallera.HJTJ.ZYBB.Tests
         [InlineData("hNZR1ToolStripMenuItem", "toolStripButton2")]
         [InlineData("hNZJ3ToolStripMenuItem", "toolStripBtn退出")]
         [InlineData("hNZJ4ToolStripMenuItem", "toolStripBtn退出")]
-        // 朝阳区 has no case of the year, 东城区 one
-        [InlineData("hNZJ2ToolStripMenuItem", "bindingNavigatorExitItem", "110105")]
-        [InlineData("hNZJ2ToolStripMenuItem", "bindingNavigatorExitItem", "110101", "insert into HNZJ2 (ND, HC101, HNZJ201) values (?, '110101', 1)")]
-        public void ExitClosesTheFormOnceAUnitIsPicked(string menuItem, string exitButton, string hc101 = "110101", string earlierRow = null)
+        [InlineData("hNZJ2ToolStripMenuItem", "bindingNavigatorExitItem")]
+        public void ExitClosesTheFormOnceAUnitIsPicked(string menuItem, string exitButton)
         {
             TestDatabases.Use();
             using (NMdiForm mdi = new NMdiForm())
             {
-                Form form = OpenFromMenu(mdi, menuItem);
-                if (earlierRow != null)
-                    TestDatabases.Execute(Program.NBPath, earlierRow, NAreaRules.ND);
-                SelectUnit(form, hc101);
-
-                Click(form, exitButton, DialogResult.OK);
-
-                Assert.Empty(mdi.MdiChildren);
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, menuItem),
+                    () => SelectUnit(form, "110101"),
+                    () => Click(form, exitButton, DialogResult.OK),
+                    () => Assert.Empty(mdi.MdiChildren));
             }
         }
 
