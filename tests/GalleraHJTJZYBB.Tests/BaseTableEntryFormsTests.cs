@@ -190,6 +190,37 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Theory]
+        [InlineData(false, "tabPage2")]
+        [InlineData(true, "tabPage2")]
+        [InlineData(false, "bindingNavigatorAddNewItem")]
+        [InlineData(true, "bindingNavigatorAddNewItem")]
+        public void AProjectWithoutANumberOfBaseTable1GivesTheFormsMessageOnASubTablesTabOrAddAndTheFormStaysOpen(bool quarterly, string clicked)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = null;
+                List<string> dialogs = null;
+                bool open = false;
+                FormDriver.Run(mdi,
+                    () => form = Open(mdi, quarterly, 1),
+                    () => Click(form, "bindingNavigator1", "bindingNavigatorAddNewItem", DialogResult.OK),
+                    () =>
+                    {
+                        DataGridViewRow project = FormDriver.Find<DataGridView>(form, "dataGridView1").Rows[0];
+                        project.Cells["HNZPJ102"].Value = "项目一";
+                        project.Cells["HC201"].Value = "01";
+                    },
+                    // the first sub-table's tab, or 添加 again
+                    () => dialogs = clicked == "tabPage2" ? FormDriver.AnswerDialogs(DialogResult.OK, () => FormDriver.Find<TabControl>(form, "tabControl1").SelectedIndex = 1)
+                        : Click(form, "bindingNavigator1", clicked, DialogResult.OK),
+                    () => open = mdi.MdiChildren.Contains(form));
+
+                Assert.Equal(new[] { "系统消息" }, dialogs);
+                Assert.True(open);
+            }
+        }
+
+        [Theory]
         [InlineData(false)]
         [InlineData(true)]
         public void EachProjectOfBaseTable2ShowsItsOwnPollutantFiguresAndDeletingOneRemovesExactlyItsRows(bool quarterly)

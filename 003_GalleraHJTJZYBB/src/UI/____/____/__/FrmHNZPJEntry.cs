@@ -279,11 +279,20 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            EnsureSubRows();
+            if (!KeysAllIsNull())
+            {
+                EnsureSubRows();
+            }
         }
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
+            // a click on 添加 doesn't take the focus under Mono: the project number still being typed is committed before the key check
+            _GridViews[tabControl1.SelectedIndex].EndEdit();
+            if (KeysAllIsNull())
+            {
+                return;
+            }
             tabControl1.SelectedIndex = 0;
             DataRowView row = (DataRowView)bindingSource1.AddNew();
             row["ND"] = textBoxND.Text;
@@ -329,7 +338,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
             Validate();
             if (KeysAllIsNull())
             {
-                MessageBox.Show("年度、行政区代码、 项目代码、 行业类别不可以空！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
             foreach (BindingSource bindingSource in _BindingSources)
@@ -350,7 +358,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
         }
 
         /// <summary>
-        /// 有项目缺年度、行政区代码、项目代码或行业类别时为真。查的是项目表的视图：未结束编辑的新项目还不在表里
+        /// 有项目缺年度、行政区代码、项目代码或行业类别时提示并为真（保存、切换分表页和添加时查，否则结束编辑时出错）。
+        /// 查的是项目表的视图：未结束编辑的新项目还不在表里
         /// </summary>
         private bool KeysAllIsNull()
         {
@@ -362,6 +371,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
                     {
                         if (project[key].ToString() == string.Empty)
                         {
+                            MessageBox.Show("年度、行政区代码、 项目代码、 行业类别不可以空！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             return true;
                         }
                     }
