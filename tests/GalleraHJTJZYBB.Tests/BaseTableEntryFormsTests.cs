@@ -223,6 +223,30 @@ namespace Gallera.HJTJ.ZYBB.Tests
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
+        public void AFigureStillBeingTypedInASubTablesCellIsSavedBySave(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => EnterProject1(form = Open(mdi, quarterly, 1), "110101"),
+                    () =>
+                    {
+                        // typed after a click on the cell: the cell stays in edit, and the click on 保存 doesn't take the focus
+                        DataGridView grid = FormDriver.Find<DataGridView>(form, "dataGridView2");
+                        grid.CurrentCell = grid.Rows[0].Cells["HNZPJ1_201"];
+                        Assert.True(grid.BeginEdit(true));
+                        grid.EditingControl.Text = "7";
+                    },
+                    () => Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
+
+                Assert.Equal(7m, Convert.ToDecimal(TestDatabases.Scalar(quarterly ? Program.JBPath : Program.NBPath, "SELECT HNZPJ1_201 FROM HNZPJ1_2 WHERE HNZPJ101 = 'P001'")));
+            }
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
         public void EachProjectOfBaseTable2ShowsItsOwnPollutantFiguresAndDeletingOneRemovesExactlyItsRows(bool quarterly)
         {
             using (Form mdi = NewMdi(quarterly))

@@ -335,6 +335,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
+            // Mono's Validate does nothing: the figure still being typed in a cell of the shown page's grid is committed here
+            _GridViews[tabControl1.SelectedIndex].EndEdit();
             Validate();
             if (KeysAllIsNull())
             {
