@@ -195,6 +195,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData("hJZB1ToolStripMenuItem")]
+        [InlineData("hJZJ1ToolStripMenuItem")]
+        public void ExitClosesTheCellBoxFormOnceAUnitIsPicked(string menuItem)
+        {
+            TestDatabases.Use();
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, menuItem),
+                    // the new record's blank boxes
+                    () => SelectUnit(form, "110101"),
+                    () => Click(form, "bindingNavigatorExitItem", DialogResult.OK));
+
+                Assert.Empty(mdi.MdiChildren);
+            }
+        }
+
         private static DataTable Saved(string table, string hc101)
         {
             Type adapter = typeof(JB.HJZB1DataSet).Assembly.GetType("Gallera.HJTJ.ZYBB.DataBase.JB." + table + "DataSetTableAdapters." + table + "TableAdapter");
