@@ -214,6 +214,29 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData("hJZB1ToolStripMenuItem", "txt01_3", "HJZB1", "HJZB101_3")]
+        [InlineData("hJZJ1ToolStripMenuItem", "txt01_2", "HJZJ1", "HJZJ101_2")]
+        public void AFigureTypedLastInACellBoxIsSavedStraightFromIt(string menuItem, string box, string table, string column)
+        {
+            TestDatabases.Use();
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, menuItem),
+                    // a click on a node first gives the tree the focus
+                    () => FormDriver.Find<TreeView>(form, "treeViewHC11").Focus(),
+                    () => SelectUnit(form, "110101"),
+                    () => Assert.True(FormDriver.Find<TextBox>(form, box).Focus()),
+                    () => FormDriver.Find<TextBox>(form, box).Text = "2",
+                    // a click on a ToolStrip button leaves the focus in the box
+                    () => Click(form, "bindingNavigatorSaveItem", DialogResult.OK));
+
+                Assert.Equal(2m, Convert.ToDecimal(Saved(table, "110101").Rows[0][column]));
+            }
+        }
+
         private static DataTable Saved(string table, string hc101)
         {
             Type adapter = typeof(JB.HJZB1DataSet).Assembly.GetType("Gallera.HJTJ.ZYBB.DataBase.JB." + table + "DataSetTableAdapters." + table + "TableAdapter");

@@ -253,8 +253,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
-            // Mono's Validate does nothing: the figure still being typed in a cell is committed here
+            // Mono's Validate does nothing: the figure still being typed in a cell is committed here, and
+            // the tree takes the focus, so a cell box being typed in (季报 HJZB1, HJZJ1) is validated on leaving it
             dataGridView1.EndEdit();
+            treeViewHC11.Focus();
             Validate();
             bindingSource1.EndEdit();
             if (CheckAll() == DialogResult.OK)
