@@ -76,6 +76,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             }
             textBoxJD.Text = _JD;
             ((DataTable)bindingSource1.DataSource).TableNewRow += delegate(object sender, DataTableNewRowEventArgs args) { args.Row["JD"] = _JD; };
+            // Under Mono a blank cell box (HJZB1, HJZJ1) kept 退出 from closing the form (see BlankParsesAsNull)
+            BlankParsesAsNull(this, bindingSource1);
             base.OnLoad(e);
         }
 

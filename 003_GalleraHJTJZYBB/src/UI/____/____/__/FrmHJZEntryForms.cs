@@ -19,8 +19,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
                 where => tableAdapter.Fill(dataSet.HJZB1, where), () => tableAdapter.Update(dataSet.HJZB1),
                 m_CheckHJZB1, m_CheckHJZB1.CheckAll);
             InitializeComponent();
-            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
-            BlankParsesAsNull(this, bindingSource1);
         }
 
         public string HJZB1State { get { return EntryState; } set { EntryState = value; } }
@@ -60,8 +58,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
                 where => tableAdapter.Fill(dataSet.HJZJ1, where), () => tableAdapter.Update(dataSet.HJZJ1),
                 m_CheckHJZJ1, m_CheckHJZJ1.CheckAll);
             InitializeComponent();
-            // Under Mono a blank figure box kept 退出 from closing the form (see BlankParsesAsNull)
-            BlankParsesAsNull(this, bindingSource1);
         }
 
         public string HJZJ1State { get { return EntryState; } set { EntryState = value; } }

@@ -287,8 +287,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 
         private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
         {
-            // a click on 添加 doesn't take the focus under Mono: the project number still being typed is committed before the key check
-            _GridViews[tabControl1.SelectedIndex].EndEdit();
             if (KeysAllIsNull())
             {
                 return;
@@ -335,8 +333,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
-            // Mono's Validate does nothing: the figure still being typed in a cell of the shown page's grid is committed here
-            _GridViews[tabControl1.SelectedIndex].EndEdit();
             Validate();
             if (KeysAllIsNull())
             {
@@ -365,6 +361,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
         /// </summary>
         private bool KeysAllIsNull()
         {
+            // Mono's Validate does nothing and a click on 保存 or 添加 doesn't take the focus: the figure or
+            // number still being typed in a cell of the shown page's grid is committed here
+            _GridViews[tabControl1.SelectedIndex].EndEdit();
             foreach (DataRowView project in bindingSource1.List)
             {
                 if (project.Row.RowState != DataRowState.Deleted)
