@@ -263,6 +263,42 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Theory]
+        [InlineData("hNZB1ToolStripMenuItem", "bindingNavigatorSaveItem", "HNZB1")]
+        [InlineData("hNZKe3ToolStripMenuItem", "hNZKe3BindingNavigatorSaveItem", "HNZKe3")]
+        [InlineData("hNZR1ToolStripMenuItem", "hNZR1BindingNavigatorSaveItem", "HNZR1")]
+        [InlineData("hNZJ3ToolStripMenuItem", "hNZJ3BindingNavigatorSaveItem", "HNZJ3")]
+        [InlineData("hNZJ4ToolStripMenuItem", "hNZJ4BindingNavigatorSaveItem", "HNZJ4")]
+        [InlineData("hNZJ2ToolStripMenuItem", "hNZJ1BindingNavigatorSaveItem", "HNZJ2")]
+        public void SaveWithNoUnitPickedLeavesTheTreeUnselectedAndWritesNoRow(string menuItem, string saveButton, string table)
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, menuItem),
+                    () => Click(form, saveButton, DialogResult.OK),
+                    () => Assert.Null(FormDriver.Find<TreeView>(form, "treeViewHC11").SelectedNode));
+
+                Assert.Equal(0L, TestDatabases.Scalar(Program.NBPath, "select count(*) from " + table));
+            }
+        }
+
+        [Fact]
+        public void HNZJ2_AnUntouchedFormClosesOnTheFirstExit()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, "hNZJ2ToolStripMenuItem"),
+                    () => Click(form, "bindingNavigatorExitItem", DialogResult.OK),
+                    () => Assert.Empty(mdi.MdiChildren));
+            }
+        }
+
         private static Form OpenFromMenu(NMdiForm mdi, string itemName)
         {
             mdi.Show();

@@ -144,6 +144,26 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        [Fact]
+        public void AnEmptyKeyInAGridRowGivesAMessageAndTheFormStaysOpenWithNothingSaved()
+        {
+            TestDatabases.Use();
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form form = null;
+                List<string> dialogs = null;
+                FormDriver.Run(mdi,
+                    () => form = OpenFromMenu(mdi, "hNZR2ToolStripMenuItem"),
+                    // the county's new row gets a figure but no HNZR201
+                    () => SelectUnit(form, "110228").Rows[0].Cells["HNZR205"].Value = "3",
+                    () => dialogs = Click(form, "bindingNavigatorSaveItem", DialogResult.OK));
+
+                Assert.Single(dialogs);
+                Assert.Single(mdi.MdiChildren);
+                Assert.Equal(0L, TestDatabases.Scalar(Program.NBPath, "select count(*) from HNZR2"));
+            }
+        }
+
         private static Form OpenFromMenu(NMdiForm mdi, string itemName)
         {
             mdi.Show();

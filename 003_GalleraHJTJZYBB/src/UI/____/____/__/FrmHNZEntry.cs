@@ -253,24 +253,25 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private void bindingNavigatorSaveItem_Click(object sender, EventArgs e)
         {
-            // Mono's Validate does nothing: the figure still being typed in a cell is committed here, and
-            // the tree takes the focus, so a cell box being typed in (季报 HJZB1, HJZJ1) is validated on leaving it
+            // Mono's Validate does nothing: the figure still being typed in a cell is committed here, and the
+            // read-only unit-code box takes the focus, so a cell box being typed in (季报 HJZB1, HJZJ1) is
+            // validated on leaving it (the tree would select its first unit when it takes the focus)
             dataGridView1.EndEdit();
-            treeViewHC11.Focus();
-            Validate();
-            bindingSource1.EndEdit();
-            if (CheckAll() == DialogResult.OK)
+            textBoxHC101.Focus();
+            try
             {
-                try
+                Validate();
+                bindingSource1.EndEdit();
+                if (CheckAll() == DialogResult.OK)
                 {
                     _Update();
                     MessageBox.Show("保存成功记录！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     SaveStateSet();
                 }
-                catch (Exception ex)
-                {
-                    MessageBox.Show(ex.ToString());
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.ToString());
             }
         }
 

@@ -380,6 +380,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             // The first load uses the root condition from the constructor, before any tree node
             // exists.
             hNZJ2TableAdapter.Fill(hNZJ2DataSet.HNZJ2, WhereClause);
+            // Mono validates every box on closing (.NET only the focused one) and its Binding leaves the
+            // designer's text while no row is current: the fine box's spaces, which its check refuses,
+            // kept 退出 from closing an untouched form.
+            if (hNZJ2BindingSource.Count == 0)
+            {
+                textBox142.Text = string.Empty;
+            }
             //初始化树
             loadTreeView();
             // Assumes the tree has at least one root node after loading.
@@ -429,9 +436,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             {
                 // Validate runs the pending Validating handlers, such as the fine check, and
                 // pushes control values into the row. EndEdit then commits the row, so Update sees
-                // it as added or modified. Mono's Validate does nothing, so the tree takes the focus
-                // first and the box being typed in is validated on leaving it.
-                treeViewHC11.Focus();
+                // it as added or modified. Mono's Validate does nothing, so the read-only year box takes
+                // the focus first (the tree would select its first unit) and the box being typed in is
+                // validated on leaving it.
+                textBoxND.Focus();
                 this.Validate();
                 this.hNZJ2BindingSource.EndEdit();
                 this.hNZJ2TableAdapter.Update(this.hNZJ2DataSet.HNZJ2);

@@ -1119,8 +1119,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
                 try
                 {
                     // Mono's Validate does nothing and a click on a ToolStrip button leaves the focus in the
-                    // box being typed in: the tree takes the focus first, so the box is validated on leaving it.
-                    treeViewHC11.Focus();
+                    // box being typed in: the read-only unit-code box takes the focus first (the tree would
+                    // select its first unit), so the box is validated on leaving it.
+                    hC101TextBox.Focus();
                     this.Validate();
                     this.hNZKe3BindingSource.EndEdit();
                     this.hNZKe3TableAdapter.Update(this.hNZKe3DataSet.HNZKe3);

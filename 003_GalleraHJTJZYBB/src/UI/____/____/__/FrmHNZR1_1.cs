@@ -180,8 +180,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
                     // Validate pushes the focused control's pending value into its binding before
                     // EndEdit commits the row. If the order is swapped, the last typed value is
                     // lost. Mono's Validate does nothing and a click on a ToolStrip button leaves the
-                    // focus in the box: the tree takes the focus first, so the box is validated on leaving it.
-                    treeViewHC11.Focus();
+                    // focus in the box: the read-only unit-code box takes the focus first (the tree would
+                    // select its first unit), so the box is validated on leaving it.
+                    textBoxHC101_1.Focus();
                     this.Validate();
                     // Each EndEdit comes right before its own adapter Update, so every table is
                     // saved with its current row committed. The six updates are separate calls. If
