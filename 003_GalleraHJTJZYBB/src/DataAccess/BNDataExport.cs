@@ -283,7 +283,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             ExportList.Clear();
             JudgeChoosed();
             // When no chosen group has records, nothing is written and no sheet is dropped; the
-            // selection lists are also left as they were.
+            // selection lists are still reset.
             if (RecordCount != 0)
             {
                 ExportMessageForm = new ExportMessageForm();
@@ -297,49 +297,48 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                     ExcuteExport();
                     DropTables();
                 }
-                
-                // Selections and the drop list are reset whether or not the user confirmed, so the
-                // next export starts from the full drop list again.
-                _tablesChoosedZ.Clear();
-                _tablesChoosed.Clear();
-                _tablesDropped.Clear();
-                // This list must match the one built in the constructor; otherwise a second export
-                // would drop a different set of sheets than the first.
-                _tablesDropped.Add(ExportTable.HNZB1);
-                _tablesDropped.Add(ExportTable.HNZB2);
-                _tablesDropped.Add(ExportTable.HNZG);
-                _tablesDropped.Add(ExportTable.HNZF);
-                _tablesDropped.Add(ExportTable.HNZR1);
-                _tablesDropped.Add(ExportTable.HNZR2);
-                _tablesDropped.Add(ExportTable.HNZKe1);
-                _tablesDropped.Add(ExportTable.HNZKe2);
-                _tablesDropped.Add(ExportTable.HNZKe3);
-                _tablesDropped.Add(ExportTable.HNZKong1);
-                _tablesDropped.Add(ExportTable.HNZKong2);
-                _tablesDropped.Add(ExportTable.HNZS1);
-                _tablesDropped.Add(ExportTable.HNZS2);
-                _tablesDropped.Add(ExportTable.HNZP1_1);
-                _tablesDropped.Add(ExportTable.HNZP1_2);
-                _tablesDropped.Add(ExportTable.HNZP2);
-                _tablesDropped.Add(ExportTable.HNZJ1);
-                _tablesDropped.Add(ExportTable.HNZJ2);
-                _tablesDropped.Add(ExportTable.HNZJ3);
-                _tablesDropped.Add(ExportTable.HNZJ4);
-                _tablesDropped.Add(ExportTable.HNZJ5);
-                _tablesDropped.Add(ExportTable.HNZX);
-                _tablesDropped.Add(ExportTable.HNZPJ1_1);
-                _tablesDropped.Add(ExportTable.HNZPJ1_2);
-                _tablesDropped.Add(ExportTable.HNZPJ1_3);
-                _tablesDropped.Add(ExportTable.HNZPJ1_4);
-                _tablesDropped.Add(ExportTable.HNZPJ2_1);
-                _tablesDropped.Add(ExportTable.HNZPJ2_2);
-                _tablesDropped.Add(ExportTable.HNZPJ2_3);
             }
             else
             {
                 MessageBox.Show("无以下需要导出的数据：\n" + ChoosedNonExistMessage,
                 "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
+            // Selections and the drop list are reset whether or not the user confirmed, so the
+            // next export starts from the full drop list again.
+            _tablesChoosedZ.Clear();
+            _tablesChoosed.Clear();
+            _tablesDropped.Clear();
+            // This list must match the one built in the constructor; otherwise a second export
+            // would drop a different set of sheets than the first.
+            _tablesDropped.Add(ExportTable.HNZB1);
+            _tablesDropped.Add(ExportTable.HNZB2);
+            _tablesDropped.Add(ExportTable.HNZG);
+            _tablesDropped.Add(ExportTable.HNZF);
+            _tablesDropped.Add(ExportTable.HNZR1);
+            _tablesDropped.Add(ExportTable.HNZR2);
+            _tablesDropped.Add(ExportTable.HNZKe1);
+            _tablesDropped.Add(ExportTable.HNZKe2);
+            _tablesDropped.Add(ExportTable.HNZKe3);
+            _tablesDropped.Add(ExportTable.HNZKong1);
+            _tablesDropped.Add(ExportTable.HNZKong2);
+            _tablesDropped.Add(ExportTable.HNZS1);
+            _tablesDropped.Add(ExportTable.HNZS2);
+            _tablesDropped.Add(ExportTable.HNZP1_1);
+            _tablesDropped.Add(ExportTable.HNZP1_2);
+            _tablesDropped.Add(ExportTable.HNZP2);
+            _tablesDropped.Add(ExportTable.HNZJ1);
+            _tablesDropped.Add(ExportTable.HNZJ2);
+            _tablesDropped.Add(ExportTable.HNZJ3);
+            _tablesDropped.Add(ExportTable.HNZJ4);
+            _tablesDropped.Add(ExportTable.HNZJ5);
+            _tablesDropped.Add(ExportTable.HNZX);
+            _tablesDropped.Add(ExportTable.HNZPJ1_1);
+            _tablesDropped.Add(ExportTable.HNZPJ1_2);
+            _tablesDropped.Add(ExportTable.HNZPJ1_3);
+            _tablesDropped.Add(ExportTable.HNZPJ1_4);
+            _tablesDropped.Add(ExportTable.HNZPJ2_1);
+            _tablesDropped.Add(ExportTable.HNZPJ2_2);
+            _tablesDropped.Add(ExportTable.HNZPJ2_3);
         }
         /// <summary>
         /// The parameter j is the row count returned by the view fill for a group; zero marks the
