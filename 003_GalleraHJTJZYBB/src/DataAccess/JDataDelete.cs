@@ -183,6 +183,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         private void ExcuteDelete()
         {
             string dc = JAreaRules.GetDeleteCondition(HC101, _ND, _JD);
+            string hdc = dc;
             for (int i = 0; i < _tablesChoosed.Count; i++)
             {
                 switch ((DeleteTable)_tablesChoosed[i])
@@ -214,26 +215,25 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                         // off. This assumes the quarter clause is the final "and" term.
                         if (dc.IndexOf("JD") != -1)
                         {
-                            // dc is overwritten rather than copied. Any table after this in the
-                            // loop gets the shortened condition. Once "JD" is gone, later HNZP
-                            // cases leave dc unchanged.
-                            dc = dc.Remove(dc.LastIndexOf("and"),(dc.Length - dc.LastIndexOf("and")));
+                            // The shortened condition goes into hdc. dc keeps the quarter clause
+                            // for any table after this in the loop.
+                            hdc = dc.Remove(dc.LastIndexOf("and"),(dc.Length - dc.LastIndexOf("and")));
                         }
-                        HNZP1_1TableAdapter.Delete(dc);
+                        HNZP1_1TableAdapter.Delete(hdc);
                         break;
                     case DeleteTable.HNZP1_2:
                         if (dc.IndexOf("JD") != -1)
                         {
-                            dc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
+                            hdc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
                         }
-                        HNZP1_2TableAdapter.Delete(dc);
+                        HNZP1_2TableAdapter.Delete(hdc);
                         break;
                     case DeleteTable.HNZP2:
                         if (dc.IndexOf("JD") != -1)
                         {
-                            dc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
+                            hdc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
                         }
-                        HNZP2TableAdapter.Delete(dc);
+                        HNZP2TableAdapter.Delete(hdc);
                         break;
                 }
             }
@@ -295,6 +295,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             // Judge must build the same condition ExcuteDelete uses, including the HNZP trimming.
             // Otherwise the confirmation would describe rows other than those deleted.
             string dc = JAreaRules.GetDeleteCondition(_HC101, _ND, _JD);
+            string hdc = dc;
             int j = 0;
             // Messages and the count are reset on every call, so repeated Delete calls on one
             // instance don't pile up old lines.
@@ -340,25 +341,25 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                         // so the count matches what will be deleted.
                         if (dc.IndexOf("JD") != -1)
                         {
-                            dc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
+                            hdc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
                         }
-                        j = HNZP1_1TableAdapter.Fill(HNZP1_1DataSet.HNZP1_1, dc);
+                        j = HNZP1_1TableAdapter.Fill(HNZP1_1DataSet.HNZP1_1, hdc);
                         GetMessage(j, DeleteTable.HNZP1_1.ToString());
                         break;
                     case DeleteTable.HNZP1_2:
                         if (dc.IndexOf("JD") != -1)
                         {
-                            dc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
+                            hdc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
                         }
-                        j = HNZP1_2TableAdapter.Fill(HNZP1_2DataSet.HNZP1_2, dc);
+                        j = HNZP1_2TableAdapter.Fill(HNZP1_2DataSet.HNZP1_2, hdc);
                         GetMessage(j, DeleteTable.HNZP1_2.ToString());
                         break;
                     case DeleteTable.HNZP2:
                         if (dc.IndexOf("JD") != -1)
                         {
-                            dc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
+                            hdc = dc.Remove(dc.LastIndexOf("and"), (dc.Length - dc.LastIndexOf("and")));
                         }
-                        j = HNZP2TableAdapter.Fill(HNZP2DataSet.HNZP2, dc);
+                        j = HNZP2TableAdapter.Fill(HNZP2DataSet.HNZP2, hdc);
                         GetMessage(j, DeleteTable.HNZP2.ToString());
                         break;
                 }
