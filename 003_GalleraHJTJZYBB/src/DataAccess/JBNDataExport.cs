@@ -265,25 +265,25 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                     ExcuteExport();
                     DropTables();
                 }
-                _tablesChoosedZ.Clear();
-                _tablesChoosed.Clear();
-                _tablesDropped.Clear();
-                _tablesDropped.Add(ExportTable.HNZP1_1);
-                _tablesDropped.Add(ExportTable.HNZP1_2);
-                _tablesDropped.Add(ExportTable.HNZP2);
-                _tablesDropped.Add(ExportTable.HNZPJ1_1);
-                _tablesDropped.Add(ExportTable.HNZPJ1_2);
-                _tablesDropped.Add(ExportTable.HNZPJ1_3);
-                _tablesDropped.Add(ExportTable.HNZPJ1_4);
-                _tablesDropped.Add(ExportTable.HNZPJ2_1);
-                _tablesDropped.Add(ExportTable.HNZPJ2_2);
-                _tablesDropped.Add(ExportTable.HNZPJ2_3);
             }
             else
             {
                 System.Windows.Forms.MessageBox.Show("无以下需要导出的数据：\n" + ChoosedNonExistMessage, "信息提示",
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
             }
+            _tablesChoosedZ.Clear();
+            _tablesChoosed.Clear();
+            _tablesDropped.Clear();
+            _tablesDropped.Add(ExportTable.HNZP1_1);
+            _tablesDropped.Add(ExportTable.HNZP1_2);
+            _tablesDropped.Add(ExportTable.HNZP2);
+            _tablesDropped.Add(ExportTable.HNZPJ1_1);
+            _tablesDropped.Add(ExportTable.HNZPJ1_2);
+            _tablesDropped.Add(ExportTable.HNZPJ1_3);
+            _tablesDropped.Add(ExportTable.HNZPJ1_4);
+            _tablesDropped.Add(ExportTable.HNZPJ2_1);
+            _tablesDropped.Add(ExportTable.HNZPJ2_2);
+            _tablesDropped.Add(ExportTable.HNZPJ2_3);
 
         }
 
