@@ -83,7 +83,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 mdi.Show();
-                // as the query's 单记录显示 (FrmHNZJ2.3.cs) opens it
+                // as the query's 单记录显示 (数据查询.专表查询.年报.FrmHNZJ2) opens it
                 UI.数据管理.数据录入.年报.FrmHNZJ2 fm = new UI.数据管理.数据录入.年报.FrmHNZJ2();
                 fm.NDshow = "2009";
                 fm.HC101show = "110102";

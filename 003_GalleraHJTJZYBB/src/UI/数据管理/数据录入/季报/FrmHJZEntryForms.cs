@@ -44,7 +44,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
     }
 
     /// <summary>
-    /// 突发环境事件季报表(环季专监1表)录入；各格的文本框和校验见FrmHJZJ1.3.cs、FrmHJZJ1.3.Designer.cs
+    /// 突发环境事件季报表(环季专监1表)录入；各格的文本框和校验见FrmHJZJ1.cs、FrmHJZJ1.Designer.cs
     /// </summary>
     public partial class FrmHJZJ1
     {

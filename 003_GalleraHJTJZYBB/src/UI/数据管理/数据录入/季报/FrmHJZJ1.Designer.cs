@@ -3,7 +3,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
     partial class FrmHJZJ1
     {
         /// <summary>
-        /// 环季专监1表各格的文本框（txt行_列，绑定HJZJ1行_列；textBox为行号格），离开时由FrmHJZJ1.3.cs校验
+        /// 环季专监1表各格的文本框（txt行_列，绑定HJZJ1行_列；textBox为行号格），离开时由FrmHJZJ1.cs校验
         /// </summary>
         private void InitializeComponent()
         {
