@@ -281,8 +281,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
             年报.Frm选择字段 f = new 年报.Frm选择字段();
             f.type = "N";
             f.Sqlwhere = " where 表名='HNZPJ2' ";
-            DialogResult RR = f.ShowDialog(this);
-            if (RR == DialogResult.OK)
+            DialogResult dr = f.ShowDialog(this);
+            if (dr == DialogResult.OK)
             {
                 // Used as the SELECT list on the next query.
                 SelectedColumns = f.Sqlnone;

@@ -266,13 +266,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             // Cleared before the dialog opens; if the chooser is not confirmed with OK, the next
             // query falls back to the full column list in Query.
             SelectedColumns = string.Empty;
-            Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报.Frm选择字段 uifra = new Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报.Frm选择字段();
-            uifra.type = "N";
-            uifra.Sqlwhere = " where 表名='ViewHNZPJ2' ";
-            DialogResult dr = uifra.ShowDialog(this);
+            Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报.Frm选择字段 frm选择字段 = new Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报.Frm选择字段();
+            frm选择字段.type = "N";
+            frm选择字段.Sqlwhere = " where 表名='ViewHNZPJ2' ";
+            DialogResult dr = frm选择字段.ShowDialog(this);
             if (dr == DialogResult.OK)
             {
-                SelectedColumns = uifra.Sqlnone;
+                SelectedColumns = frm选择字段.Sqlnone;
             }
         }
 

@@ -195,8 +195,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // Only numeric fields of this table are offered. Units that read as years, months or
             // times are excluded because summing them is meaningless.
             selecteitem.Sqlwhere = " where 表名='HNZP1_1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DialogResult llt = selecteitem.ShowDialog(this);
-            if (llt == DialogResult.OK)
+            DialogResult result = selecteitem.ShowDialog(this);
+            if (result == DialogResult.OK)
             {
                 sqlnone = selecteitem.Sqlnone;
                 sqlnone = sqlnone.Replace("\n", "");
