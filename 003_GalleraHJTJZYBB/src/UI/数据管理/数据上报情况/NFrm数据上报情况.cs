@@ -98,15 +98,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
 
             // The combo box is filled only with the areas allowed by the current global region
             // code, so the query check below always sees a code from this list.
-            string sFD = Gallera.HJTJ.ZYBB.BusinessRules.NAreaRules.HC101.ToString();             //全局行政区代码
-            string sHC102Conidtion = Gallera.HJTJ.ZYBB.BusinessRules.NAreaRules.GetConditon_HC101查询(sFD);
+            string hc101 = Gallera.HJTJ.ZYBB.BusinessRules.NAreaRules.HC101.ToString();             //全局行政区代码
+            string sHC102Conidtion = Gallera.HJTJ.ZYBB.BusinessRules.NAreaRules.GetConditon_HC101查询(hc101);
 
-            System.Data.DataTable hc11tali = this.hC11TableAdapter.Fill(sHC102Conidtion);
-            System.Data.DataSet sb = new System.Data.DataSet();
-            sb.Tables.Add(hc11tali);
+            System.Data.DataTable areas = this.hC11TableAdapter.Fill(sHC102Conidtion);
+            System.Data.DataSet ds = new System.Data.DataSet();
+            ds.Tables.Add(areas);
 
             //行政区代码绑定
-            this.hC102ComboBox.DataSource = sb.Tables[0];
+            this.hC102ComboBox.DataSource = ds.Tables[0];
             // The query logic reads SelectedValue as the six-digit code, while the user sees the
             // name.
             this.hC102ComboBox.DisplayMember = "hc102";
@@ -131,9 +131,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
             // A table counts as unreported when the filter for this region and year returns no
             // rows. In that case the display name is returned, and the caller treats "" as
             // reported. The 21 methods that follow use the same rule.
-            System.Data.DataTable tali = HNZB1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZB1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -144,9 +144,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专办2
         private string hnzb2resulr(string str)
         {
-            System.Data.DataTable tali = HNZB2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZB2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -157,9 +157,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专规
         private string hnzgresulr(string str)
         {
-            System.Data.DataTable tali = HNZGTableAdapter.Fill(str);
+            System.Data.DataTable table = HNZGTableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -170,9 +170,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专法
         private string hnzfresulr(string str)
         {
-            System.Data.DataTable tali = HNZFTableAdapter.Fill(str);
+            System.Data.DataTable table = HNZFTableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -183,9 +183,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专人1
         private string hnzr1resulr(string str)
         {
-            System.Data.DataTable tali = HNZR1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZR1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -196,9 +196,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专人2
         private string hnzr2resulr(string str)
         {
-            System.Data.DataTable tali = HNZR2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZR2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -209,9 +209,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专科1
         private string hnzke1resulr(string str)
         {
-            System.Data.DataTable tali = HNZKe1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZKe1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -222,9 +222,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专科2
         private string hnzke2resulr(string str)
         {
-            System.Data.DataTable tali = HNZKe2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZKe2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -235,9 +235,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专科3
         private string hnzke3resulr(string str)
         {
-            System.Data.DataTable tali = HNZKe3TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZKe3TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -248,9 +248,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专控1
         private string hnzkong1resulr(string str)
         {
-            System.Data.DataTable tali = HNZKong1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZKong1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -261,9 +261,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专控2
         private string hnzkong2resulr(string str)
         {
-            System.Data.DataTable tali = HNZKong2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZKong2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -274,9 +274,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专生1
         private string hnzs1resulr(string str)
         {
-            System.Data.DataTable tali = HNZS1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZS1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -287,9 +287,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专生2
         private string hnzs2resulr(string str)
         {
-            System.Data.DataTable tali = HNZS2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZS2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -300,9 +300,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专评1-1
         private string hnzp1_1resulr(string str)
         {
-            System.Data.DataTable tali = HNZP1_1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZP1_1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -313,9 +313,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专评2
         private string hnzp2resulr(string str)
         {
-            System.Data.DataTable tali = HNZP2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZP2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -326,9 +326,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专评1-2
         private string hnzp1_2resulr(string str)
         {
-            System.Data.DataTable tali = HNZP1_2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZP1_2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -339,9 +339,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专监1
         private string hnzj1resulr(string str)
         {
-            System.Data.DataTable tali = HNZJ1TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZJ1TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -352,9 +352,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专监2
         private string hnzj2resulr(string str)
         {
-            System.Data.DataTable tali = HNZJ2TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZJ2TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -365,9 +365,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专监3
         private string hnzj3resulr(string str)
         {
-            System.Data.DataTable tali = HNZJ3TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZJ3TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -378,9 +378,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专监4
         private string hnzj4resulr(string str)
         {
-            System.Data.DataTable tali = HNZJ4TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZJ4TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -391,9 +391,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专监5
         private string hnzj5resulr(string str)
         {
-            System.Data.DataTable tali = HNZJ5TableAdapter.Fill(str);
+            System.Data.DataTable table = HNZJ5TableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -404,9 +404,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
         //环年专宣
         private string hnzxresulr(string str)
         {
-            System.Data.DataTable tali = HNZXTableAdapter.Fill(str);
+            System.Data.DataTable table = HNZXTableAdapter.Fill(str);
             System.Data.DataSet ds = new DataSet();
-            ds.Tables.Add(tali);
+            ds.Tables.Add(table);
 
             if (ds.Tables[0].Rows.Count == 0)
             {
@@ -461,15 +461,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
             }
             else if (hC102ComboBox.SelectedValue.ToString().Substring(2, 4) == "0000")//省
             {
-                string qq = hC102ComboBox.SelectedValue.ToString().Substring(0, 2).ToString();
+                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 2).ToString();
                 // The prefix is concatenated into the filter text, so it must stay the first two
                 // digits of a code from the combo box.
-                city = " where HC101 like '" + qq + "%00' and mid(hc101,3,4) not in ('0000')";
+                city = " where HC101 like '" + prefix + "%00' and mid(hc101,3,4) not in ('0000')";
             }
             else if (hC102ComboBox.SelectedValue.ToString().Substring(4, 2) == "00")//市
             {
-                string qq = hC102ComboBox.SelectedValue.ToString().Substring(0, 4).ToString();
-                city = " where HC101 like '" + qq + "%' and mid(hc101,5,2) not in ('00')";
+                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 4).ToString();
+                city = " where HC101 like '" + prefix + "%' and mid(hc101,5,2) not in ('00')";
             }
             // The region list is fetched once per click. Each returned row becomes one grid row,
             // even when nothing is missing.
