@@ -471,8 +471,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             }
             // The name must match the dataset name in ReportHNZP2.rdlc exactly. This holds for
             // every ReportDataSource name in this file.
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2国家", HNZP2BindingSource国家);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report国家 = new ReportDataSource("HNZP2DataSet_HNZP2国家", HNZP2BindingSource国家);
+            reportViewer1.LocalReport.DataSources.Add(report国家);
         }
 
         /// <summary>
@@ -495,8 +495,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 HNZP2BindingSource省.DataSource = null;
             }
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2省", HNZP2BindingSource省);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report省 = new ReportDataSource("HNZP2DataSet_HNZP2省", HNZP2BindingSource省);
+            reportViewer1.LocalReport.DataSources.Add(report省);
         }
         /// <summary>
         /// 加载市级数据子报表
@@ -518,8 +518,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 HNZP2BindingSource市.DataSource = null;
             }
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2市", HNZP2BindingSource市);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report市 = new ReportDataSource("HNZP2DataSet_HNZP2市", HNZP2BindingSource市);
+            reportViewer1.LocalReport.DataSources.Add(report市);
         }
         /// <summary>
         /// 加载县级数据子报表
@@ -535,8 +535,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource县.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2县", HNZP2BindingSource县);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report县 = new ReportDataSource("HNZP2DataSet_HNZP2县", HNZP2BindingSource县);
+            reportViewer1.LocalReport.DataSources.Add(report县);
         }
         /// <summary>
         /// 加载本级数据子报表
@@ -552,8 +552,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource本级.DataSource = t;
             
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2本级", HNZP2BindingSource本级);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report本级 = new ReportDataSource("HNZP2DataSet_HNZP2本级", HNZP2BindingSource本级);
+            reportViewer1.LocalReport.DataSources.Add(report本级);
         }
         /// <summary>
         /// 加载行业数据子报表
@@ -572,8 +572,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource石油加工.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2石油加工", HNZP2BindingSource石油加工);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report石油加工 = new ReportDataSource("HNZP2DataSet_HNZP2石油加工", HNZP2BindingSource石油加工);
+            reportViewer1.LocalReport.DataSources.Add(report石油加工);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "02");
             HNZP2TableAdapter焦炭.Fill(this.HNZP2DataSet焦炭.HNZP2, _whereHNCC2);
@@ -581,8 +581,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource焦炭.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource d = new ReportDataSource("HNZP2DataSet_HNZP2焦炭", HNZP2BindingSource焦炭);
-            reportViewer1.LocalReport.DataSources.Add(d);
+            ReportDataSource report焦炭 = new ReportDataSource("HNZP2DataSet_HNZP2焦炭", HNZP2BindingSource焦炭);
+            reportViewer1.LocalReport.DataSources.Add(report焦炭);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "04");
             HNZP2TableAdapter火力发电.Fill(this.HNZP2DataSet火力发电.HNZP2, _whereHNCC2);
@@ -590,8 +590,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource火力发电.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource e = new ReportDataSource("HNZP2DataSet_HNZP2火力发电", HNZP2BindingSource火力发电);
-            reportViewer1.LocalReport.DataSources.Add(e);
+            ReportDataSource report火力发电 = new ReportDataSource("HNZP2DataSet_HNZP2火力发电", HNZP2BindingSource火力发电);
+            reportViewer1.LocalReport.DataSources.Add(report火力发电);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "05");
             HNZP2TableAdapter热电联产.Fill(this.HNZP2DataSet热电联产.HNZP2, _whereHNCC2);
@@ -599,8 +599,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource热电联产.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource f = new ReportDataSource("HNZP2DataSet_HNZP2热电联产", HNZP2BindingSource热电联产);
-            reportViewer1.LocalReport.DataSources.Add(f);
+            ReportDataSource report热电联产 = new ReportDataSource("HNZP2DataSet_HNZP2热电联产", HNZP2BindingSource热电联产);
+            reportViewer1.LocalReport.DataSources.Add(report热电联产);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "06");
             HNZP2TableAdapter水电.Fill(this.HNZP2DataSet水电.HNZP2, _whereHNCC2);
@@ -608,8 +608,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水电.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource g = new ReportDataSource("HNZP2DataSet_HNZP2水电", HNZP2BindingSource水电);
-            reportViewer1.LocalReport.DataSources.Add(g);
+            ReportDataSource report水电 = new ReportDataSource("HNZP2DataSet_HNZP2水电", HNZP2BindingSource水电);
+            reportViewer1.LocalReport.DataSources.Add(report水电);
 
             // Code "03" is loaded after "06". Because the report finds sources by name, the order
             // of registration does not affect the output. What matters is that "03" goes with
@@ -620,8 +620,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource石油加工及焦油业其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource h = new ReportDataSource("HNZP2DataSet_HNZP2石油加工及焦油业其它", HNZP2BindingSource石油加工及焦油业其它);
-            reportViewer1.LocalReport.DataSources.Add(h);
+            ReportDataSource report石油加工及焦油业其它 = new ReportDataSource("HNZP2DataSet_HNZP2石油加工及焦油业其它", HNZP2BindingSource石油加工及焦油业其它);
+            reportViewer1.LocalReport.DataSources.Add(report石油加工及焦油业其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "07");
             HNZP2TableAdapter火力发电等其它.Fill(this.HNZP2DataSet火力发电等其它.HNZP2, _whereHNCC2);
@@ -629,8 +629,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource火力发电等其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource i = new ReportDataSource("HNZP2DataSet_HNZP2火力发电等其它", HNZP2BindingSource火力发电等其它);
-            reportViewer1.LocalReport.DataSources.Add(i);
+            ReportDataSource report火力发电等其它 = new ReportDataSource("HNZP2DataSet_HNZP2火力发电等其它", HNZP2BindingSource火力发电等其它);
+            reportViewer1.LocalReport.DataSources.Add(report火力发电等其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "08");
             HNZP2TableAdapter制浆.Fill(this.HNZP2DataSet制浆.HNZP2, _whereHNCC2);
@@ -638,8 +638,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource制浆.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource j = new ReportDataSource("HNZP2DataSet_HNZP2制浆", HNZP2BindingSource制浆);
-            reportViewer1.LocalReport.DataSources.Add(j);
+            ReportDataSource report制浆 = new ReportDataSource("HNZP2DataSet_HNZP2制浆", HNZP2BindingSource制浆);
+            reportViewer1.LocalReport.DataSources.Add(report制浆);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "09");
             HNZP2TableAdapter造纸.Fill(this.HNZP2DataSet造纸.HNZP2, _whereHNCC2);
@@ -647,8 +647,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource造纸.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource k = new ReportDataSource("HNZP2DataSet_HNZP2造纸", HNZP2BindingSource造纸);
-            reportViewer1.LocalReport.DataSources.Add(k);
+            ReportDataSource report造纸 = new ReportDataSource("HNZP2DataSet_HNZP2造纸", HNZP2BindingSource造纸);
+            reportViewer1.LocalReport.DataSources.Add(report造纸);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "10");
             HNZP2TableAdapter制浆其它.Fill(this.HNZP2DataSet制浆其它.HNZP2, _whereHNCC2);
@@ -656,8 +656,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource制浆其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource l = new ReportDataSource("HNZP2DataSet_HNZP2制浆其它", HNZP2BindingSource制浆其它);
-            reportViewer1.LocalReport.DataSources.Add(l);
+            ReportDataSource report制浆其它 = new ReportDataSource("HNZP2DataSet_HNZP2制浆其它", HNZP2BindingSource制浆其它);
+            reportViewer1.LocalReport.DataSources.Add(report制浆其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "11");
             HNZP2TableAdapter钢铁.Fill(this.HNZP2DataSet钢铁.HNZP2, _whereHNCC2);
@@ -665,8 +665,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource钢铁.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource m = new ReportDataSource("HNZP2DataSet_HNZP2钢铁", HNZP2BindingSource钢铁);
-            reportViewer1.LocalReport.DataSources.Add(m);
+            ReportDataSource report钢铁 = new ReportDataSource("HNZP2DataSet_HNZP2钢铁", HNZP2BindingSource钢铁);
+            reportViewer1.LocalReport.DataSources.Add(report钢铁);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "12");
             HNZP2TableAdapter电解铝.Fill(this.HNZP2DataSet电解铝.HNZP2, _whereHNCC2);
@@ -674,8 +674,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource电解铝.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource n = new ReportDataSource("HNZP2DataSet_HNZP2电解铝", HNZP2BindingSource电解铝);
-            reportViewer1.LocalReport.DataSources.Add(n);
+            ReportDataSource report电解铝 = new ReportDataSource("HNZP2DataSet_HNZP2电解铝", HNZP2BindingSource电解铝);
+            reportViewer1.LocalReport.DataSources.Add(report电解铝);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "13");
             HNZP2TableAdapter铁合金.Fill(this.HNZP2DataSet铁合金.HNZP2, _whereHNCC2);
@@ -683,8 +683,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource铁合金.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource o = new ReportDataSource("HNZP2DataSet_HNZP2铁合金", HNZP2BindingSource铁合金);
-            reportViewer1.LocalReport.DataSources.Add(o);
+            ReportDataSource report铁合金 = new ReportDataSource("HNZP2DataSet_HNZP2铁合金", HNZP2BindingSource铁合金);
+            reportViewer1.LocalReport.DataSources.Add(report铁合金);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "14");
             HNZP2TableAdapter钢铁其它.Fill(this.HNZP2DataSet钢铁其它.HNZP2, _whereHNCC2);
@@ -692,8 +692,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource钢铁其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource p = new ReportDataSource("HNZP2DataSet_HNZP2钢铁其它", HNZP2BindingSource钢铁其它);
-            reportViewer1.LocalReport.DataSources.Add(p);
+            ReportDataSource report钢铁其它 = new ReportDataSource("HNZP2DataSet_HNZP2钢铁其它", HNZP2BindingSource钢铁其它);
+            reportViewer1.LocalReport.DataSources.Add(report钢铁其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "15");
             HNZP2TableAdapter水泥.Fill(this.HNZP2DataSet水泥.HNZP2, _whereHNCC2);
@@ -701,8 +701,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水泥.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource q = new ReportDataSource("HNZP2DataSet_HNZP2水泥", HNZP2BindingSource水泥);
-            reportViewer1.LocalReport.DataSources.Add(q);
+            ReportDataSource report水泥 = new ReportDataSource("HNZP2DataSet_HNZP2水泥", HNZP2BindingSource水泥);
+            reportViewer1.LocalReport.DataSources.Add(report水泥);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "16");
             HNZP2TableAdapter水泥其它.Fill(this.HNZP2DataSet水泥其它.HNZP2, _whereHNCC2);
@@ -710,8 +710,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水泥其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource r = new ReportDataSource("HNZP2DataSet_HNZP2水泥其它", HNZP2BindingSource水泥其它);
-            reportViewer1.LocalReport.DataSources.Add(r);
+            ReportDataSource report水泥其它 = new ReportDataSource("HNZP2DataSet_HNZP2水泥其它", HNZP2BindingSource水泥其它);
+            reportViewer1.LocalReport.DataSources.Add(report水泥其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "17");
             HNZP2TableAdapter煤炭.Fill(this.HNZP2DataSet煤炭.HNZP2, _whereHNCC2);
@@ -719,8 +719,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource煤炭.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource s = new ReportDataSource("HNZP2DataSet_HNZP2煤炭", HNZP2BindingSource煤炭);
-            reportViewer1.LocalReport.DataSources.Add(s);
+            ReportDataSource report煤炭 = new ReportDataSource("HNZP2DataSet_HNZP2煤炭", HNZP2BindingSource煤炭);
+            reportViewer1.LocalReport.DataSources.Add(report煤炭);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "18");
             HNZP2TableAdapter煤炭其它.Fill(this.HNZP2DataSet煤炭其它.HNZP2, _whereHNCC2);
@@ -728,8 +728,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource煤炭其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource t = new ReportDataSource("HNZP2DataSet_HNZP2煤炭其它", HNZP2BindingSource煤炭其它);
-            reportViewer1.LocalReport.DataSources.Add(t);
+            ReportDataSource report煤炭其它 = new ReportDataSource("HNZP2DataSet_HNZP2煤炭其它", HNZP2BindingSource煤炭其它);
+            reportViewer1.LocalReport.DataSources.Add(report煤炭其它);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "19");
             HNZP2TableAdapter化学原料及化学制品制造业.Fill(this.HNZP2DataSet化学原料及化学制品制造业.HNZP2, _whereHNCC2);
@@ -737,8 +737,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource化学原料及化学制品制造业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource u = new ReportDataSource("HNZP2DataSet_HNZP2化学原料及化学制品制造业", HNZP2BindingSource化学原料及化学制品制造业);
-            reportViewer1.LocalReport.DataSources.Add(u);
+            ReportDataSource report化学原料及化学制品制造业 = new ReportDataSource("HNZP2DataSet_HNZP2化学原料及化学制品制造业", HNZP2BindingSource化学原料及化学制品制造业);
+            reportViewer1.LocalReport.DataSources.Add(report化学原料及化学制品制造业);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "20");
             HNZP2TableAdapter纺织业.Fill(this.HNZP2DataSet纺织业.HNZP2, _whereHNCC2);
@@ -746,8 +746,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource纺织业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource v = new ReportDataSource("HNZP2DataSet_HNZP2纺织业", HNZP2BindingSource纺织业);
-            reportViewer1.LocalReport.DataSources.Add(v);
+            ReportDataSource report纺织业 = new ReportDataSource("HNZP2DataSet_HNZP2纺织业", HNZP2BindingSource纺织业);
+            reportViewer1.LocalReport.DataSources.Add(report纺织业);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "21");
             HNZP2TableAdapter机械电子制造业.Fill(this.HNZP2DataSet机械电子制造业.HNZP2, _whereHNCC2);
@@ -755,8 +755,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource机械电子制造业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource w = new ReportDataSource("HNZP2DataSet_HNZP2机械电子制造业", HNZP2BindingSource机械电子制造业);
-            reportViewer1.LocalReport.DataSources.Add(w);
+            ReportDataSource report机械电子制造业 = new ReportDataSource("HNZP2DataSet_HNZP2机械电子制造业", HNZP2BindingSource机械电子制造业);
+            reportViewer1.LocalReport.DataSources.Add(report机械电子制造业);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "22");
             HNZP2TableAdapter电镀.Fill(this.HNZP2DataSet电镀.HNZP2, _whereHNCC2);
@@ -764,8 +764,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource电镀.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource x = new ReportDataSource("HNZP2DataSet_HNZP2电镀", HNZP2BindingSource电镀);
-            reportViewer1.LocalReport.DataSources.Add(x);
+            ReportDataSource report电镀 = new ReportDataSource("HNZP2DataSet_HNZP2电镀", HNZP2BindingSource电镀);
+            reportViewer1.LocalReport.DataSources.Add(report电镀);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "23");
             HNZP2TableAdapter汽车制造.Fill(this.HNZP2DataSet汽车制造.HNZP2, _whereHNCC2);
@@ -773,8 +773,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource汽车制造.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource y = new ReportDataSource("HNZP2DataSet_HNZP2汽车制造", HNZP2BindingSource汽车制造);
-            reportViewer1.LocalReport.DataSources.Add(y);
+            ReportDataSource report汽车制造 = new ReportDataSource("HNZP2DataSet_HNZP2汽车制造", HNZP2BindingSource汽车制造);
+            reportViewer1.LocalReport.DataSources.Add(report汽车制造);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "24");
             HNZP2TableAdapter公路.Fill(this.HNZP2DataSet公路.HNZP2, _whereHNCC2);
@@ -782,8 +782,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource公路.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource z = new ReportDataSource("HNZP2DataSet_HNZP2公路", HNZP2BindingSource公路);
-            reportViewer1.LocalReport.DataSources.Add(z);
+            ReportDataSource report公路 = new ReportDataSource("HNZP2DataSet_HNZP2公路", HNZP2BindingSource公路);
+            reportViewer1.LocalReport.DataSources.Add(report公路);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "25");
             HNZP2TableAdapter铁路.Fill(this.HNZP2DataSet铁路.HNZP2, _whereHNCC2);
@@ -791,8 +791,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource铁路.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource aa = new ReportDataSource("HNZP2DataSet_HNZP2铁路", HNZP2BindingSource铁路);
-            reportViewer1.LocalReport.DataSources.Add(aa);
+            ReportDataSource report铁路 = new ReportDataSource("HNZP2DataSet_HNZP2铁路", HNZP2BindingSource铁路);
+            reportViewer1.LocalReport.DataSources.Add(report铁路);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "26");
             HNZP2TableAdapter水运.Fill(this.HNZP2DataSet水运.HNZP2, _whereHNCC2);
@@ -800,8 +800,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水运.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ac = new ReportDataSource("HNZP2DataSet_HNZP2水运", HNZP2BindingSource水运);
-            reportViewer1.LocalReport.DataSources.Add(ac);
+            ReportDataSource report水运 = new ReportDataSource("HNZP2DataSet_HNZP2水运", HNZP2BindingSource水运);
+            reportViewer1.LocalReport.DataSources.Add(report水运);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "27");
             HNZP2TableAdapter机场.Fill(this.HNZP2DataSet机场.HNZP2, _whereHNCC2);
@@ -809,8 +809,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource机场.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ad = new ReportDataSource("HNZP2DataSet_HNZP2机场", HNZP2BindingSource机场);
-            reportViewer1.LocalReport.DataSources.Add(ad);
+            ReportDataSource report机场 = new ReportDataSource("HNZP2DataSet_HNZP2机场", HNZP2BindingSource机场);
+            reportViewer1.LocalReport.DataSources.Add(report机场);
 
             _whereHNCC2 = NAreaRules.GetALLUnderlingConditonHNZP(_HC101, _ND, "28");
             HNZP2TableAdapter其它行业.Fill(this.HNZP2DataSet其它行业.HNZP2, _whereHNCC2);
@@ -818,8 +818,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource其它行业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ae = new ReportDataSource("HNZP2DataSet_HNZP2其它行业", HNZP2BindingSource其它行业);
-            reportViewer1.LocalReport.DataSources.Add(ae);
+            ReportDataSource report其它行业 = new ReportDataSource("HNZP2DataSet_HNZP2其它行业", HNZP2BindingSource其它行业);
+            reportViewer1.LocalReport.DataSources.Add(report其它行业);
         }
         /// <summary>
         /// Unlike totals mode, the branches here are exclusive, tested from highest level to
@@ -872,14 +872,14 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             }
             // All four level sources are registered whatever branch ran, because the report
             // requires every named source to exist.
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2国家", HNZP2BindingSource国家);
-            reportViewer1.LocalReport.DataSources.Add(c);
-            ReportDataSource e = new ReportDataSource("HNZP2DataSet_HNZP2省", HNZP2BindingSource省);
-            reportViewer1.LocalReport.DataSources.Add(e);
-            ReportDataSource f = new ReportDataSource("HNZP2DataSet_HNZP2市", HNZP2BindingSource市);
-            reportViewer1.LocalReport.DataSources.Add(f);
-            ReportDataSource d = new ReportDataSource("HNZP2DataSet_HNZP2县", HNZP2BindingSource县);
-            reportViewer1.LocalReport.DataSources.Add(d);
+            ReportDataSource report国家 = new ReportDataSource("HNZP2DataSet_HNZP2国家", HNZP2BindingSource国家);
+            reportViewer1.LocalReport.DataSources.Add(report国家);
+            ReportDataSource report省 = new ReportDataSource("HNZP2DataSet_HNZP2省", HNZP2BindingSource省);
+            reportViewer1.LocalReport.DataSources.Add(report省);
+            ReportDataSource report市 = new ReportDataSource("HNZP2DataSet_HNZP2市", HNZP2BindingSource市);
+            reportViewer1.LocalReport.DataSources.Add(report市);
+            ReportDataSource report县 = new ReportDataSource("HNZP2DataSet_HNZP2县", HNZP2BindingSource县);
+            reportViewer1.LocalReport.DataSources.Add(report县);
         }
         /// <summary>
         /// 加载行业数据子报表
@@ -896,8 +896,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource石油加工.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource c = new ReportDataSource("HNZP2DataSet_HNZP2石油加工", HNZP2BindingSource石油加工);
-            reportViewer1.LocalReport.DataSources.Add(c);
+            ReportDataSource report石油加工 = new ReportDataSource("HNZP2DataSet_HNZP2石油加工", HNZP2BindingSource石油加工);
+            reportViewer1.LocalReport.DataSources.Add(report石油加工);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "02");
             HNZP2TableAdapter焦炭.Fill(this.HNZP2DataSet焦炭.HNZP2, _whereHNCC2);
@@ -905,8 +905,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource焦炭.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource d = new ReportDataSource("HNZP2DataSet_HNZP2焦炭", HNZP2BindingSource焦炭);
-            reportViewer1.LocalReport.DataSources.Add(d);
+            ReportDataSource report焦炭 = new ReportDataSource("HNZP2DataSet_HNZP2焦炭", HNZP2BindingSource焦炭);
+            reportViewer1.LocalReport.DataSources.Add(report焦炭);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "04");
             HNZP2TableAdapter火力发电.Fill(this.HNZP2DataSet火力发电.HNZP2, _whereHNCC2);
@@ -914,8 +914,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource火力发电.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource e = new ReportDataSource("HNZP2DataSet_HNZP2火力发电", HNZP2BindingSource火力发电);
-            reportViewer1.LocalReport.DataSources.Add(e);
+            ReportDataSource report火力发电 = new ReportDataSource("HNZP2DataSet_HNZP2火力发电", HNZP2BindingSource火力发电);
+            reportViewer1.LocalReport.DataSources.Add(report火力发电);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "05");
             HNZP2TableAdapter热电联产.Fill(this.HNZP2DataSet热电联产.HNZP2, _whereHNCC2);
@@ -923,8 +923,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource热电联产.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource f = new ReportDataSource("HNZP2DataSet_HNZP2热电联产", HNZP2BindingSource热电联产);
-            reportViewer1.LocalReport.DataSources.Add(f);
+            ReportDataSource report热电联产 = new ReportDataSource("HNZP2DataSet_HNZP2热电联产", HNZP2BindingSource热电联产);
+            reportViewer1.LocalReport.DataSources.Add(report热电联产);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "06");
             HNZP2TableAdapter水电.Fill(this.HNZP2DataSet水电.HNZP2, _whereHNCC2);
@@ -932,8 +932,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水电.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource g = new ReportDataSource("HNZP2DataSet_HNZP2水电", HNZP2BindingSource水电);
-            reportViewer1.LocalReport.DataSources.Add(g);
+            ReportDataSource report水电 = new ReportDataSource("HNZP2DataSet_HNZP2水电", HNZP2BindingSource水电);
+            reportViewer1.LocalReport.DataSources.Add(report水电);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "03");
             HNZP2TableAdapter石油加工及焦油业其它.Fill(this.HNZP2DataSet石油加工及焦油业其它.HNZP2, _whereHNCC2);
@@ -941,8 +941,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource石油加工及焦油业其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource h = new ReportDataSource("HNZP2DataSet_HNZP2石油加工及焦油业其它", HNZP2BindingSource石油加工及焦油业其它);
-            reportViewer1.LocalReport.DataSources.Add(h);
+            ReportDataSource report石油加工及焦油业其它 = new ReportDataSource("HNZP2DataSet_HNZP2石油加工及焦油业其它", HNZP2BindingSource石油加工及焦油业其它);
+            reportViewer1.LocalReport.DataSources.Add(report石油加工及焦油业其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "07");
             HNZP2TableAdapter火力发电等其它.Fill(this.HNZP2DataSet火力发电等其它.HNZP2, _whereHNCC2);
@@ -950,8 +950,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource火力发电等其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource i = new ReportDataSource("HNZP2DataSet_HNZP2火力发电等其它", HNZP2BindingSource火力发电等其它);
-            reportViewer1.LocalReport.DataSources.Add(i);
+            ReportDataSource report火力发电等其它 = new ReportDataSource("HNZP2DataSet_HNZP2火力发电等其它", HNZP2BindingSource火力发电等其它);
+            reportViewer1.LocalReport.DataSources.Add(report火力发电等其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "08");
             HNZP2TableAdapter制浆.Fill(this.HNZP2DataSet制浆.HNZP2, _whereHNCC2);
@@ -959,8 +959,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource制浆.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource j = new ReportDataSource("HNZP2DataSet_HNZP2制浆", HNZP2BindingSource制浆);
-            reportViewer1.LocalReport.DataSources.Add(j);
+            ReportDataSource report制浆 = new ReportDataSource("HNZP2DataSet_HNZP2制浆", HNZP2BindingSource制浆);
+            reportViewer1.LocalReport.DataSources.Add(report制浆);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "09");
             HNZP2TableAdapter造纸.Fill(this.HNZP2DataSet造纸.HNZP2, _whereHNCC2);
@@ -968,8 +968,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource造纸.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource k = new ReportDataSource("HNZP2DataSet_HNZP2造纸", HNZP2BindingSource造纸);
-            reportViewer1.LocalReport.DataSources.Add(k);
+            ReportDataSource report造纸 = new ReportDataSource("HNZP2DataSet_HNZP2造纸", HNZP2BindingSource造纸);
+            reportViewer1.LocalReport.DataSources.Add(report造纸);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "10");
             HNZP2TableAdapter制浆其它.Fill(this.HNZP2DataSet制浆其它.HNZP2, _whereHNCC2);
@@ -977,8 +977,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource制浆其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource l = new ReportDataSource("HNZP2DataSet_HNZP2制浆其它", HNZP2BindingSource制浆其它);
-            reportViewer1.LocalReport.DataSources.Add(l);
+            ReportDataSource report制浆其它 = new ReportDataSource("HNZP2DataSet_HNZP2制浆其它", HNZP2BindingSource制浆其它);
+            reportViewer1.LocalReport.DataSources.Add(report制浆其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "11");
             HNZP2TableAdapter钢铁.Fill(this.HNZP2DataSet钢铁.HNZP2, _whereHNCC2);
@@ -986,8 +986,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource钢铁.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource m = new ReportDataSource("HNZP2DataSet_HNZP2钢铁", HNZP2BindingSource钢铁);
-            reportViewer1.LocalReport.DataSources.Add(m);
+            ReportDataSource report钢铁 = new ReportDataSource("HNZP2DataSet_HNZP2钢铁", HNZP2BindingSource钢铁);
+            reportViewer1.LocalReport.DataSources.Add(report钢铁);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "12");
             HNZP2TableAdapter电解铝.Fill(this.HNZP2DataSet电解铝.HNZP2, _whereHNCC2);
@@ -995,8 +995,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource电解铝.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource n = new ReportDataSource("HNZP2DataSet_HNZP2电解铝", HNZP2BindingSource电解铝);
-            reportViewer1.LocalReport.DataSources.Add(n);
+            ReportDataSource report电解铝 = new ReportDataSource("HNZP2DataSet_HNZP2电解铝", HNZP2BindingSource电解铝);
+            reportViewer1.LocalReport.DataSources.Add(report电解铝);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "13");
             HNZP2TableAdapter铁合金.Fill(this.HNZP2DataSet铁合金.HNZP2, _whereHNCC2);
@@ -1004,8 +1004,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource铁合金.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource o = new ReportDataSource("HNZP2DataSet_HNZP2铁合金", HNZP2BindingSource铁合金);
-            reportViewer1.LocalReport.DataSources.Add(o);
+            ReportDataSource report铁合金 = new ReportDataSource("HNZP2DataSet_HNZP2铁合金", HNZP2BindingSource铁合金);
+            reportViewer1.LocalReport.DataSources.Add(report铁合金);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "14");
             HNZP2TableAdapter钢铁其它.Fill(this.HNZP2DataSet钢铁其它.HNZP2, _whereHNCC2);
@@ -1013,8 +1013,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource钢铁其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource p = new ReportDataSource("HNZP2DataSet_HNZP2钢铁其它", HNZP2BindingSource钢铁其它);
-            reportViewer1.LocalReport.DataSources.Add(p);
+            ReportDataSource report钢铁其它 = new ReportDataSource("HNZP2DataSet_HNZP2钢铁其它", HNZP2BindingSource钢铁其它);
+            reportViewer1.LocalReport.DataSources.Add(report钢铁其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "15");
             HNZP2TableAdapter水泥.Fill(this.HNZP2DataSet水泥.HNZP2, _whereHNCC2);
@@ -1022,8 +1022,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水泥.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource q = new ReportDataSource("HNZP2DataSet_HNZP2水泥", HNZP2BindingSource水泥);
-            reportViewer1.LocalReport.DataSources.Add(q);
+            ReportDataSource report水泥 = new ReportDataSource("HNZP2DataSet_HNZP2水泥", HNZP2BindingSource水泥);
+            reportViewer1.LocalReport.DataSources.Add(report水泥);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "16");
             HNZP2TableAdapter水泥其它.Fill(this.HNZP2DataSet水泥其它.HNZP2, _whereHNCC2);
@@ -1031,8 +1031,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水泥其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource r = new ReportDataSource("HNZP2DataSet_HNZP2水泥其它", HNZP2BindingSource水泥其它);
-            reportViewer1.LocalReport.DataSources.Add(r);
+            ReportDataSource report水泥其它 = new ReportDataSource("HNZP2DataSet_HNZP2水泥其它", HNZP2BindingSource水泥其它);
+            reportViewer1.LocalReport.DataSources.Add(report水泥其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "17");
             HNZP2TableAdapter煤炭.Fill(this.HNZP2DataSet煤炭.HNZP2, _whereHNCC2);
@@ -1040,8 +1040,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource煤炭.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource s = new ReportDataSource("HNZP2DataSet_HNZP2煤炭", HNZP2BindingSource煤炭);
-            reportViewer1.LocalReport.DataSources.Add(s);
+            ReportDataSource report煤炭 = new ReportDataSource("HNZP2DataSet_HNZP2煤炭", HNZP2BindingSource煤炭);
+            reportViewer1.LocalReport.DataSources.Add(report煤炭);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "18");
             HNZP2TableAdapter煤炭其它.Fill(this.HNZP2DataSet煤炭其它.HNZP2, _whereHNCC2);
@@ -1049,8 +1049,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource煤炭其它.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource t = new ReportDataSource("HNZP2DataSet_HNZP2煤炭其它", HNZP2BindingSource煤炭其它);
-            reportViewer1.LocalReport.DataSources.Add(t);
+            ReportDataSource report煤炭其它 = new ReportDataSource("HNZP2DataSet_HNZP2煤炭其它", HNZP2BindingSource煤炭其它);
+            reportViewer1.LocalReport.DataSources.Add(report煤炭其它);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "19");
             HNZP2TableAdapter化学原料及化学制品制造业.Fill(this.HNZP2DataSet化学原料及化学制品制造业.HNZP2, _whereHNCC2);
@@ -1058,8 +1058,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource化学原料及化学制品制造业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource u = new ReportDataSource("HNZP2DataSet_HNZP2化学原料及化学制品制造业", HNZP2BindingSource化学原料及化学制品制造业);
-            reportViewer1.LocalReport.DataSources.Add(u);
+            ReportDataSource report化学原料及化学制品制造业 = new ReportDataSource("HNZP2DataSet_HNZP2化学原料及化学制品制造业", HNZP2BindingSource化学原料及化学制品制造业);
+            reportViewer1.LocalReport.DataSources.Add(report化学原料及化学制品制造业);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "20");
             HNZP2TableAdapter纺织业.Fill(this.HNZP2DataSet纺织业.HNZP2, _whereHNCC2);
@@ -1067,8 +1067,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource纺织业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource v = new ReportDataSource("HNZP2DataSet_HNZP2纺织业", HNZP2BindingSource纺织业);
-            reportViewer1.LocalReport.DataSources.Add(v);
+            ReportDataSource report纺织业 = new ReportDataSource("HNZP2DataSet_HNZP2纺织业", HNZP2BindingSource纺织业);
+            reportViewer1.LocalReport.DataSources.Add(report纺织业);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "21");
             HNZP2TableAdapter机械电子制造业.Fill(this.HNZP2DataSet机械电子制造业.HNZP2, _whereHNCC2);
@@ -1076,8 +1076,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource机械电子制造业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource w = new ReportDataSource("HNZP2DataSet_HNZP2机械电子制造业", HNZP2BindingSource机械电子制造业);
-            reportViewer1.LocalReport.DataSources.Add(w);
+            ReportDataSource report机械电子制造业 = new ReportDataSource("HNZP2DataSet_HNZP2机械电子制造业", HNZP2BindingSource机械电子制造业);
+            reportViewer1.LocalReport.DataSources.Add(report机械电子制造业);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "22");
             HNZP2TableAdapter电镀.Fill(this.HNZP2DataSet电镀.HNZP2, _whereHNCC2);
@@ -1085,8 +1085,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource电镀.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource x = new ReportDataSource("HNZP2DataSet_HNZP2电镀", HNZP2BindingSource电镀);
-            reportViewer1.LocalReport.DataSources.Add(x);
+            ReportDataSource report电镀 = new ReportDataSource("HNZP2DataSet_HNZP2电镀", HNZP2BindingSource电镀);
+            reportViewer1.LocalReport.DataSources.Add(report电镀);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "23");
             HNZP2TableAdapter汽车制造.Fill(this.HNZP2DataSet汽车制造.HNZP2, _whereHNCC2);
@@ -1094,8 +1094,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource汽车制造.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource y = new ReportDataSource("HNZP2DataSet_HNZP2汽车制造", HNZP2BindingSource汽车制造);
-            reportViewer1.LocalReport.DataSources.Add(y);
+            ReportDataSource report汽车制造 = new ReportDataSource("HNZP2DataSet_HNZP2汽车制造", HNZP2BindingSource汽车制造);
+            reportViewer1.LocalReport.DataSources.Add(report汽车制造);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "24");
             HNZP2TableAdapter公路.Fill(this.HNZP2DataSet公路.HNZP2, _whereHNCC2);
@@ -1103,8 +1103,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource公路.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource z = new ReportDataSource("HNZP2DataSet_HNZP2公路", HNZP2BindingSource公路);
-            reportViewer1.LocalReport.DataSources.Add(z);
+            ReportDataSource report公路 = new ReportDataSource("HNZP2DataSet_HNZP2公路", HNZP2BindingSource公路);
+            reportViewer1.LocalReport.DataSources.Add(report公路);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "25");
             HNZP2TableAdapter铁路.Fill(this.HNZP2DataSet铁路.HNZP2, _whereHNCC2);
@@ -1112,8 +1112,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource铁路.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource aa = new ReportDataSource("HNZP2DataSet_HNZP2铁路", HNZP2BindingSource铁路);
-            reportViewer1.LocalReport.DataSources.Add(aa);
+            ReportDataSource report铁路 = new ReportDataSource("HNZP2DataSet_HNZP2铁路", HNZP2BindingSource铁路);
+            reportViewer1.LocalReport.DataSources.Add(report铁路);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "26");
             HNZP2TableAdapter水运.Fill(this.HNZP2DataSet水运.HNZP2, _whereHNCC2);
@@ -1121,8 +1121,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource水运.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ac = new ReportDataSource("HNZP2DataSet_HNZP2水运", HNZP2BindingSource水运);
-            reportViewer1.LocalReport.DataSources.Add(ac);
+            ReportDataSource report水运 = new ReportDataSource("HNZP2DataSet_HNZP2水运", HNZP2BindingSource水运);
+            reportViewer1.LocalReport.DataSources.Add(report水运);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "27");
             HNZP2TableAdapter机场.Fill(this.HNZP2DataSet机场.HNZP2, _whereHNCC2);
@@ -1130,8 +1130,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource机场.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ad = new ReportDataSource("HNZP2DataSet_HNZP2机场", HNZP2BindingSource机场);
-            reportViewer1.LocalReport.DataSources.Add(ad);
+            ReportDataSource report机场 = new ReportDataSource("HNZP2DataSet_HNZP2机场", HNZP2BindingSource机场);
+            reportViewer1.LocalReport.DataSources.Add(report机场);
 
             _whereHNCC2 = NAreaRules.GetRootConditonHNZP(_HC101, _ND, "28");
             HNZP2TableAdapter其它行业.Fill(this.HNZP2DataSet其它行业.HNZP2, _whereHNCC2);
@@ -1139,8 +1139,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             HNZP2BindingSource其它行业.DataMember = "HNZP2";
 
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
-            ReportDataSource ae = new ReportDataSource("HNZP2DataSet_HNZP2其它行业", HNZP2BindingSource其它行业);
-            reportViewer1.LocalReport.DataSources.Add(ae);
+            ReportDataSource report其它行业 = new ReportDataSource("HNZP2DataSet_HNZP2其它行业", HNZP2BindingSource其它行业);
+            reportViewer1.LocalReport.DataSources.Add(report其它行业);
         }
         /// <summary>
         /// 设置参数
