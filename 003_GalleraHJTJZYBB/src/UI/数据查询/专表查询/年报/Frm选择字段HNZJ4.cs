@@ -366,139 +366,115 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                 // still appears, but it shows a dash.
                 if (this.Sqlnone.Contains("HNZJ409_2") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ409_2", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ409_2", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ410_2") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ410_2", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ410_2", "'--'");
                 }
 
                 if (this.Sqlnone.Contains("HNZJ411_2") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ411_2", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ411_2", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ412_2") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ412_2", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ412_2", "'--'");
                 }
 
                 // In Sqlsum the whole "sum(X)" call is replaced rather than just the ID. Replacing
                 // only the ID would leave sum('--'), an aggregate over a string.
                 if (this.Sqlsum.Contains("sum(HNZJ409_2)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ409_2)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ409_2)", "'--'");
                 }
                 if (this.Sqlsum.Contains("sum(HNZJ410_2)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ410_2)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ410_2)", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ411_2)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ411_2)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ411_2)", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ412_2)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ412_2)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ412_2)", "'--'");
                 }
 
                 // Under the 气排放口 suffix "_3", the water-enterprise indicators HNZJ405–408 and the
                 // sewage plant indicators HNZJ413–416 are shown as '--' in the same way.
                 if (this.Sqlnone.Contains("HNZJ405_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ405_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ405_3", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ406_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ406_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ406_3", "'--'");
                 }
 
                 if (this.Sqlnone.Contains("HNZJ407_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ407_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ407_3", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ408_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ408_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ408_3", "'--'");
                 }
 
                 if (this.Sqlnone.Contains("HNZJ413_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ413_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ413_3", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ414_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ414_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ414_3", "'--'");
                 }
 
                 if (this.Sqlnone.Contains("HNZJ415_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ415_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ415_3", "'--'");
                 }
                 if (this.Sqlnone.Contains("HNZJ416_3") == true)
                 {
-                    string sql = this.Sqlnone.Replace("HNZJ416_3", "'--'");
-                    this.Sqlnone = sql;
+                    this.Sqlnone = this.Sqlnone.Replace("HNZJ416_3", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ405_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ405_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ405_3)", "'--'");
                 }
                 if (this.Sqlsum.Contains("sum(HNZJ406_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ406_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ406_3)", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ407_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ407_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ407_3)", "'--'");
                 }
                 if (this.Sqlsum.Contains("sum(HNZJ408_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ408_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ408_3)", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ413_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ413_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ413_3)", "'--'");
                 }
                 if (this.Sqlsum.Contains("sum(HNZJ414_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ414_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ414_3)", "'--'");
                 }
 
                 if (this.Sqlsum.Contains("sum(HNZJ415_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ415_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ415_3)", "'--'");
                 }
                 if (this.Sqlsum.Contains("sum(HNZJ416_3)") == true)
                 {
-                    string sql = this.Sqlsum.Replace("sum(HNZJ416_3)", "'--'");
-                    this.Sqlsum = sql;
+                    this.Sqlsum = this.Sqlsum.Replace("sum(HNZJ416_3)", "'--'");
                 }
 
                 // The monitoring-centre columns take a leading comma only when something precedes
