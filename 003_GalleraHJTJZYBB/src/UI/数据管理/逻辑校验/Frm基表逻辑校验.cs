@@ -253,9 +253,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             // The bare column names in the area/year condition are qualified with the sub-table
             // name, so they are unambiguous once the main table joins in. HC101 is replaced before
             // ND. For example, HC101 becomes HNZPJ1_2.HC101.
-            string Whereclause1 = Whereclause.Replace("HC101", HCzd);
-            string Whereclause2 = Whereclause1.Replace("ND", NDzd);
-            Whereclause = Whereclause2;
+            Whereclause = Whereclause.Replace("HC101", HCzd);
+            Whereclause = Whereclause.Replace("ND", NDzd);
             string sql = string.Empty;
 
 

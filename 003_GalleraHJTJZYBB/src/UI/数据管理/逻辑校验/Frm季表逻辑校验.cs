@@ -270,13 +270,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             // HC101, ND and JD is prefixed with the table name. Any other identifier or literal in
             // the condition that contains one of these letter runs would be rewritten too, so the
             // condition from GetALLUnderlingConditon must use them only as bare column names.
-            string _condition = condition.Replace("HC101", _HC101);
-            string __condition = _condition.Replace("ND", _ND);
+            condition = condition.Replace("HC101", _HC101);
+            condition = condition.Replace("ND", _ND);
             // JD is replaced last and ND before it. This works because "ND" and "JD" share no
             // letters with the inserted "HNZPJ1_2." style prefixes' own column suffixes except
             // through the prefix itself; changing the order or the table names can double-prefix a
             // column.
-            condition = __condition.Replace("JD", _JD);
+            condition = condition.Replace("JD", _JD);
 
 
 
