@@ -298,19 +298,19 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                 int unit_Year = Convert.ToInt16(dt.Rows[i]["ND"].ToString());
                 string unit_area = dt.Rows[i]["HC101"].ToString();
                 string unit_areaName = dt.Rows[i]["HC102"].ToString();
-                string uintNumDCJBZ = string.Empty;
-                string uintNumDCJBM = string.Empty;
+                string unit_projectNo = string.Empty;
+                string unit_projectName = string.Empty;
                 // The project number and project name columns are named per table family:
                 // HNZPJ101/102 for table 1 and HNZPJ201/202 for table 2.
                 if (TableName == "HNZPJ1_2" || TableName == "HNZPJ1_3")
                 {
-                    uintNumDCJBZ = dt.Rows[i]["HNZPJ101"].ToString();
-                    uintNumDCJBM = dt.Rows[i]["HNZPJ102"].ToString();
+                    unit_projectNo = dt.Rows[i]["HNZPJ101"].ToString();
+                    unit_projectName = dt.Rows[i]["HNZPJ102"].ToString();
                 }
                 else if (TableName == "HNZPJ2_2" || TableName == "HNZPJ2_3")
                 {
-                    uintNumDCJBZ = dt.Rows[i]["HNZPJ201"].ToString();
-                    uintNumDCJBM = dt.Rows[i]["HNZPJ202"].ToString();
+                    unit_projectNo = dt.Rows[i]["HNZPJ201"].ToString();
+                    unit_projectName = dt.Rows[i]["HNZPJ202"].ToString();
                 }
 
 
@@ -341,10 +341,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                 drNew["行政区名称"] = unit_areaName;
 
                 //项目编号
-                drNew["项目编号"] = uintNumDCJBZ;
+                drNew["项目编号"] = unit_projectNo;
 
                 //项目名称
-                drNew["项目名称"] = uintNumDCJBM;
+                drNew["项目名称"] = unit_projectName;
 
                 //出错信息提示
                 drNew["出错信息提示"] = ErrInfo;
