@@ -453,7 +453,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             // The condition comes from HC101 and the year, so the delete, the import and the
             // earlier counts all use the same filter. If HC101 or ND changes between JudgeChoosed
             // and here, the rows removed would differ from the rows that were counted.
-            string webUrlQUERY = NAreaRules.GetALLUnderlingConditon(HC101, _ND);
+            string HNWhere = NAreaRules.GetALLUnderlingConditon(HC101, _ND);
             // Only tables that JudgeChoosed found to have records in the source file are touched.
             // Chosen tables with no source records keep their existing target data.
             for (int i = 0; i < _tablesChoosedFull.Count; i++)
@@ -465,92 +465,92 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 switch ((ImportTable)_tablesChoosedFull[i])
                 {
                     case ImportTable.HNZB1:
-                        HNZB1TableAdapter.Delete(webUrlQUERY);
-                        HNZB1TableAdapter.Import(HNZB1DataSet.HNZB1, FullPath, webUrlQUERY);
+                        HNZB1TableAdapter.Delete(HNWhere);
+                        HNZB1TableAdapter.Import(HNZB1DataSet.HNZB1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZB2:
-                        HNZB2TableAdapter.Delete(webUrlQUERY);
-                        HNZB2TableAdapter.Import(HNZB2DataSet.HNZB2, FullPath, webUrlQUERY);
+                        HNZB2TableAdapter.Delete(HNWhere);
+                        HNZB2TableAdapter.Import(HNZB2DataSet.HNZB2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZG:
-                        HNZGTableAdapter.Delete(webUrlQUERY);
-                        HNZGTableAdapter.Import(HNZGDataSet.HNZG, FullPath, webUrlQUERY);
+                        HNZGTableAdapter.Delete(HNWhere);
+                        HNZGTableAdapter.Import(HNZGDataSet.HNZG, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZF:
-                        HNZFTableAdapter.Delete(webUrlQUERY);                      
-                        HNZFTableAdapter.Import(HNZFDataSet.HNZF, FullPath, webUrlQUERY);
+                        HNZFTableAdapter.Delete(HNWhere);                      
+                        HNZFTableAdapter.Import(HNZFDataSet.HNZF, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZR1:
-                        HNZR1TableAdapter.Delete(webUrlQUERY);
-                        HNZR1TableAdapter.Import(HNZR1DataSet.HNZR1, FullPath, webUrlQUERY);
+                        HNZR1TableAdapter.Delete(HNWhere);
+                        HNZR1TableAdapter.Import(HNZR1DataSet.HNZR1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZR2:
-                        HNZR2TableAdapter.Delete(webUrlQUERY);
-                        HNZR2TableAdapter.Import(HNZR2DataSet.HNZR2, FullPath, webUrlQUERY);
+                        HNZR2TableAdapter.Delete(HNWhere);
+                        HNZR2TableAdapter.Import(HNZR2DataSet.HNZR2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZKe1:
-                        HNZKe1TableAdapter.Delete(webUrlQUERY);
-                        HNZKe1TableAdapter.Import(HNZKe1DataSet.HNZKe1, FullPath, webUrlQUERY);
+                        HNZKe1TableAdapter.Delete(HNWhere);
+                        HNZKe1TableAdapter.Import(HNZKe1DataSet.HNZKe1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZKe2:
-                        HNZKe2TableAdapter.Delete(webUrlQUERY);
-                        HNZKe2TableAdapter.Import(HNZKe2DataSet.HNZKe2, FullPath, webUrlQUERY);
+                        HNZKe2TableAdapter.Delete(HNWhere);
+                        HNZKe2TableAdapter.Import(HNZKe2DataSet.HNZKe2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZKe3:
-                        HNZKe3TableAdapter.Delete(webUrlQUERY);
-                        HNZKe3TableAdapter.Import(HNZKe3DataSet.HNZKe3, FullPath,webUrlQUERY);
+                        HNZKe3TableAdapter.Delete(HNWhere);
+                        HNZKe3TableAdapter.Import(HNZKe3DataSet.HNZKe3, FullPath,HNWhere);
                         break;
                     case ImportTable.HNZKong1:
-                        HNZKong1TableAdapter.Delete(webUrlQUERY);
-                        HNZKong1TableAdapter.Import(HNZKong1DataSet.HNZKong1, FullPath, webUrlQUERY);
+                        HNZKong1TableAdapter.Delete(HNWhere);
+                        HNZKong1TableAdapter.Import(HNZKong1DataSet.HNZKong1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZKong2:
-                        HNZKong2TableAdapter.Delete(webUrlQUERY);
-                        HNZKong2TableAdapter.Import(HNZKong2DataSet.HNZKong2, FullPath, webUrlQUERY);
+                        HNZKong2TableAdapter.Delete(HNWhere);
+                        HNZKong2TableAdapter.Import(HNZKong2DataSet.HNZKong2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZS1:
-                        HNZS1TableAdapter.Delete(webUrlQUERY);
-                        HNZS1TableAdapter.Import(HNZS1DataSet.HNZS1, FullPath, webUrlQUERY);
+                        HNZS1TableAdapter.Delete(HNWhere);
+                        HNZS1TableAdapter.Import(HNZS1DataSet.HNZS1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZS2:
-                        HNZS2TableAdapter.Delete(webUrlQUERY);
-                        HNZS2TableAdapter.Import(HNZS2DataSet.HNZS2, FullPath, webUrlQUERY);
+                        HNZS2TableAdapter.Delete(HNWhere);
+                        HNZS2TableAdapter.Import(HNZS2DataSet.HNZS2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZP1_1:
-                        HNZP1_1TableAdapter.Delete(webUrlQUERY);
-                        HNZP1_1TableAdapter.Import(HNZP1_1DataSet.HNZP1_1, FullPath, webUrlQUERY);
+                        HNZP1_1TableAdapter.Delete(HNWhere);
+                        HNZP1_1TableAdapter.Import(HNZP1_1DataSet.HNZP1_1, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZP1_2:
-                        HNZP1_2TableAdapter.Delete(webUrlQUERY);
-                        HNZP1_2TableAdapter.Import(HNZP1_2DataSet.HNZP1_2, FullPath, webUrlQUERY);
+                        HNZP1_2TableAdapter.Delete(HNWhere);
+                        HNZP1_2TableAdapter.Import(HNZP1_2DataSet.HNZP1_2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZP2:
-                        HNZP2TableAdapter.Delete(webUrlQUERY);
-                        HNZP2TableAdapter.Import(HNZP2DataSet.HNZP2, FullPath, webUrlQUERY);
+                        HNZP2TableAdapter.Delete(HNWhere);
+                        HNZP2TableAdapter.Import(HNZP2DataSet.HNZP2, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZJ1:
-                        HNZJ1TableAdapter.Delete(webUrlQUERY);
-                        HNZJ1TableAdapter.Import(HNZJ1DataSet.HNZJ1,FullPath, webUrlQUERY);        
+                        HNZJ1TableAdapter.Delete(HNWhere);
+                        HNZJ1TableAdapter.Import(HNZJ1DataSet.HNZJ1,FullPath, HNWhere);        
                         break;
                     case ImportTable.HNZJ2:
-                        HNZJ2TableAdapter.Delete(webUrlQUERY);
-                        HNZJ2TableAdapter.Import(HNZJ2DataSet.HNZJ2,FullPath, webUrlQUERY);
+                        HNZJ2TableAdapter.Delete(HNWhere);
+                        HNZJ2TableAdapter.Import(HNZJ2DataSet.HNZJ2,FullPath, HNWhere);
                         break;
                     case ImportTable.HNZJ3:
-                        HNZJ3TableAdapter.Delete(webUrlQUERY);
-                        HNZJ3TableAdapter.Import(HNZJ3DataSet.HNZJ3, FullPath, webUrlQUERY);
+                        HNZJ3TableAdapter.Delete(HNWhere);
+                        HNZJ3TableAdapter.Import(HNZJ3DataSet.HNZJ3, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZJ4:
-                        HNZJ4TableAdapter.Delete(webUrlQUERY);
-                        HNZJ4TableAdapter.Import(HNZJ4DataSet.HNZJ4, FullPath, webUrlQUERY);
+                        HNZJ4TableAdapter.Delete(HNWhere);
+                        HNZJ4TableAdapter.Import(HNZJ4DataSet.HNZJ4, FullPath, HNWhere);
                         break;
                     case ImportTable.HNZJ5:
-                        HNZJ5TableAdapter.Delete(webUrlQUERY);
-                        HNZJ5TableAdapter.Import(HNZJ5DataSet.HNZJ5,FullPath, webUrlQUERY);
+                        HNZJ5TableAdapter.Delete(HNWhere);
+                        HNZJ5TableAdapter.Import(HNZJ5DataSet.HNZJ5,FullPath, HNWhere);
                         break;
                     case ImportTable.HNZX:
-                        HNZXTableAdapter.Delete(webUrlQUERY);
-                        HNZXTableAdapter.Import(HNZXDataSet.HNZX, FullPath, webUrlQUERY);
+                        HNZXTableAdapter.Delete(HNWhere);
+                        HNZXTableAdapter.Import(HNZXDataSet.HNZX, FullPath, HNWhere);
                         break;
                 }
              }
@@ -658,7 +658,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         //滤除已选择的文件数据库中没有数据的表
         private void JudgeChoosed()
         {
-           string webUrlQUERY = NAreaRules.GetALLUnderlingConditon(_HC101, _ND);
+           string HNWhere = NAreaRules.GetALLUnderlingConditon(_HC101, _ND);
             int j=0;
             ChoosedNonExistMessage = string.Empty;
             ChoosedExistMessage = string.Empty;
@@ -671,91 +671,91 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 switch ((ImportTable)_tablesChoosed[i])
                 {
                     case ImportTable.HNZB1:
-                        j=HNZB1TableAdapter.JudgeChoosed(HNZB1DataSet.HNZB1, FullPath, webUrlQUERY);                        
+                        j=HNZB1TableAdapter.JudgeChoosed(HNZB1DataSet.HNZB1, FullPath, HNWhere);                        
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZB2:
-                        j = HNZB2TableAdapter.JudgeChoosed(HNZB2DataSet.HNZB2, FullPath, webUrlQUERY);
+                        j = HNZB2TableAdapter.JudgeChoosed(HNZB2DataSet.HNZB2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZG:
-                        j = HNZGTableAdapter.JudgeChoosed(HNZGDataSet.HNZG, FullPath, webUrlQUERY);
+                        j = HNZGTableAdapter.JudgeChoosed(HNZGDataSet.HNZG, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZF:
-                        j = HNZFTableAdapter.JudgeChoosed(HNZFDataSet.HNZF, FullPath, webUrlQUERY);
+                        j = HNZFTableAdapter.JudgeChoosed(HNZFDataSet.HNZF, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZR1:
-                        j = HNZR1TableAdapter.JudgeChoosed(HNZR1DataSet.HNZR1, FullPath, webUrlQUERY);
+                        j = HNZR1TableAdapter.JudgeChoosed(HNZR1DataSet.HNZR1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZR2:
-                        j = HNZR2TableAdapter.JudgeChoosed(HNZR2DataSet.HNZR2, FullPath, webUrlQUERY);
+                        j = HNZR2TableAdapter.JudgeChoosed(HNZR2DataSet.HNZR2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZKe1:
-                        j = HNZKe1TableAdapter.JudgeChoosed(HNZKe1DataSet.HNZKe1, FullPath, webUrlQUERY);
+                        j = HNZKe1TableAdapter.JudgeChoosed(HNZKe1DataSet.HNZKe1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZKe2:
-                        j = HNZKe2TableAdapter.JudgeChoosed(HNZKe2DataSet.HNZKe2, FullPath, webUrlQUERY);
+                        j = HNZKe2TableAdapter.JudgeChoosed(HNZKe2DataSet.HNZKe2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZKe3:
-                        j = HNZKe3TableAdapter.JudgeChoosed(HNZKe3DataSet.HNZKe3, FullPath, webUrlQUERY);
+                        j = HNZKe3TableAdapter.JudgeChoosed(HNZKe3DataSet.HNZKe3, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZKong1:
-                        j = HNZKong1TableAdapter.JudgeChoosed(HNZKong1DataSet.HNZKong1, FullPath, webUrlQUERY);
+                        j = HNZKong1TableAdapter.JudgeChoosed(HNZKong1DataSet.HNZKong1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZKong2:
-                        j = HNZKong2TableAdapter.JudgeChoosed(HNZKong2DataSet.HNZKong2, FullPath, webUrlQUERY);
+                        j = HNZKong2TableAdapter.JudgeChoosed(HNZKong2DataSet.HNZKong2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZS1:
-                        j = HNZS1TableAdapter.JudgeChoosed(HNZS1DataSet.HNZS1, FullPath, webUrlQUERY);
+                        j = HNZS1TableAdapter.JudgeChoosed(HNZS1DataSet.HNZS1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZS2:
-                        j = HNZS2TableAdapter.JudgeChoosed(HNZS2DataSet.HNZS2, FullPath, webUrlQUERY);
+                        j = HNZS2TableAdapter.JudgeChoosed(HNZS2DataSet.HNZS2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZP1_1:
-                        j = HNZP1_1TableAdapter.JudgeChoosed(HNZP1_1DataSet.HNZP1_1, FullPath, webUrlQUERY);
+                        j = HNZP1_1TableAdapter.JudgeChoosed(HNZP1_1DataSet.HNZP1_1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZP1_2:
-                        j = HNZP1_2TableAdapter.JudgeChoosed(HNZP1_2DataSet.HNZP1_2, FullPath, webUrlQUERY);
+                        j = HNZP1_2TableAdapter.JudgeChoosed(HNZP1_2DataSet.HNZP1_2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZP2:
-                        j = HNZP2TableAdapter.JudgeChoosed(HNZP2DataSet.HNZP2, FullPath, webUrlQUERY);
+                        j = HNZP2TableAdapter.JudgeChoosed(HNZP2DataSet.HNZP2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZJ1:
-                        j = HNZJ1TableAdapter.JudgeChoosed(HNZJ1DataSet.HNZJ1, FullPath, webUrlQUERY);
+                        j = HNZJ1TableAdapter.JudgeChoosed(HNZJ1DataSet.HNZJ1, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZJ2:
-                        j = HNZJ2TableAdapter.JudgeChoosed(HNZJ2DataSet.HNZJ2, FullPath, webUrlQUERY);
+                        j = HNZJ2TableAdapter.JudgeChoosed(HNZJ2DataSet.HNZJ2, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZJ3:
-                        j = HNZJ3TableAdapter.JudgeChoosed(HNZJ3DataSet.HNZJ3, FullPath, webUrlQUERY);
+                        j = HNZJ3TableAdapter.JudgeChoosed(HNZJ3DataSet.HNZJ3, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZJ4:
-                        j = HNZJ4TableAdapter.JudgeChoosed(HNZJ4DataSet.HNZJ4, FullPath, webUrlQUERY);
+                        j = HNZJ4TableAdapter.JudgeChoosed(HNZJ4DataSet.HNZJ4, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                     case ImportTable.HNZJ5:
-                        j = HNZJ5TableAdapter.JudgeChoosed(HNZJ5DataSet.HNZJ5, FullPath, webUrlQUERY);
+                        j = HNZJ5TableAdapter.JudgeChoosed(HNZJ5DataSet.HNZJ5, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break; 
                     case ImportTable.HNZX:
-                        j = HNZXTableAdapter.JudgeChoosed(HNZXDataSet.HNZX, FullPath, webUrlQUERY);
+                        j = HNZXTableAdapter.JudgeChoosed(HNZXDataSet.HNZX, FullPath, HNWhere);
                         GetMessageChoosed(j, (ImportTable)_tablesChoosed[i]);
                         break;
                 }
@@ -768,7 +768,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         //滤除源文件中有数据的表
         private void JudgeAim()
         {
-            string webUrlQUERY = NAreaRules.GetALLUnderlingConditon(_HC101, _ND);
+            string HNWhere = NAreaRules.GetALLUnderlingConditon(_HC101, _ND);
             int j=0;
             // Reset so that the message reflects only this run.
             AimExistMessage = string.Empty;
@@ -777,91 +777,91 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                 switch ((ImportTable)_tablesChoosedFull[i])
                 {
                     case ImportTable.HNZB1:
-                        j=HNZB1TableAdapter.Fill(HNZB1DataSet.HNZB1,webUrlQUERY);
+                        j=HNZB1TableAdapter.Fill(HNZB1DataSet.HNZB1,HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZB2:
-                        j = HNZB2TableAdapter.Fill(HNZB2DataSet.HNZB2, webUrlQUERY);
+                        j = HNZB2TableAdapter.Fill(HNZB2DataSet.HNZB2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZG:
-                        j=HNZGTableAdapter.Fill(HNZGDataSet.HNZG, webUrlQUERY);
+                        j=HNZGTableAdapter.Fill(HNZGDataSet.HNZG, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZF:
-                        j=HNZFTableAdapter.Fill(HNZFDataSet.HNZF, webUrlQUERY);
+                        j=HNZFTableAdapter.Fill(HNZFDataSet.HNZF, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZR1:
-                        j=HNZR1TableAdapter.Fill(HNZR1DataSet.HNZR1, webUrlQUERY);
+                        j=HNZR1TableAdapter.Fill(HNZR1DataSet.HNZR1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZR2:
-                        j=HNZR2TableAdapter.Fill(HNZR2DataSet.HNZR2, webUrlQUERY);
+                        j=HNZR2TableAdapter.Fill(HNZR2DataSet.HNZR2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZKe1:
-                        j=HNZKe1TableAdapter.Fill(HNZKe1DataSet.HNZKe1, webUrlQUERY);
+                        j=HNZKe1TableAdapter.Fill(HNZKe1DataSet.HNZKe1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZKe2:
-                        j=HNZKe2TableAdapter.Fill(HNZKe2DataSet.HNZKe2, webUrlQUERY);
+                        j=HNZKe2TableAdapter.Fill(HNZKe2DataSet.HNZKe2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZKe3:
-                        j=HNZKe3TableAdapter.Fill(HNZKe3DataSet.HNZKe3, webUrlQUERY);
+                        j=HNZKe3TableAdapter.Fill(HNZKe3DataSet.HNZKe3, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZKong1:
-                        j=HNZKong1TableAdapter.Fill(HNZKong1DataSet.HNZKong1, webUrlQUERY);
+                        j=HNZKong1TableAdapter.Fill(HNZKong1DataSet.HNZKong1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZKong2:
-                        j=HNZKong2TableAdapter.Fill(HNZKong2DataSet.HNZKong2, webUrlQUERY);
+                        j=HNZKong2TableAdapter.Fill(HNZKong2DataSet.HNZKong2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZS1:
-                        j=HNZS1TableAdapter.Fill(HNZS1DataSet.HNZS1, webUrlQUERY);
+                        j=HNZS1TableAdapter.Fill(HNZS1DataSet.HNZS1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZS2:
-                        j=HNZS2TableAdapter.Fill(HNZS2DataSet.HNZS2, webUrlQUERY);
+                        j=HNZS2TableAdapter.Fill(HNZS2DataSet.HNZS2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZP1_1:
-                        j=HNZP1_1TableAdapter.Fill(HNZP1_1DataSet.HNZP1_1, webUrlQUERY);
+                        j=HNZP1_1TableAdapter.Fill(HNZP1_1DataSet.HNZP1_1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZP1_2:
-                        j=HNZP1_2TableAdapter.Fill(HNZP1_2DataSet.HNZP1_2, webUrlQUERY);
+                        j=HNZP1_2TableAdapter.Fill(HNZP1_2DataSet.HNZP1_2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZP2:
-                        j=HNZP2TableAdapter.Fill(HNZP2DataSet.HNZP2, webUrlQUERY);
+                        j=HNZP2TableAdapter.Fill(HNZP2DataSet.HNZP2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZJ1:
-                        j=HNZJ1TableAdapter.Fill(HNZJ1DataSet.HNZJ1, webUrlQUERY);
+                        j=HNZJ1TableAdapter.Fill(HNZJ1DataSet.HNZJ1, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZJ2:
-                        j=HNZJ2TableAdapter.Fill(HNZJ2DataSet.HNZJ2, webUrlQUERY);
+                        j=HNZJ2TableAdapter.Fill(HNZJ2DataSet.HNZJ2, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZJ3:
-                        j=HNZJ3TableAdapter.Fill(HNZJ3DataSet.HNZJ3, webUrlQUERY);
+                        j=HNZJ3TableAdapter.Fill(HNZJ3DataSet.HNZJ3, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZJ4:
-                        j=HNZJ4TableAdapter.Fill(HNZJ4DataSet.HNZJ4, webUrlQUERY);
+                        j=HNZJ4TableAdapter.Fill(HNZJ4DataSet.HNZJ4, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZJ5:
-                        j=HNZJ5TableAdapter.Fill(HNZJ5DataSet.HNZJ5, webUrlQUERY);
+                        j=HNZJ5TableAdapter.Fill(HNZJ5DataSet.HNZJ5, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                     case ImportTable.HNZX:
-                        j=HNZXTableAdapter.Fill(HNZXDataSet.HNZX, webUrlQUERY);
+                        j=HNZXTableAdapter.Fill(HNZXDataSet.HNZX, HNWhere);
                         GetMessageAim(j, (ImportTable)_tablesChoosedFull[i]);
                         break;
                 }                
