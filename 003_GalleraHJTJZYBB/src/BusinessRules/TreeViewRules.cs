@@ -157,7 +157,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     else if (str.Substring(2, 4) == "0000")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[num].Nodes.Add(tn);
                     }
                 }
@@ -174,20 +174,20 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     if (str.Substring(2, 4) == "0000")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes.Add(tn);
                     }
                     else if (str.Substring(4, 2) == "00")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes.Add(tn);
                         num2++;
                     }
                     else
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes[num2].Nodes.Add(tn);
                     }
                 }
@@ -204,13 +204,13 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     if (str.Substring(4, 2) == "00")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes.Add(tn);                        
                     }
                     else
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes.Add(tn);                       
                     }
                 }
@@ -223,7 +223,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     str = HC11.Rows[i]["HC101"].ToString().Trim();
                     str2 = HC11.Rows[i]["HC102"].ToString().Trim();
                     tn = new TreeNode(str2);
-                    tn.Tag = (object)str;
+                    tn.Tag = str;
                     treeViewHC11.Nodes.Add(tn);
                 }
             }
@@ -368,7 +368,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     else if (str.Substring(2, 4) == "0000")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[num].Nodes.Add(tn);
                     }
                 }
@@ -386,20 +386,20 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     if (str.Substring(2, 4) == "0000")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes.Add(tn);
                     }
                     else if (str.Substring(4, 2) == "00")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes.Add(tn);
                         num2++;
                     }
                     else
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes[num2].Nodes.Add(tn);
                     }
                 }
@@ -416,13 +416,13 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     if (str.Substring(4, 2) == "00")
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes.Add(tn);
                     }
                     else
                     {
                         tn = new TreeNode(str2);
-                        tn.Tag = (object)str;
+                        tn.Tag = str;
                         treeViewHC11.Nodes[0].Nodes.Add(tn);
                     }
                 }
@@ -436,7 +436,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     str2 = HC11.Rows[i]["HC102"].ToString().Trim();
 
                     tn = new TreeNode(str2);
-                    tn.Tag = (object)str;
+                    tn.Tag = str;
                     treeViewHC11.Nodes.Add(tn);
                 }
             }
