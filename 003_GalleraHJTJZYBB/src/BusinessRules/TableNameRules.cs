@@ -68,9 +68,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
             // An unknown code makes the lookup return null, so ToString throws
             // NullReferenceException. A null tableName makes Hashtable throw
             // ArgumentNullException.
-            string str = ht[tableName].ToString();
-  
-            return str;
+            return ht[tableName].ToString();
         }
     }
 }

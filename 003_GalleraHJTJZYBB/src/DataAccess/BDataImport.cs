@@ -242,8 +242,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         /// </summary>
         public void DeletePath()
         {
-            string ZipFullPath = FullPath ;
-            System.IO.File.Delete(ZipFullPath);
+            System.IO.File.Delete(FullPath);
         }
 
         string _HC101;

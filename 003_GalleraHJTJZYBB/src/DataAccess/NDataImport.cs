@@ -379,8 +379,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         //从临时文件夹中删除数据库文件,解决bug
         public void DeletePath()
         {
-            string path = FullPath;
-            File.Delete(path);
+            File.Delete(FullPath);
         }
 
  

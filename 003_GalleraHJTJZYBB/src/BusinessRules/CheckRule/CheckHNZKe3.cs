@@ -607,8 +607,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         }
         internal string CheckHNZKe355()
         {
-            string s1 = CheckRules.Check大于等于(HNZKe352, HNZKe355, "52≥55");
-            return s1;
+            return CheckRules.Check大于等于(HNZKe352, HNZKe355, "52≥55");
         }
         internal string CheckHNZKe357()
         {
