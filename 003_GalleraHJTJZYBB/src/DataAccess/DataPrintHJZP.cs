@@ -276,8 +276,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
 
                 case PrintTable.HJZJ2:
                     condition = JAreaRules.GetRootConditon(this._HC101, this._ND, this._JD);
-                    num = this.HJZJ2TableAdapter.Fill(this.HJZJ2DataSet.HJZJ2, condition);
-                    return num;
+                    return this.HJZJ2TableAdapter.Fill(this.HJZJ2DataSet.HJZJ2, condition);
             }
             return num;
         }
