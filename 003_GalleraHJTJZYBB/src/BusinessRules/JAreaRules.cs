@@ -461,16 +461,14 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         /// </summary>
         public static string GetConditon分级查询(string nd, string jd, string hc101, bool flagnation,bool flagprovince,bool flagcity, bool flagcounty)
         {
-            string strnd = nd;
-            string str101 = hc101;
-            string strwhere = GetConditon_HC101查询(str101, flagnation, flagprovince, flagcity, flagcounty);
+            string strwhere = GetConditon_HC101查询(hc101, flagnation, flagprovince, flagcity, flagcounty);
             if (strwhere != string.Empty)
             {
-                return strwhere + " and ND=" + SqlNumber(strnd) + " and JD = " + SqlNumber(jd);
+                return strwhere + " and ND=" + SqlNumber(nd) + " and JD = " + SqlNumber(jd);
             }
             else
             {
-                return " where ND=" + SqlNumber(strnd) + " and JD = " + SqlNumber(jd) + "" ;
+                return " where ND=" + SqlNumber(nd) + " and JD = " + SqlNumber(jd) + "" ;
             }
         }
         /// <summary>

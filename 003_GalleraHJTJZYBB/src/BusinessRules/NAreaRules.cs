@@ -339,18 +339,15 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         /// <returns></returns>
         public static string GetConditon分级查询(string hj1001, string hc101, bool flagnation, bool flagprovince, bool flagcity, bool flagcounty)
         {
-            string hc1001 = hj1001;
-            string hc0101 = hc101;
-
             // The year comes from hj1001 and the region code from hc101.
-            string s = GetConditon_HC101查询(hc0101, flagnation, flagprovince, flagcity, flagcounty);
+            string s = GetConditon_HC101查询(hc101, flagnation, flagprovince, flagcity, flagcounty);
             if (s != string.Empty)
             {
-                return s + " and ND=" + SqlNumber(hc1001);
+                return s + " and ND=" + SqlNumber(hj1001);
             }
             else
             {
-                return " where ND=" + SqlNumber(hc1001);
+                return " where ND=" + SqlNumber(hj1001);
             }
         }
 
