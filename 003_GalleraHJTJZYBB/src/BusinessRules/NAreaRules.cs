@@ -337,17 +337,17 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         /// </summary>
         /// <param name="HC101"></param>
         /// <returns></returns>
-        public static string GetConditon分级查询(string hj1001, string hc101, bool flagnation, bool flagprovince, bool flagcity, bool flagcounty)
+        public static string GetConditon分级查询(string nd, string hc101, bool flagnation, bool flagprovince, bool flagcity, bool flagcounty)
         {
-            // The year comes from hj1001 and the region code from hc101.
+            // The year comes from nd and the region code from hc101.
             string s = GetConditon_HC101查询(hc101, flagnation, flagprovince, flagcity, flagcounty);
             if (s != string.Empty)
             {
-                return s + " and ND=" + SqlNumber(hj1001);
+                return s + " and ND=" + SqlNumber(nd);
             }
             else
             {
-                return " where ND=" + SqlNumber(hj1001);
+                return " where ND=" + SqlNumber(nd);
             }
         }
 
