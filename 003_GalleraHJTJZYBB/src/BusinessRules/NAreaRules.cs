@@ -568,9 +568,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
 
         public static string GetRootConditon(string HC101, string ND)
         {
-            string strGetCondition = string.Empty;
-            strGetCondition = " where HC101 = '" + SqlText(HC101) + "' and ND = " + SqlNumber(ND) + "";
-            return strGetCondition;
+            return " where HC101 = '" + SqlText(HC101) + "' and ND = " + SqlNumber(ND) + "";
         }
 
         /// <summary>
@@ -581,9 +579,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
 
         public static string GetRootConditonHNZP(string HC101, string ND, string type)
         {
-            string strGetCondition = string.Empty;
-            strGetCondition = " where HC101 = '" + SqlText(HC101) + "' and ND = " + SqlNumber(ND) + " and HC201 = '" + SqlText(type) + "'";
-            return strGetCondition;
+            return " where HC101 = '" + SqlText(HC101) + "' and ND = " + SqlNumber(ND) + " and HC201 = '" + SqlText(type) + "'";
         }
         /// <summary>
         /// 主要污染控制信息的机构级次的数据统计
