@@ -538,21 +538,21 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         /// </summary>
         internal string CheckHNZJ414_1()
         {
-            string _CheckHNZJ414 = string.Empty;
-            string _CheckHNZJ413 = string.Empty;
+            string _HNZJ1403 = string.Empty;
+            string _HNZJ1413 = string.Empty;
             // The left side passed here is field 2, although the label reads 3. The message text
             // follows the label, not the field actually compared.
-            _CheckHNZJ414 = CheckRules.Check小于等于加和(HNZJ402_1, new string[] { HNZJ406_1, HNZJ410_1, HNZJ414_1 }, "3≤6+10+14(企业)");
-            _CheckHNZJ413 = CheckRules.Check大于等于(HNZJ413_1, HNZJ414_1, "13≥14(企业)");
-            if (_CheckHNZJ414 != string.Empty && _CheckHNZJ413 != string.Empty)
+            _HNZJ1403 = CheckRules.Check小于等于加和(HNZJ402_1, new string[] { HNZJ406_1, HNZJ410_1, HNZJ414_1 }, "3≤6+10+14(企业)");
+            _HNZJ1413 = CheckRules.Check大于等于(HNZJ413_1, HNZJ414_1, "13≥14(企业)");
+            if (_HNZJ1403 != string.Empty && _HNZJ1413 != string.Empty)
             {
-                return _CheckHNZJ414 + "，" + _CheckHNZJ413;
+                return _HNZJ1403 + "，" + _HNZJ1413;
             }
             else
             {
                 // At most one of the two is non-empty here, so plain joining yields that message,
                 // or empty.
-                return _CheckHNZJ414 + _CheckHNZJ413;
+                return _HNZJ1403 + _HNZJ1413;
             }
 
         }
