@@ -110,10 +110,10 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
             // The same eight fields HJZP02..HJZP09 are the parts in every check; only the label
             // differs, so all twelve checks test one identical sum and can only pass or fail
             // together.
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
             // CheckRules.Check等于加和 compares HJZP01 with the sum of the parts; an empty return is
             // treated as a pass by CheckHNZPALl, so any failure text it returns must be non-empty.
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=受理的建设项目数之和(1)");
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=受理的建设项目数之和(1)");
 
 
             return Message;
@@ -123,8 +123,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=受理项目总投资之和(2)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=受理项目总投资之和(2)");
             
 
             return Message;
@@ -134,8 +134,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=重点行业拟新增生产能力之和(3)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=重点行业拟新增生产能力之和(3)");
 
 
             return Message;
@@ -145,8 +145,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=审批的建设项目数之和(4)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=审批的建设项目数之和(4)");
   
 
             return Message;
@@ -156,8 +156,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=项目投资总额之和(5)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=项目投资总额之和(5)");
            
 
             return Message;
@@ -167,8 +167,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=重点行业新增生产能力之和(6)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=重点行业新增生产能力之和(6)");
       
 
             return Message;
@@ -178,8 +178,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=审批项目新增用地之和(7)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=审批项目新增用地之和(7)");
 
             return Message;
         }
@@ -188,11 +188,11 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
             // The label for indicator (8) names land in national or provincial nature reserve
             // experimental zones plus the area saved by optimisation; it is text only and does not
             // change the sum.
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=其中：占用国家、省级自然保护区试验区土地及优化方案减少占用自然保护区土地面积之和(8)");
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=其中：占用国家、省级自然保护区试验区土地及优化方案减少占用自然保护区土地面积之和(8)");
 
 
             return Message;
@@ -202,8 +202,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=项目环保投资总额之和(9)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=项目环保投资总额之和(9)");
           
 
             return Message;
@@ -213,8 +213,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=否决的项目数之和(10)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=否决的项目数之和(10)");
            
 
             return Message;
@@ -224,8 +224,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=否决项目的总投资之和(11)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=否决项目的总投资之和(11)");
 
             return Message;
         }
@@ -234,8 +234,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             Message = string.Empty;
 
-            string[] months = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
-            Message = CheckRules.Check等于加和(HJZP01, months, "本季度=否决项目的生产能力之和(12)");
+            string[] ArryHj = new string[] { HJZP02, HJZP03, HJZP04, HJZP05, HJZP06, HJZP07, HJZP08, HJZP09 };
+            Message = CheckRules.Check等于加和(HJZP01, ArryHj, "本季度=否决项目的生产能力之和(12)");
 
             return Message;
         }
