@@ -16,12 +16,12 @@ namespace Gallera.HJTJ.ZYBB
         /// <summary>
         /// 当前Access数据库的路径
         /// </summary>
-        public static string NBPath = Application.StartupPath.Replace("bin", @"DataBase\专业年报数据库.mdb").ToString();
+        public static string NBPath = Application.StartupPath.Replace("bin", @"DataBase\专业年报数据库.mdb");
         /// <summary>
         /// The database files are found by swapping "bin" in the startup path for the DataBase
         /// folder. Any other "bin" in that path would be replaced too.
         /// </summary>
-        public static string JBPath = Application.StartupPath.Replace("bin", @"DataBase\专业季报数据库.mdb").ToString();
+        public static string JBPath = Application.StartupPath.Replace("bin", @"DataBase\专业季报数据库.mdb");
         /// <summary>
         /// 应用程序的主入口点。
         /// </summary>

@@ -20,7 +20,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string strPath = sfd.FileName.ToString();
+                string strPath = sfd.FileName;
                 DirectoryInfo dir = new DirectoryInfo(strPath);
                 dir.Create();
                 // Replacing "bin" turns the startup folder into the DataBase folder; any other
@@ -46,7 +46,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string strPath = sfd.FileName.ToString();
+                string strPath = sfd.FileName;
                 string[] files = new string[2];
                 files[0] = Program.JBPath;
                 // The archive is written beside the chosen name with ".zip" added.

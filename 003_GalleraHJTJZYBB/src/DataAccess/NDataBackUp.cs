@@ -23,7 +23,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string strPath = sfd.FileName.ToString();
+                string strPath = sfd.FileName;
                 DirectoryInfo dir = new DirectoryInfo(strPath);
                 dir.Create();
                 // The database path is derived by replacing "bin" in the startup folder, so every
@@ -49,7 +49,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
-                string strPath = sfd.FileName.ToString();
+                string strPath = sfd.FileName;
                 string[] files = new string[2];
                 // Index 0 is the source file and index 1 the archive path; the chosen name gets
                 // ".zip" appended.
