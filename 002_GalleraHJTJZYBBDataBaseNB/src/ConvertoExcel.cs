@@ -25,8 +25,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
             cn.Open();
             try
             {
-                string sql = sqlwherre;
-                OleDbDataAdapter sda = new OleDbDataAdapter(sql, cn);
+                OleDbDataAdapter sda = new OleDbDataAdapter(sqlwherre, cn);
                 DataTable sdt = new DataTable();
                 // Fill opens no connection of its own here, since cn is already open.
                 sda.Fill(sdt);
