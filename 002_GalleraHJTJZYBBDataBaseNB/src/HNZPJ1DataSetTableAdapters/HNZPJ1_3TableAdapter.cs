@@ -33,8 +33,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue1 = this.Adapter.Fill(dataTable);
-            return returnValue1;
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
         }
 
         /// <summary>
