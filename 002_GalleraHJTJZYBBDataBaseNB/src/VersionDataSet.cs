@@ -270,10 +270,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			myConnection.Open();
 			try
 			{
-				DataTable PlanetCatalog=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
+				DataTable tables=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
 				DataRow[] rows=null;
-				rows=PlanetCatalog.Select("TABLE_NAME = '" + tableName + "'");
+				rows=tables.Select("TABLE_NAME = '" + tableName + "'");
 
 				return rows.Length ;
 
@@ -294,10 +294,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			myConnection.Open();
 			try
 			{
-				DataTable PlanetCatalog=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
+				DataTable tables=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
 				DataRow[] rows=null;
-				rows=PlanetCatalog.Select("TABLE_NAME = '" + tableName + "'");
+				rows=tables.Select("TABLE_NAME = '" + tableName + "'");
 				if(rows.Length ==0)
 				{return false; }else{
 				return true;}
