@@ -18,14 +18,14 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
         /// <summary>
         /// 插入第二个工作表
         /// </summary>
-        public static DataTable InsertTable(string sqlwherre)
+        public static DataTable InsertTable(string sql)
         {
             OleDbConnection cn = new OleDbConnection();
             cn.ConnectionString = _conString;
             cn.Open();
             try
             {
-                OleDbDataAdapter sda = new OleDbDataAdapter(sqlwherre, cn);
+                OleDbDataAdapter sda = new OleDbDataAdapter(sql, cn);
                 DataTable sdt = new DataTable();
                 // Fill opens no connection of its own here, since cn is already open.
                 sda.Fill(sdt);
