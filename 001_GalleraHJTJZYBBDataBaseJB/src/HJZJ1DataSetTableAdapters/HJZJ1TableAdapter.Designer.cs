@@ -385,7 +385,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZJ1DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            this.Adapter.Fill(dataTable);
         }
 
         //导出外部数据库
@@ -399,7 +399,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZJ1DataSetTableAdapters {
             {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            this.Adapter.Fill(dataTable);
         }
     }
 }

@@ -72,7 +72,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            this.Adapter.Fill(dataTable);
 		}
 
 		public void Export(HJZPJ2DataSet.HNZPJ2_3DataTable dataTable,string path,string WhereClause) {
@@ -83,7 +83,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ2DataSetTableAdapters {
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
             }
-            int returnValue = this.Adapter.Fill(dataTable);
+            this.Adapter.Fill(dataTable);
 		}
     }
 }
