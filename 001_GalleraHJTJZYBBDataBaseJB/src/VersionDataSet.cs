@@ -148,10 +148,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 			myConnection.Open();
 			try
 			{
-				DataTable PlanetCatalog=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
+				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
 				DataRow[] rows=null;
-				rows=PlanetCatalog.Select("TABLE_NAME = '" + tableName + "'");
+				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 				if(rows.Length ==0)
 				{return false; }else{
 				return true;}

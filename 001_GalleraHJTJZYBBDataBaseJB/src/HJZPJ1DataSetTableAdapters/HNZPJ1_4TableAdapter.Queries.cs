@@ -135,8 +135,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ1DataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         //搜索HJZPJ1DataSet中的HNZPJ1_4表下是否有符合条件的记录
         public int JudgeChoosed(HJZPJ1DataSet.HNZPJ1_4DataTable dataTable,string path,string WhereClause) {
-            bool rtb = VersionDataSet.QueryTable("HNZPJ1_4", path);
-            if (rtb)
+            bool tableExists = VersionDataSet.QueryTable("HNZPJ1_4", path);
+            if (tableExists)
             {
                 string cmdtxt = "SELECT HNZPJ1_4.*  FROM HNZPJ1_4 IN '" + (path ?? string.Empty).Replace("'", "''") + "'" + WhereClause;
                 this.CommandCollection[0].CommandText = cmdtxt;
