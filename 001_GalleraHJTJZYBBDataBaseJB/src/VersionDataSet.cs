@@ -69,8 +69,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 
 				myDataAdapter2.SelectCommand.CommandText = mystring;
 				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
-				DataTable mytable ;
-				mytable = new DataTable();
+				DataTable mytable = new DataTable();
 				myDataAdapter2.Fill(mytable);
 				return mytable.Rows.Count ;
 		
@@ -150,8 +149,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 			{
 				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
-				DataRow[] rows=null;
-				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
+				DataRow[] rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 				if(rows.Length ==0)
 				{return false; }else{
 				return true;}
