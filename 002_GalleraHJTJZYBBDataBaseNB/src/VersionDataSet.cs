@@ -270,10 +270,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			myConnection.Open();
 			try
 			{
-				DataTable tables=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
+				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
 				DataRow[] rows=null;
-				rows=tables.Select("TABLE_NAME = '" + tableName + "'");
+				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 
 				return rows.Length ;
 
@@ -294,10 +294,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			myConnection.Open();
 			try
 			{
-				DataTable tables=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
+				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
 				DataRow[] rows=null;
-				rows=tables.Select("TABLE_NAME = '" + tableName + "'");
+				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 				if(rows.Length ==0)
 				{return false; }else{
 				return true;}
