@@ -289,6 +289,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(ViewHJZPJ1_1DataSet.ViewHNZPJ1_1DataTable dataTable) {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ1_1.*\r\nFROM ViewHNZPJ1_1";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -301,6 +302,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ViewHJZPJ1_1DataSet.ViewHNZPJ1_1DataTable GetData() {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ1_1.*\r\nFROM ViewHNZPJ1_1";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             ViewHJZPJ1_1DataSet.ViewHNZPJ1_1DataTable dataTable = new ViewHJZPJ1_1DataSet.ViewHNZPJ1_1DataTable();
             this.Adapter.Fill(dataTable);
