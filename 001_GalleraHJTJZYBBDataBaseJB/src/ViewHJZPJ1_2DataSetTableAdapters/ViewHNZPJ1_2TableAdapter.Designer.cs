@@ -235,6 +235,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(global::Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSet.ViewHNZPJ1_2DataTable dataTable) {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ1_2.*\r\nFROM ViewHNZPJ1_2";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -247,6 +248,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSetTableAdapters {
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual global::Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSet.ViewHNZPJ1_2DataTable GetData() {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ1_2.*\r\nFROM ViewHNZPJ1_2";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             global::Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSet.ViewHNZPJ1_2DataTable dataTable = new global::Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSet.ViewHNZPJ1_2DataTable();
             this.Adapter.Fill(dataTable);
@@ -293,8 +295,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_2DataSetTableAdapters {
         public void  SummaryJ(string whereClause) {
             string strSql = "INSERT INTO HNZP1_2 SELECT * FROM (SELECT ND, " +
                       "HC101, HC102, HC201, HC202, sum(IIf(HNZPJ1_402='国家级',1,0))+sum(IIf(HNZPJ1_429='国家级',1,0)) AS HNZP1_201, " +
-                      "sum(IIf(HNZPJ1_402='地方级',1,0))+sum(IIf(HNZPJ1_429='地方级',1,0)) AS HNZP1_202, sum(IIf(HNZPJ1_402='国家级',HNZPJ1_405,0))+sum(IIf(HNZPJ1_429='国家级',HNZPJ1_432,0)) AS HNZP1_203, sum(IIf(HNZPJ1_402='地方级',HNZPJ1_405,0))+sum(IIf(HNZPJ1_429='地方级',HNZPJ1_432,0)) AS HNZP1_204, IIF(sum(HNZPJ1_463)=0,0,sum(HNZPJ1_463))+IIF(sum(HNZPJ1_464)=0,0,sum(HNZPJ1_464)) AS HNZP1_205, IIF(sum(HNZPJ1_470)=0,0,sum(HNZPJ1_470))+IIF(sum(HNZPJ1_471)=0,0,sum(HNZPJ1_471)) AS HNZP1_206, " +
-                      "IIF(sum(HNZPJ1_465)=0,0,sum(HNZPJ1_465))+IIF(sum(HNZPJ1_466)=0,0,sum(HNZPJ1_466)) AS HNZP1_207, IIF(sum(HNZPJ1_472)=0,0,sum(HNZPJ1_472))+IIF(sum(HNZPJ1_473)=0,0,sum(HNZPJ1_473)) AS HNZP1_208, IIF(sum(HNZPJ1_467)=0,0,sum(HNZPJ1_467))+IIF(sum(HNZPJ1_468)=0,0,sum(HNZPJ1_468)) AS HNZP1_209, IIF(sum(HNZPJ1_474)=0,0,sum(HNZPJ1_474))+IIF(sum(HNZPJ1_475)=0,0,sum(HNZPJ1_475)) AS HNZP1_210, IIF(sum(HNZPJ1_488)=0,0,sum(HNZPJ1_488))+IIF(sum(HNZPJ1_489)=0,0,sum(HNZPJ1_489)) AS HNZP1_211, sum(HNZPJ1_488+HNZPJ1_489) AS HNZP1_212, " +
+                      "sum(IIf(HNZPJ1_402='地方级',1,0))+sum(IIf(HNZPJ1_429='地方级',1,0)) AS HNZP1_202, sum(IIf(HNZPJ1_402='国家级',HNZPJ1_405,0))+sum(IIf(HNZPJ1_429='国家级',HNZPJ1_432,0)) AS HNZP1_203, sum(IIf(HNZPJ1_402='地方级',HNZPJ1_405,0))+sum(IIf(HNZPJ1_429='地方级',HNZPJ1_432,0)) AS HNZP1_204, IIF(sum(HNZPJ1_463) is null,0,sum(HNZPJ1_463))+IIF(sum(HNZPJ1_464) is null,0,sum(HNZPJ1_464)) AS HNZP1_205, IIF(sum(HNZPJ1_470) is null,0,sum(HNZPJ1_470))+IIF(sum(HNZPJ1_471) is null,0,sum(HNZPJ1_471)) AS HNZP1_206, " +
+                      "IIF(sum(HNZPJ1_465) is null,0,sum(HNZPJ1_465))+IIF(sum(HNZPJ1_466) is null,0,sum(HNZPJ1_466)) AS HNZP1_207, IIF(sum(HNZPJ1_472) is null,0,sum(HNZPJ1_472))+IIF(sum(HNZPJ1_473) is null,0,sum(HNZPJ1_473)) AS HNZP1_208, IIF(sum(HNZPJ1_467) is null,0,sum(HNZPJ1_467))+IIF(sum(HNZPJ1_468) is null,0,sum(HNZPJ1_468)) AS HNZP1_209, IIF(sum(HNZPJ1_474) is null,0,sum(HNZPJ1_474))+IIF(sum(HNZPJ1_475) is null,0,sum(HNZPJ1_475)) AS HNZP1_210, IIF(sum(HNZPJ1_488) is null,0,sum(HNZPJ1_488))+IIF(sum(HNZPJ1_489) is null,0,sum(HNZPJ1_489)) AS HNZP1_211, sum(HNZPJ1_488+HNZPJ1_489) AS HNZP1_212, " +
                       "sum(HNZPJ1_455) AS HNZP1_213, sum(HNZPJ1_458) AS HNZP1_214, sum(HNZPJ1_446) AS HNZP1_215, sum(HNZPJ1_449) AS HNZP1_216 FROM ViewHNZPJ1_2 " + whereClause + " GROUP BY ND, HC101, HC102, HC201, HC202) as HNZP1_2Sum WHERE not exists(SELECT * FROM HNZP1_2 where HNZP1_2Sum.ND =HNZP1_2.ND and HNZP1_2Sum.HC101 =HNZP1_2.HC101 and HNZP1_2Sum.HC201 =HNZP1_2.HC201);";
             
             CommandCollection[0].CommandText = strSql;
