@@ -225,6 +225,8 @@ ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08
 				
                 HNZXDataSet.HNZXRow newRow =(HNZXDataSet.HNZXRow) ds.Tables[0].NewRow();
 				//列的赋值
+				if (row.RowState != DataRowState.Deleted)
+				{
 				newRow.ND = row.ND;
                 newRow.HC101 = row.HC101;
                 newRow.HC102 = row.HC102;
@@ -252,6 +254,7 @@ ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08
                 newRow.HNZX22 = row.HNZX22;
                 newRow.HNZX23 = row.HNZX23;
                 newRow.HNZX24 = row.HNZX24;
+				}
 				
 				CommandData data = new CommandData(objConn);
 				
@@ -343,11 +346,11 @@ ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08
 						break;
 					
 					case DataRowState.Modified:
-						ds.Tables[0].LoadDataRow(row.ItemArray,true);
+						ds.Tables[0].LoadDataRow(GetOriginalValues(row),true).ItemArray = row.ItemArray;
 						break;
 					
 					case DataRowState.Deleted:
-						ds.Tables[0].LoadDataRow(row.ItemArray,true);
+						ds.Tables[0].LoadDataRow(GetOriginalValues(row),true);
 						ds.Tables[0].Rows[0].Delete();
 						break;
 					
@@ -372,5 +375,13 @@ ND, HC101, HC102, HNZX01, HNZX02, HNZX03, HNZX04, HNZX05, HNZX06, HNZX07, HNZX08
 		#endregion
 				
 		#endregion
+
+		private static object[] GetOriginalValues(DataRow row)
+		{
+			object[] values = new object[row.Table.Columns.Count];
+			for (int i = 0; i < values.Length; i++)
+				values[i] = row[i, DataRowVersion.Original];
+			return values;
+		}
 	}
 }
