@@ -34,6 +34,11 @@ namespace System.Data.OleDb
             _connection = connection;
         }
 
+        public OleDbCommand(string cmdText, OleDbConnection connection, OleDbTransaction transaction) : this(cmdText, connection)
+        {
+            _transaction = transaction;
+        }
+
         public override string CommandText
         {
             get { return _commandText; }

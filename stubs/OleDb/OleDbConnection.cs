@@ -115,6 +115,11 @@ namespace System.Data.OleDb
             throw new NotSupportedException();
         }
 
+        public new OleDbTransaction BeginTransaction()
+        {
+            return (OleDbTransaction)BeginDbTransaction(IsolationLevel.Unspecified);
+        }
+
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel)
         {
             return new OleDbTransaction(this, Inner.BeginTransaction());
