@@ -555,6 +555,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ2ataSetTableAdapters
         [global::System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(ViewHNZPJ2ataSet.ViewHNZPJ2DataTable dataTable)
         {
+            InitCommandCollection();
             Adapter.SelectCommand = CommandCollection[0];
             if ((ClearBeforeFill))
             {
@@ -569,6 +570,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.ViewHNZPJ2ataSetTableAdapters
         [global::System.ComponentModel.DataObjectMethodAttribute(System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual ViewHNZPJ2ataSet.ViewHNZPJ2DataTable GetData()
         {
+            InitCommandCollection();
             Adapter.SelectCommand = CommandCollection[0];
             ViewHNZPJ2ataSet.ViewHNZPJ2DataTable dataTable = new ViewHNZPJ2ataSet.ViewHNZPJ2DataTable();
             Adapter.Fill(dataTable);
