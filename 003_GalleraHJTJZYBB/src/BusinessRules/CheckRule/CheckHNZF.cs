@@ -66,6 +66,13 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
             this.Message = CheckRules.Check等于加和(this.HNZF16, array, "16=17+18");
         }
 
+        internal void CheckHNZF21()
+        {
+            this.Message = string.Empty;
+            string[] array = new string[] { this.HNZF20, this.HNZF21 };
+            this.Message = CheckRules.Check等于加和(this.HNZF19, array, "19=20+21");
+        }
+
         internal void CheckHNZF26()
         {
             this.Message = string.Empty;
@@ -98,6 +105,11 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
                 message = message + this.Message + ",";
             }
             this.CheckHNZF18();
+            if (this.Message != string.Empty)
+            {
+                message = message + this.Message + ",";
+            }
+            this.CheckHNZF21();
             if (this.Message != string.Empty)
             {
                 message = message + this.Message + ",";
