@@ -541,7 +541,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         }
                         else if (flagnation && !flagprovince && flagcity)
                         {
-                            strhcwhere = " where mid(HC101,3,4) not in ('0000') or HC101 in ('100000') ";
+                            strhcwhere = " where (mid(HC101,3,4) not in ('0000') or HC101 in ('100000')) ";
                         }
                         else if (!flagnation && flagprovince && flagcity)
                         {
@@ -549,7 +549,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         }
                         else if (flagnation  && !flagprovince && !flagcity)
                         {
-                            strhcwhere = " where  mid(HC101,5,2) not in ('00') or HC101  in('100000')";
+                            strhcwhere = " where  (mid(HC101,5,2) not in ('00') or HC101  in('100000'))";
                         }
                         else if (!flagnation && flagprovince && !flagcity)
                         {
@@ -565,7 +565,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     {
                         // County level alone: the individually listed codes are added by exact
                         // value alongside the pattern rules.
-                        strhcwhere = " where  (mid(HC101,5,2) not in ('00','01') or mid(HC101,5,2) not in ('00') and mid(HC101,2,2) in('11','12','50','31')or HC101='232701' or HC101='429201' or HC101='429301' or HC101='429401' or HC101='429501' or HC101='624001')";
+                        strhcwhere = " where  (mid(HC101,5,2) not in ('00','01') or mid(HC101,5,2) not in ('00') and mid(HC101,1,2) in('11','12','50','31')or HC101='232701' or HC101='429201' or HC101='429301' or HC101='429401' or HC101='429501' or HC101='624001')";
                     }
                 }
             }
