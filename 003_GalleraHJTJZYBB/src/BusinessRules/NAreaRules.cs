@@ -431,7 +431,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         }
                         else if(flagnation && !flagprovince && flagcity )
                         {
-                            strCondition = " where mid(HC101,3,4) not in ('0000') or HC101 in ('100000') ";
+                            strCondition = " where (mid(HC101,3,4) not in ('0000') or HC101 in ('100000')) ";
 
                         }
                         else if (!flagnation && flagprovince && flagcity)
@@ -440,7 +440,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         }
                         else if (flagnation && !flagprovince && !flagcity)
                         {
-                            strCondition = " where  mid(HC101,5,2) not in ('00') or HC101  in('100000')";
+                            strCondition = " where  (mid(HC101,5,2) not in ('00') or HC101  in('100000'))";
                         }
                         else if (!flagnation && flagprovince && flagcity == false)
                         {
