@@ -453,8 +453,9 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                     break;
                 case DataState.存在基表数据不存在综表数据:
                 case DataState.存在基表数据存在综表数据并覆盖:
-                    // As in ExcuteSum, the "done" message is shown even when Delete or Summary
-                    // throws, and the exception then propagates.
+                    // The "done" message is shown only when Delete and Summary both finish; if
+                    // either throws, the exception propagates without it.
+                    bool summed = false;
                     try
                     {
                         switch (_tableChoosed)
@@ -496,10 +497,12 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                                 this.ViewHJZPJ2TableAdapter.SummaryJ(whereClause);
                                 break;
                         }
+                        summed = true;
                     }
                     finally
                     {
-                        MessageBox.Show("汇总完毕！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        if (summed)
+                            MessageBox.Show("汇总完毕！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     break;
                 case DataState.存在基表数据存在综表数据不覆盖:
