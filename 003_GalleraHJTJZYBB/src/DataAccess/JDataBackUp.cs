@@ -15,8 +15,8 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             // The chosen name becomes a new folder that receives the copy.
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = DateTime.Now.ToString();
-            // Colons from the time string are not allowed in Windows file names, hence the dashes.
-            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-");
+            // Colons and slashes from the time string are not allowed in Windows file names, hence the dashes.
+            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-").Replace("/", "-");
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
@@ -42,7 +42,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = DateTime.Now.ToString();
-            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-");
+            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-").Replace("/", "-");
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
