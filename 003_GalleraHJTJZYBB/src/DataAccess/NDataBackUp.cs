@@ -17,9 +17,9 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
             // a folder here.
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = DateTime.Now.ToString();
-            // Colons are illegal in Windows file names, so the local time string has them swapped
-            // for dashes before it is offered as the default name.
-            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-");
+            // Colons and slashes are illegal in Windows file names, so the local time string has
+            // them swapped for dashes before it is offered as the default name.
+            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-").Replace("/", "-");
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
@@ -45,7 +45,7 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
         {
             SaveFileDialog sfd = new SaveFileDialog();
             sfd.FileName = DateTime.Now.ToString();
-            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-");
+            sfd.FileName = "数据库备份" + sfd.FileName.Replace(":", "-").Replace("/", "-");
             sfd.Filter = "*.*|*.*";
             if (sfd.ShowDialog() == DialogResult.OK)
             {
