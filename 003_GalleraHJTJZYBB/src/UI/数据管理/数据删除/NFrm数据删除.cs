@@ -96,7 +96,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据删除
             if (checkBoxAll.Checked)
             {
                 NDataDelete.tableChoosed = NDataDelete.DeleteTable.全选;
-                // Clearing the boxes is what lets the 全选 choice survive CheckState.
+                // Clearing the boxes keeps CheckState from adding single tables to 全选's list.
                 this.CheckFalse();
                 this.EnableFalse();
             }
@@ -105,8 +105,6 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据删除
             {
                 this.EnableTrue();
                 // Re-checking the first table makes sure at least one box is set after leaving 全选.
-                // Without it, CheckState could find nothing checked and the 全选 choice would still
-                // be in effect.
                 checkBoxHNZB1.Checked = true;
             }
         }
@@ -121,10 +119,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据删除
         //设置要删除的表名
         private void CheckState()
         {
-            // Each checked box overwrites the previous assignment, so when several are checked,
-            // the last one in this order decides the table. When 全选 is on, every box has been
-            // cleared, so none matches and the 全选 value set earlier stays in place. If no box is
-            // checked, the table choice keeps whatever value it last had.
+            // The choice starts empty and each checked box adds its table. When 全选 is on, every
+            // box has been cleared and 全选 takes all tables. If no box is checked, none is taken.
+            NDataDelete.tablesChoosed = new System.Collections.ArrayList();
+            if (checkBoxAll.Checked)
+            {
+                NDataDelete.tableChoosed = NDataDelete.DeleteTable.全选;
+            }
             if (checkBoxHNZB1.Checked)
             {
                 NDataDelete.tableChoosed = NDataDelete.DeleteTable.HNZB1;
