@@ -265,7 +265,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                     AreaName = NAreaRules.HC101.ToString();
                 }
                 //导出EXCEL文件
-                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, AreaName + TbNameChinese + DateTime.Now.ToString().Replace(':', '-') + ".xls");
+                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, AreaName + TbNameChinese + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss") + ".xls");
             }
             else//没有检出数据
             {
