@@ -49,7 +49,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据汇总
             {
                 strnd = Convert.ToString(numericUpDown1.Value);
                 strjd = cmbJD.SelectedItem.ToString();
-                DataSummary.JExecute(BusinessRules.JAreaRules.HC101, strnd, strjd);
+                DataSummary.JExecute(DataSummary.HC101, strnd, strjd);
             }
         }
 
