@@ -199,9 +199,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                     TbNameChinese = "所有要进行校验的表";
                 }
 
-                // Colons in the timestamp are replaced because they are not allowed in Windows
-                // file names.
-                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, hc102 + TbNameChinese + DateTime.Now.ToString().Replace(":", "-") + ".xls");
+                // Colons and slashes in the timestamp are replaced because they are not allowed in
+                // Windows file names.
+                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, hc102 + TbNameChinese + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
             }
             else
             {
