@@ -185,7 +185,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                 }
                 // Colons are removed from the timestamp because Windows file names cannot contain
                 // ':'.
-                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, AreaName + TbNameChinese + DateTime.Now.ToString().Replace(":", "-") + ".xls");
+                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, AreaName + TbNameChinese + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
             }
             else
             {
