@@ -971,6 +971,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
 
             // The target form is chosen by the display name stored in the "表名" column, so these
             // strings must match the names written in HNZErrResultTable.
+            if (dataGridViewHHERR.CurrentCell == null)
+            {
+                return;
+            }
             string TbName = dataGridViewHHERR["表名",dataGridViewHHERR.CurrentCell.RowIndex].Value.ToString();
 
             if (TbName == "环季专办1表")
