@@ -661,7 +661,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
             // hNZPJ2_242TextBox
             // 
             this.hNZPJ2_242TextBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.hNZPJ2_242TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZPJ2_3BindingSource, "HNZPJ2_342", true));
+            this.hNZPJ2_242TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.hNZPJ2_2BindingSource, "HNZPJ2_242", true));
             this.hNZPJ2_242TextBox.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.hNZPJ2_242TextBox.Location = new System.Drawing.Point(854, 83);
             this.hNZPJ2_242TextBox.Name = "hNZPJ2_242TextBox";
