@@ -207,8 +207,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 			{
 				// NDShow must parse as an integer, or Convert.ToInt32 throws FormatException
 				// before anything is filled.
-				WhereClause=" where HC101 = '"+EscapeSql(HC101Show)+"' and ND ="+System.Convert.ToInt32(NDShow)+" and HNZPJ2='"+EscapeSql(HNZPJ201Show)+"'";
-				hNZPJ2_1TableAdapter.Fill(this.hNZPJ2DataSet.HNZPJ2_1);
+				WhereClause=" where HC101 = '"+EscapeSql(HC101Show)+"' and ND ="+System.Convert.ToInt32(NDShow)+" and HNZPJ201='"+EscapeSql(HNZPJ201Show)+"'";
+				hNZPJ2_1TableAdapter.Fill(this.hNZPJ2DataSet.HNZPJ2_1, WhereClause);
 				hNZPJ2_2TableAdapter.Fill(this.hNZPJ2DataSet.HNZPJ2_2, WhereClause);
 				hNZPJ2_3TableAdapter.Fill(this.hNZPJ2DataSet.HNZPJ2_3,  WhereClause);
      		}
@@ -343,6 +343,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 			hNZPJ2_1BindingSource.CancelEdit();
 			hNZPJ2_2BindingSource.CancelEdit();
 			hNZPJ2_3BindingSource.CancelEdit();
+			hnzpj2state="normal";
 			CancelStateSet();
 			bindingNavigatorAddNewItem.Enabled=true;
 			bindingNavigatorDeleteItem.Enabled=true;
