@@ -197,7 +197,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             if (dataGridViewHJZB1.RowCount != 0)
             {
                 // Colons are replaced because Windows file names cannot contain ':'.
-                DataExchangeRules.exportDatatoexcel(" HJZB1 ", SelectedColumns, this.WhereClause, Program.JBPath, "环季专办1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HJZB1 ", SelectedColumns, this.WhereClause, Program.JBPath, "环季专办1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // The helper table is dropped only after a successful export branch.
                 ConvertoExcel.DropTable(); 
             }
