@@ -446,7 +446,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             {
                 // Colons are replaced because Windows file names cannot contain ':'. The temporary
                 // table is dropped only in this branch, after a successful export.
-                DataExchangeRules.exportDatatoexcel(" HJZB2 ", SelectedColumns, WhereClause, Program.JBPath, "环季专办2表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HJZB2 ", SelectedColumns, WhereClause, Program.JBPath, "环季专办2表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-").Replace("\\", "-"));
                 ConvertoExcel.DropTable();
             }
             else
@@ -515,7 +515,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         {
             // An empty list means no field choice has been made. The full list of all 22 columns
             // is rebuilt, and sqlsum is filled to match it.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HJZB201 AS 总计 ,HJZB202 AS 来访人次 ,HJZB203 AS 环境污染与生态环境破坏类 ,HJZB204 AS 水污染 ,HJZB205 AS 大气污染 ,HJZB206 AS 固体废物 ,HJZB207 AS 噪声污染 ,HJZB208 AS 危险化学品污染 ,HJZB209 AS 放射性污染 ,HJZB210 AS 电磁辐射污染 ,HJZB211 AS 三产污染 ,HJZB212 AS 生态环境破坏 ,HJZB213 AS 畜养、农药化肥污染 ,HJZB214 AS 其他污染 ,HJZB215 AS 建设项目类 ,HJZB216 AS 行业作风类 ,HJZB217 AS 发明建议类 ,HJZB218 AS 环境监测类 ,HJZB219 AS 咨询类 ,HJZB220 AS 其它 ,HJZB221 AS 已处理数量 ,HJZB222 AS 已办结数量 ";
                 sqlsum = "sum(HJZB201) AS 总计 ,sum(HJZB202) AS 来访人次 ,sum(HJZB203) AS 环境污染与生态环境破坏类 ,sum(HJZB204) AS 水污染 ,sum(HJZB205) AS 大气污染 ,sum(HJZB206) AS 固体废物 ,sum(HJZB207) AS 噪声污染 ,sum(HJZB208) AS 危险化学品污染 ,sum(HJZB209) AS 放射性污染 ,sum(HJZB210) AS 电磁辐射污染 ,sum(HJZB211) AS 三产污染 ,sum(HJZB212) AS 生态环境破坏 ,sum(HJZB213) AS 畜养、农药化肥污染 ,sum(HJZB214) AS 其他污染 ,sum(HJZB215) AS 建设项目类 ,sum(HJZB216) AS 行业作风类 ,sum(HJZB217) AS 发明建议类 ,sum(HJZB218) AS 环境监测类 ,sum(HJZB219) AS 咨询类 ,sum(HJZB220) AS 其它 ,sum(HJZB221) AS 已处理数量 ,sum(HJZB222) AS 已办结数量 ";
