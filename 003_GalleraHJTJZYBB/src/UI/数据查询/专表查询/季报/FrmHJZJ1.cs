@@ -176,7 +176,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
       {
         // Colons are replaced because they cannot appear in a Windows file name. The temporary
         // table is dropped only after a successful export when rows exist.
-        DataExchangeRules.exportDatatoexcel(@" HJZJ1 ", SelectedColumns, WhereClause, Program.JBPath, "环季专监1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+        DataExchangeRules.exportDatatoexcel(@" HJZJ1 ", SelectedColumns, WhereClause, Program.JBPath, "环季专监1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
         Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
       }
       else
