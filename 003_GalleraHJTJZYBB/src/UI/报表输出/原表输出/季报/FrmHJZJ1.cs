@@ -185,6 +185,10 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
             // "D:\App\bin" becomes "D:\App\Report\ReportHJZJ1.rdlc". Every "bin" in the path is
             // replaced, so the result depends on the folder layout.
             this.reportViewer1.LocalReport.ReportPath = Application.StartupPath.Replace("bin", "Report\\ReportHJZJ1.rdlc");
+            // The four data sources the last load added are removed, so each name is there once;
+            // the designer's HNZB1DataSet_HNZB1, which ReportHJZJ1.rdlc declares too, stays.
+            foreach (ReportDataSource added in new System.Collections.Generic.List<ReportDataSource>(this.reportViewer1.LocalReport.DataSources))
+                if (added.Name.StartsWith("HJZJ1DataSet_")) this.reportViewer1.LocalReport.DataSources.Remove(added);
 
             string whereClause = string.Empty;
             // Any mode other than "本级数据", including null, takes the branch that covers the area
