@@ -232,14 +232,14 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
 
 
             #region 浮动计算
-            // The percentages always use the root (本级) conditions, even when _mode selects the
-            // subordinate units.
-            this.whereClause = JAreaRules.GetRootConditonn本年累计(HC101, ND, JD);
+            // The percentages use the same conditions as the data that _mode selects: root (本级)
+            // or the subordinate units.
+            this.whereClause = _mode == "本级数据" ? JAreaRules.GetRootConditonn本年累计(HC101, ND, JD) : JAreaRules.GetALLUnderlingConditon本年累计(HC101, ND, JD);
             // Both running totals come from the 本季度 adapter's Fill累计. The totals go into the
             // returned tables, not the typed datasets.
             DataTable dataTable1 = this.HJZJ2TableAdapter本季度.Fill累计(this._whereClause);
 
-            this.whereClause = JAreaRules.GetRootConditonn上年累计(HC101, ND, JD);
+            this.whereClause = _mode == "本级数据" ? JAreaRules.GetRootConditonn上年累计(HC101, ND, JD) : JAreaRules.GetALLUnderlingConditon上年累计(HC101, ND, JD);
             DataTable dataTable2 = this.HJZJ2TableAdapter本季度.Fill累计(this._whereClause);
 
             if (dataTable2.Rows.Count != 0)
