@@ -180,7 +180,7 @@ using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
             // When the user has not picked fields, the full set of seven columns is used. The
             // plain list and the summed list must keep the same aliases in the same order, so raw
             // and total rows share column names.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HJZJ201 AS 缴纳排污费单位数 ,HJZJ202 AS 排污费征收总额 ,HJZJ203 AS 污水 ,HJZJ204 AS 废气 ,HJZJ205 AS 其中：二氧化硫排污费 ,HJZJ206 AS 危险废物 ,HJZJ207 AS 噪声 ";
                 sqlsum = "sum(HJZJ201) AS 缴纳排污费单位数 ,sum(HJZJ202) AS 排污费征收总额 ,sum(HJZJ203) AS 污水 ,sum(HJZJ204) AS 废气 ,sum(HJZJ205) AS 其中：二氧化硫排污费 ,sum(HJZJ206) AS 危险废物 ,sum(HJZJ207) AS 噪声 ";
