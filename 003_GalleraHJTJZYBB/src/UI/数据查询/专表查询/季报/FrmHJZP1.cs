@@ -207,7 +207,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             {
                 // Colons in the timestamp become dashes because ':' is not allowed in a Windows
                 // file name.
-                DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-").Replace("\\", "-"));
                 // The work table is dropped only after a successful export; with an empty grid it
                 // is left in place.
                 ConvertoExcel.DropTable();
@@ -302,7 +302,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         {
             // With no field choice, all twelve HJZP1 fields are used, both as raw values and as
             // sums under Chinese headings.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = " sum(HJZP101) as [受理的建设项目数(个)],sum(HJZP102) as [受理项目总投资(亿元)],sum(HJZP103) as [重点行业拟新增生产能力(见注)],sum(HJZP104) as [审批的建设项目数(个)],sum(HJZP105) as [项目投资总额(个)],sum(HJZP106) as [重点行业新增生产能力(见注)],sum(HJZP107) as [审批项目新增用地(亩)],sum(HJZP108) as [其中：占用国家、省级自然保护区试验区土地及优化方案减少占用自然保护区土地面积(亩)],sum(HJZP109) as [项目环保投资总额(亿元)],sum(HJZP110) as [否决的项目数(个)],sum(HJZP111) as [否决项目的总投资(亿元)],sum(HJZP112) as [否决项目的生产能力(见注)] ";
                 sqlnone = " HJZP101 as [受理的建设项目数(个)],HJZP102 as [受理项目总投资(亿元)],HJZP103 as [重点行业拟新增生产能力(见注)],HJZP104 as [审批的建设项目数(个)],HJZP105 as [项目投资总额(个)],HJZP106 as [重点行业新增生产能力(见注)],HJZP107 as [审批项目新增用地(亩)],HJZP108 as [其中：占用国家、省级自然保护区试验区土地及优化方案减少占用自然保护区土地面积(亩)],HJZP109 as [项目环保投资总额(亿元)],HJZP110 as [否决的项目数(个)],HJZP111 as [否决项目的总投资(亿元)],HJZP112 as [否决项目的生产能力(见注)] ";
