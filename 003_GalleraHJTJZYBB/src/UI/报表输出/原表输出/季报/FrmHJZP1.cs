@@ -441,9 +441,15 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
 
             // This assigns the whereClause property, not a local variable. After a report is
             // printed, the property holds the prior-year cumulative condition.
-            whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn本年累计(HC101, ND, JD, "1");
+            if (_mode == "本级数据")
+                whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn本年累计(HC101, ND, JD, "1");
+            else
+                whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetHJZPALLUnderlingConditon本年累计(HC101, ND, JD, "1");
             DataTable tb1 = HJZP1TableAdapter本季度.Fill累计(whereClause);
-            whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn上年累计(HC101, ND, JD, "1");
+            if (_mode == "本级数据")
+                whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn上年累计(HC101, ND, JD, "1");
+            else
+                whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetHJZPALLUnderlingConditon上年累计(HC101, ND, JD, "1");
             DataTable dt = HJZP1TableAdapter本季度.Fill累计(whereClause);
             // If no prior-year row exists, all twelve changes are reported as "0".
             if (dt.Rows.Count > 0)
