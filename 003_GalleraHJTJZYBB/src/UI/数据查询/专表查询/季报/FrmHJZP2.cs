@@ -130,9 +130,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         /// </summary>
         private void getQuerytable()
         {
-            // An empty sqlnone means no field selection is in force, so both lists are rebuilt
+            // An empty sqlnone or sqlsum means no field selection is in force, so both lists are rebuilt
             // with all twelve HJZP2 columns. The Chinese aliases become the grid headers.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = " sum(HJZP201) as [审批项目新增用煤量(万吨)],sum(HJZP202) as [审批项目新增废水排放量(万吨/日)],"
                     + "sum(HJZP203) as [审批项目新增废水处理能力(万吨)],sum(HJZP204) as [审批项目新增废气处理能力(万标立方米/时)],"
@@ -181,9 +181,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         /// </summary>
         private void getQuerytable原表()
         {
-            // Only sqlnone is rebuilt here, so a later summary query still sees sqlnone filled and
-            // the default sqlsum is never built. If the field dialog was cancelled, sqlsum stays
-            // empty and getQuerytable then leaves the previous table unchanged.
+            // Only sqlnone is rebuilt here. If the field dialog was cancelled, sqlsum stays empty
+            // and a later summary query rebuilds both default lists.
             if (sqlnone == string.Empty)
             {
                 sqlnone = " HJZP201 as [审批项目新增用煤量(万吨)],HJZP202 as [审批项目新增废水排放量(万吨/日)],"
