@@ -162,9 +162,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
         private void getQuerytable()
         {
-            // Both lists are filled only when sqlnone is empty. That happens on first use or after
+            // Both lists are filled when either of them is empty. That happens on first use or after
             // the field picker was cancelled. A picked field list is otherwise kept.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 // The pass rate is rebuilt from counts rather than summed. Each row's project
                 // total is HJZP303*100/HJZP304. For example, 9 passed at 90% gives 10 projects,
@@ -323,7 +323,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             {
                 // Colons in the timestamp are replaced because they cannot appear in Windows file
                 // names.
-                DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评3表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评3表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // The staging table is dropped only after a successful export. It is not dropped
                 // on the no-data path.
                 ConvertoExcel.DropTable();
