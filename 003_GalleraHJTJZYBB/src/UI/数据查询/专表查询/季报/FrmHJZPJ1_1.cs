@@ -451,9 +451,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
           // a message instead of exporting.
           if (HNZR2DGv.RowCount != 0)
             {
-                // Colons are replaced because they are not allowed in Windows file names.
+                // Colons and slashes are replaced because they are not allowed in Windows file names.
                 // DateTime.Now.ToString() gives the file a unique timestamped name.
-                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ1_1 ", 连接串select, 连接串where, Program.JBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ1_1 ", 连接串select, 连接串where, Program.JBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-").Replace("\\", "-"));
             }
             else
             {
