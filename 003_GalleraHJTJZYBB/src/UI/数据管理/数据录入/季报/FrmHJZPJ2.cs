@@ -507,14 +507,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
 
             if (HNZPJ2State == "单记录显示")
             {
-                this.WhereClause = " where HC101 = '" + HC101Show + "' and ND =" + Convert.ToInt32(NDShow) + " and JD = " + JD + "and HNZPJ201 ='" + HNZPJ201Show+ "'";
+                this.WhereClause = " where HC101 = '" + (HC101Show ?? "").Replace("'", "''") + "' and ND =" + Convert.ToInt32(NDShow) + " and JD = " + JD + "and HNZPJ201 ='" + (HNZPJ201Show ?? "").Replace("'", "''") + "'";
                 hnzpJ2_1TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_1, WhereClause);
                 hnzpJ2_2TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_2, WhereClause);
                 hnzpJ2_3TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_3, WhereClause);
             }
             else if (HNZPJ2State == "校验记录修改")
             {
-                this.WhereClause = " where HC101 = '" + HC101Update + "' and ND =" + Convert.ToInt32(NDUpdate) + " and JD = " + JDUpdate + "and HNZPJ201='"+HNZPJ201Update+"'";
+                this.WhereClause = " where HC101 = '" + (HC101Update ?? "").Replace("'", "''") + "' and ND =" + Convert.ToInt32(NDUpdate) + " and JD = " + JDUpdate + "and HNZPJ201='" + (HNZPJ201Update ?? "").Replace("'", "''") + "'";
                 hnzpJ2_1TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_1, WhereClause);
                 hnzpJ2_2TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_2, WhereClause);
                 hnzpJ2_3TableAdapter.Fill(hjzpJ2DataSet.HNZPJ2_3, WhereClause);   
