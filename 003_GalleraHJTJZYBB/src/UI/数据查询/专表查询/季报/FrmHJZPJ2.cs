@@ -151,7 +151,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             if (dataGridViewHNZPJ2.RowCount != 0)
             {
                 Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexceltemp(
-                    " ViewHNZPJ2 ", 连接串select, 连接串where, Program.JBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                    " ViewHNZPJ2 ", 连接串select, 连接串where, Program.JBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss"));
             }
             else
                 MessageBox.Show("没有数据可以导出", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
