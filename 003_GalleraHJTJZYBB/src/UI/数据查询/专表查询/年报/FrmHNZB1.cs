@@ -93,10 +93,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private string strSingle = string.Empty;
         private void getQuerytable( )
         {
-            // An empty sqlnone means no field selection is in effect, so both lists are reset to
-            // all 27 columns. The plain and summed lists must name the same columns with the same
-            // Chinese headers, in the same order.
-            if (sqlnone == string.Empty)
+            // An empty sqlnone or sqlsum means no field selection is in effect, so both lists are
+            // reset to all 27 columns. The plain and summed lists must name the same columns with
+            // the same Chinese headers, in the same order.
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = " sum(HNZB101_1) as [总计(件)],sum(HNZB102_1) as [环境经济(件)],sum(HNZB103_1) as [规划投资(件)],sum(HNZB104_1) as [循环经济(件)],sum(HNZB105_1) as [环境统计(件)],sum(HNZB106_1) as [政策法规(件)],sum(HNZB107_1) as [环境政策(件)],sum(HNZB108_1) as [法制建设(件)],sum(HNZB109_1) as [环境标准(件)],sum(HNZB110_1) as [生态保护(件)],sum(HNZB111_1) as [生态建设(件)],sum(HNZB112_1) as [自然保护区(件)],sum(HNZB113_1) as [农业与农村(件)],sum(HNZB114_1) as [环境管理(件)],sum(HNZB115_1) as [污染防治(件)],sum(HNZB116_1) as [流域与区域环境(件)],sum(HNZB117_1) as [环境执法(件)],sum(HNZB118_1) as [安全与应急(件)],sum(HNZB119_1) as [体制建设(件)],sum(HNZB120_1) as [核安全与辐射管理(件)],sum(HNZB121_1) as [核安全(件)],sum(HNZB122_1) as [核废物管理(件)],sum(HNZB123_1) as [辐射管理(件)],sum(HNZB124_1) as [宣传教育(件)],sum(HNZB125_1) as [其它(件)],sum(HNZB126_1) as [已办理数(件)],sum(HNZB127_1) as [已办理完毕数(件)] ";
                 sqlnone =" HNZB101_1 as [总计(件)],HNZB102_1 as [环境经济(件)],HNZB103_1 as [规划投资(件)],HNZB104_1 as [循环经济(件)],HNZB105_1 as [环境统计(件)],HNZB106_1 as [政策法规(件)],HNZB107_1 as [环境政策(件)],HNZB108_1 as [法制建设(件)],HNZB109_1 as [环境标准(件)],HNZB110_1 as [生态保护(件)],HNZB111_1 as [生态建设(件)],HNZB112_1 as [自然保护区(件)],HNZB113_1 as [农业与农村(件)],HNZB114_1 as [环境管理(件)],HNZB115_1 as [污染防治(件)],HNZB116_1 as [流域与区域环境(件)],HNZB117_1 as [环境执法(件)],HNZB118_1 as [安全与应急(件)],HNZB119_1 as [体制建设(件)],HNZB120_1 as [核安全与辐射管理(件)],HNZB121_1 as [核安全(件)],HNZB122_1 as [核废物管理(件)],HNZB123_1 as [辐射管理(件)],HNZB124_1 as [宣传教育(件)],HNZB125_1 as [其它(件)],HNZB126_1 as [已办理数(件)],HNZB127_1 as [已办理完毕数(件)] ";
