@@ -174,8 +174,9 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             // This name must match the dataset name inside the rdlc, or the report finds no data.
             Microsoft.Reporting.WinForms.ReportDataSource r = new Microsoft.Reporting.WinForms.ReportDataSource("HNZB1DataSet_HNZB1", hNZB1BindingSource);
 
-            // Each call to load adds another data source with the same name. Print calls load
-            // again after the form's Load event has already run it.
+            // Existing data sources are cleared first, so each load leaves exactly one. Print calls
+            // load again after the form's Load event has already run it.
+            this.reportViewer1.LocalReport.DataSources.Clear();
             this.reportViewer1.LocalReport.DataSources.Add(r);
             // Parameters are set after the path so they apply to the loaded report definition.
             SetParameters();
