@@ -110,6 +110,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
         private void LoadHNZB2()
         {
             NAreaRules.HC101 = this.HC101;
+            this.reportViewer1.LocalReport.DataSources.Clear();
             this.reportViewer1.LocalReport.ReportPath = Application.StartupPath.Replace("bin", @"Report\ReportHNZB2.rdlc");
             Load国家();
             Load省级();
