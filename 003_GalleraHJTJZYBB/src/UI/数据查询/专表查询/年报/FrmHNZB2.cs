@@ -338,8 +338,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // left in place for the next run.
             if (this.HNZB2DGV.RowCount != 0)
             {
-                // Colons are replaced in the timestamp because a file name cannot contain them.
-                DataExchangeRules.exportDatatoexcel(" HNZB2 ",连接串select,连接串where,Program.NBPath, "环年专办2表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                // Colons and slashes are replaced in the timestamp because a file name cannot contain them.
+                DataExchangeRules.exportDatatoexcel(" HNZB2 ",连接串select,连接串where,Program.NBPath, "环年专办2表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();
             }
             else
