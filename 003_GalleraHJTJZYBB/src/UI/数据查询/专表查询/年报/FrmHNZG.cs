@@ -238,7 +238,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are swapped for dashes because the time text becomes part of the file
                 // name.
-                DataExchangeRules.exportDatatoexcel(" HNZG ", 连接串select, 连接串where, Program.NBPath, "环年专规表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZG ", 连接串select, 连接串where, Program.NBPath, "环年专规表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
             }
             else
