@@ -416,8 +416,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (this.HNZJ2DGV.RowCount != 0)
             {
                 // Export re-queries through the stored query text and does not read the grid.
-                // Colons are replaced because the timestamp forms part of a file name.
-                DataExchangeRules.exportDatatoexceltemp(" HNZJ2 ", 连接串select, 连接串where, Program.NBPath, "环年专监2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
+                // Colons and slashes are replaced because the timestamp forms part of a file name.
+                DataExchangeRules.exportDatatoexceltemp(" HNZJ2 ", 连接串select, 连接串where, Program.NBPath, "环年专监2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-").Replace("\\", "-"));
             }
             else
             {
