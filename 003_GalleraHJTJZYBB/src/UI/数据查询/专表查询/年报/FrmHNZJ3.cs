@@ -196,7 +196,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are replaced because they are not allowed in Windows file names; a time
                 // of 14:03:07 becomes 14-03-07.
-                DataExchangeRules.exportDatatoexcel(" HNZJ3 ", 连接串select, 连接串where, Program.NBPath, "环年专监3表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZJ3 ", 连接串select, 连接串where, Program.NBPath, "环年专监3表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();                
             }
             else 
@@ -266,7 +266,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         //全表查询
         private void getQuerytable() {
             //当用户没有选择查询字段时，默认为：
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 // Default column lists cover HNZJ301 to HNZJ339. sqlsum aliases each column with
                 // the same Chinese header as sqlnone, so summary and raw grids show matching
@@ -306,8 +306,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             //当用户没有选择查询字段时，默认为：
             if (sqlnone == string.Empty)
             {
-                // Only sqlnone is filled here. sqlsum stays as it was, which the summary path
-                // checks before querying.
+                // Only sqlnone is filled here. sqlsum stays as it was; the summary path fills both
+                // lists again while either is empty.
                 sqlnone = " HNZJ301 as [现场监督检查总次数(次)],HNZJ302 as [其中：环保设施现场检查次数(次)],HNZJ303 as [建设项目建设期检查次数(次)],HNZJ304 as [限期治理项目现场检查次数(次)],HNZJ305 as [许可证现场检查次数(次)],HNZJ306 as [其他专项检查次数(次)],HNZJ307 as [现场检查单位数(个)],HNZJ308 as [环境违法单位数(个)],HNZJ309 as [生态环境监察总次数(次)],HNZJ310 as [生态破坏案件立案数(件)],HNZJ311 as [生态破坏案件处理数(件)],HNZJ312 as [生态破坏案件结案数(件)],HNZJ313 as [立案数(件)],HNZJ314 as [其中：上级转办(件)],HNZJ315 as [其中：总局转办(件)],HNZJ316 as [群众投诉(件)],HNZJ317 as [日常监管(件)],HNZJ318 as [媒体报道(件)],HNZJ319 as [立案数其他(件)],HNZJ320 as [处理数(件)],HNZJ321 as [其中：总局转办案件处理数(件)],HNZJ322 as [结案数(件)],HNZJ323 as [其中：总局转办案件结案数(件)],HNZJ324 as [擅自闲置、不正常使用环保设施(件)],HNZJ325 as [超标排污(件)],HNZJ326 as [超总量排污(件)],HNZJ327 as [违反“环评”、“三同时”规定(件)],HNZJ328 as [反排污申报、收费制度规定(件)],HNZJ329 as [反危险废物管理制度(件)],HNZJ330 as [他违法行为(件)],HNZJ331 as [罚款数额(万元)],HNZJ332 as [限产停产(家)],HNZJ333 as [限期治理(家)],HNZJ334 as [取缔关停(家)],HNZJ335 as [环境违法处理情况其他(家)],HNZJ336 as [企业人员(人)],HNZJ337 as [政府人员(人)],HNZJ338 as [环保部门人员(人)],HNZJ339 as [其他部门人员(人)] ";
             }
 
