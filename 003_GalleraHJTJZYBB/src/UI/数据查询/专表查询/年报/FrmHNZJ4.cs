@@ -135,7 +135,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are replaced because a file name cannot contain ":", and
                 // DateTime.Now.ToString() includes them in the time part.
-                DataExchangeRules.exportDatatoexcel(" HNZJ4 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZJ4 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
             }
             else
@@ -147,6 +147,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
+            if (this.dataGridViewHNZJ4.CurrentCell == null)
+            {
+                return;
+            }
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZJ4 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZJ4();
             // The year and unit code are read from the row of the current cell. The grid must have
             // a current cell, and those two columns must be present.
@@ -217,7 +221,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // An empty column list means no fields were chosen, so the full default list is used.
             // The same sqlnone field serves both query types, so a choice made in the field dialog
             // applies to raw and summary views alike.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = @"HNZJ401_1 AS 企业已实施自动监控总数 ,HNZJ401_2 AS 水排放口已实施自动监控总数 ,HNZJ401_3 AS 气排放口已实施自动监控总数 ,HNZJ402_1 AS 企业现有数 ,HNZJ402_2 AS 水排放口现有数 ,HNZJ402_3 AS 气排放口现有数 ,HNZJ403_1 AS 企业已实施自动监控数 ,HNZJ403_2 AS 水排放口已实施自动监控数 ,HNZJ403_3 AS 气排放口已实施自动监控数 ,HNZJ404_1 AS 企业设备年运行维护总费用 ,HNZJ404_2 AS 水排放口设备年运行维护总费用 ,HNZJ404_3 AS 气排放口设备年运行维护总费用 ,HNZJ405_1 AS 水重点企业现有数 ,HNZJ405_2 AS 水重点企业水排放口现有数 ,HNZJ406_1 AS 水重点企业已实施自动监控数 ,HNZJ406_2 AS 水重点企业水排放口已实施自动监控数 ,HNZJ407_1 AS 水重点企业安装COD自动监控设备数 ,HNZJ407_2 AS 水重点企业水排放口安装COD自动监控设备数 ,HNZJ408_1 AS 水重点企业COD监控设备与环保部门稳定联网数 ,HNZJ408_2 AS 水重点企业水排放口COD监控设备与环保部门稳定联网数 ,HNZJ409_1 AS 气重点企业现有数 ,HNZJ409_3 AS 气重点企业气排放口现有数 ,HNZJ410_1 AS 气重点企业已实施自动监控数 ,HNZJ410_3 AS 气重点企业气排放口已实施自动监控数 ,HNZJ411_1 AS 气重点企业安装SO2自动监控设备数 ,HNZJ411_3 AS 气重点企业气排放口安装SO2自动监控设备数 ,HNZJ412_1 AS 气重点企业SO2监控设备与环保部门稳定联网数 ,HNZJ412_3 AS 气重点企业气排放口SO2监控设备与环保部门稳定联网数 ,HNZJ413_1 AS 污水处理厂企业现有数 ,HNZJ413_2 AS 污水处理厂水排放口现有数 ,HNZJ414_1 AS 污水处理厂企业已实施自动监控数 ,HNZJ414_2 AS 污水处理厂水排放口已实施自动监控数 ,HNZJ415_1 AS 污水处理厂企业安装COD自动监控设备数 ,HNZJ415_2 AS 污水处理厂水排放口安装COD自动监控设备数 ,HNZJ416_1 AS 污水处理厂企业COD监控设备与环保部门稳定联网数 ,HNZJ416_2 AS 污水处理厂水排放口COD监控设备与环保部门稳定联网数 ,HNZJ417_1 AS 省级重点监控企业现有数 ,HNZJ417_2 AS 省级重点监控企业水排放口现有数 ,HNZJ417_3 AS 省级重点监控企业气排放口现有数 ,HNZJ418_1 AS 省级重点监控企业已实施自动监控数 ,HNZJ418_2 AS 省级重点监控企业水排放口已实施自动监控数 ,HNZJ418_3 AS 省级重点监控企业气排放口已实施自动监控数 ,HNZJ419_1 AS 省级重点监控企业设备年运行维护总费用（万元） ,HNZJ419_2 AS 省级重点监控企业水排放口设备年运行维护总费用（万元） ,HNZJ419_3 AS 省级重点监控企业气排放口设备年运行维护总费用（万元） ,HNZJ420 AS 监控中心数量 ,HNZJ421 AS 监控中心年运行维护资金 ";
                 sqlsum = @"sum(HNZJ401_1) AS 企业已实施自动监控总数 ,sum(HNZJ401_2) AS 水排放口已实施自动监控总数 ,sum(HNZJ401_3) AS 气排放口已实施自动监控总数 ,sum(HNZJ402_1) AS 企业现有数 ,sum(HNZJ402_2) AS 水排放口现有数 ,sum(HNZJ402_3) AS 气排放口现有数 ,sum(HNZJ403_1) AS 企业已实施自动监控数 ,sum(HNZJ403_2) AS 水排放口已实施自动监控数 ,sum(HNZJ403_3) AS 气排放口已实施自动监控数 ,sum(HNZJ404_1) AS 企业设备年运行维护总费用 ,sum(HNZJ404_2) AS 水排放口设备年运行维护总费用 ,sum(HNZJ404_3) AS 气排放口设备年运行维护总费用 ,sum(HNZJ405_1) AS 水重点企业现有数 ,sum(HNZJ405_2) AS 水重点企业水排放口现有数 ,sum(HNZJ406_1) AS 水重点企业已实施自动监控数 ,sum(HNZJ406_2) AS 水重点企业水排放口已实施自动监控数 ,sum(HNZJ407_1) AS 水重点企业安装COD自动监控设备数 ,sum(HNZJ407_2) AS 水重点企业水排放口安装COD自动监控设备数 ,sum(HNZJ408_1) AS 水重点企业COD监控设备与环保部门稳定联网数 ,sum(HNZJ408_2) AS 水重点企业水排放口COD监控设备与环保部门稳定联网数 ,sum(HNZJ409_1) AS 气重点企业现有数 ,sum(HNZJ409_3) AS 气重点企业气排放口现有数 ,sum(HNZJ410_1) AS 气重点企业已实施自动监控数 ,sum(HNZJ410_3) AS 气重点企业气排放口已实施自动监控数 ,sum(HNZJ411_1) AS 气重点企业安装SO2自动监控设备数 ,sum(HNZJ411_3) AS 气重点企业气排放口安装SO2自动监控设备数 ,sum(HNZJ412_1) AS 气重点企业SO2监控设备与环保部门稳定联网数 ,sum(HNZJ412_3) AS 气重点企业气排放口SO2监控设备与环保部门稳定联网数 ,sum(HNZJ413_1) AS 污水处理厂企业现有数 ,sum(HNZJ413_2) AS 污水处理厂水排放口现有数 ,sum(HNZJ414_1) AS 污水处理厂企业已实施自动监控数 ,sum(HNZJ414_2) AS 污水处理厂水排放口已实施自动监控数 ,sum(HNZJ415_1) AS 污水处理厂企业安装COD自动监控设备数 ,sum(HNZJ415_2) AS 污水处理厂水排放口安装COD自动监控设备数 ,sum(HNZJ416_1) AS 污水处理厂企业COD监控设备与环保部门稳定联网数 ,sum(HNZJ416_2) AS 污水处理厂水排放口COD监控设备与环保部门稳定联网数 ,sum(HNZJ417_1) AS 省级重点监控企业现有数 ,sum(HNZJ417_2) AS 省级重点监控企业水排放口现有数 ,sum(HNZJ417_3) AS 省级重点监控企业气排放口现有数 ,sum(HNZJ418_1) AS 省级重点监控企业已实施自动监控数 ,sum(HNZJ418_2) AS 省级重点监控企业水排放口已实施自动监控数 ,sum(HNZJ418_3) AS 省级重点监控企业气排放口已实施自动监控数 ,sum(HNZJ419_1) AS 省级重点监控企业设备年运行维护总费用（万元） ,sum(HNZJ419_2) AS 省级重点监控企业水排放口设备年运行维护总费用（万元） ,sum(HNZJ419_3) AS 省级重点监控企业气排放口设备年运行维护总费用（万元） ,sum(HNZJ420) AS 监控中心数量 ,sum(HNZJ421) AS 监控中心年运行维护资金 ";
