@@ -436,6 +436,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private int JudgeRecordCount()
         {
+            // Single-record and check-edit modes have no tree, so the filter set on Load is kept.
+            if (this.HNZJ4State == "单记录显示" || this.HNZJ4State == "校验记录修改")
+            {
+                return this.hNZJ4TableAdapter.Fill(this.hNZJ4DataSet.HNZJ4, this.WhereClause);
+            }
             // When no node is selected, the access to SelectedNode throws, and the catch falls
             // back to the logged-in unit.
             try
