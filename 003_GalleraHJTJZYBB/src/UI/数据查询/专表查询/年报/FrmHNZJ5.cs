@@ -130,10 +130,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             if (radioButton原表.Checked == true)
             {
-                this.GetQueryTable原表();
-                // WhereClause is assigned after GetQueryTable原表 has already used it, so this fill
-                // runs with the filter that was set before.
+                // WhereClause is assigned before GetQueryTable原表 uses it, so this fill runs with
+                // the raw-record filter.
                 WhereClause = NAreaRules.GetALLUnderlingConditon(HC101, ND);
+                this.GetQueryTable原表();
             }
             else
             {
@@ -178,7 +178,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             // The default column list is built only when none has been chosen; btn选择字段 clears both
             // strings so the next query rebuilds them or uses the chosen ones.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HNZJ501 AS 一般工业企业排污单位申报核定户数 ,HNZJ502 AS 其中：污水 ,HNZJ503 AS 废气 ,HNZJ504 AS 固体废物 ,HNZJ505 AS [污水处理厂（场）申报核定户数] ,HNZJ506 AS [其中：污水处理厂（场）设计规模] ,HNZJ507 AS [污水处理厂（场）实际处理量] ,HNZJ508 AS 固体废物专业处置单位申报核定户数 ,HNZJ509 AS 工业废水排放量申报核定情况 ,HNZJ510 AS COD排放量申报核定情况 ,HNZJ511 AS 其中：淮河 ,HNZJ512 AS 海河 ,HNZJ513 AS 辽河 ,HNZJ514 AS 滇池 ,HNZJ515 AS 松花江 ,HNZJ516 AS 南水北调东线工程 ,HNZJ517 AS 三峡库区 ,HNZJ518 AS 丹江口库区 ,HNZJ519 AS 长江流域 ,HNZJ520 AS 黄河流域 ,HNZJ521 AS 工业废气排放量申报核定情况 ,HNZJ522 AS 二氧化硫排放量申报核定情况 ,HNZJ523 AS 氮氧化物排放量申报核定情况 ,HNZJ524 AS 烟尘排放量申报核定情况 ,HNZJ525 AS 粉尘排放量申报核定情况 ";
                 sqlsum = "sum(HNZJ501) AS 一般工业企业排污单位申报核定户数 ,sum(HNZJ502) AS 其中：污水 ,sum(HNZJ503) AS 废气 ,sum(HNZJ504) AS 固体废物 ,sum(HNZJ505) AS [污水处理厂（场）申报核定户数] ,sum(HNZJ506) AS [其中：污水处理厂（场）设计规模] ,sum(HNZJ507) AS [污水处理厂（场）实际处理量] ,sum(HNZJ508) AS 固体废物专业处置单位申报核定户数 ,sum(HNZJ509) AS 工业废水排放量申报核定情况 ,sum(HNZJ510) AS COD排放量申报核定情况 ,sum(HNZJ511) AS 其中：淮河 ,sum(HNZJ512) AS 海河 ,sum(HNZJ513) AS 辽河 ,sum(HNZJ514) AS 滇池 ,sum(HNZJ515) AS 松花江 ,sum(HNZJ516) AS 南水北调东线工程 ,sum(HNZJ517) AS 三峡库区 ,sum(HNZJ518) AS 丹江口库区 ,sum(HNZJ519) AS 长江流域 ,sum(HNZJ520) AS 黄河流域 ,sum(HNZJ521) AS 工业废气排放量申报核定情况 ,sum(HNZJ522) AS 二氧化硫排放量申报核定情况 ,sum(HNZJ523) AS 氮氧化物排放量申报核定情况 ,sum(HNZJ524) AS 烟尘排放量申报核定情况 ,sum(HNZJ525) AS 粉尘排放量申报核定情况 ";
