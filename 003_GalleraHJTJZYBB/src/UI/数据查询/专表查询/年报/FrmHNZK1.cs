@@ -149,7 +149,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are not allowed in Windows file names, so a time such as "10:30:05"
                 // becomes "10-30-05" in the file name.
-                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZKong1 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZKong1 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // The table is dropped only after a successful export. When there are no rows,
                 // DropTable is not called.
                 DataBase.NB.ConvertoExcel.DropTable();
