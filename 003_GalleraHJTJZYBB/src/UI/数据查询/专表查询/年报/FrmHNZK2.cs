@@ -127,7 +127,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                 // The export repeats the query through WhereClause rather than reading the grid.
                 // Colons from the current time are replaced because Windows file names cannot
                 // contain them.
-                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZKong2 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控2表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZKong2 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控2表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 DataBase.NB.ConvertoExcel.DropTable();
             }
             else
