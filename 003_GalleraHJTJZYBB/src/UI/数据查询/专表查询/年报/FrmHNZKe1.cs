@@ -144,7 +144,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are replaced because Windows file names cannot contain ':'. The time part
                 // of DateTime.Now.ToString() would otherwise make the name invalid.
-                DataExchangeRules.exportDatatoexcel(" HNZKe1 ", 连接串select, 连接串where, Program.NBPath, "环年专科1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZKe1 ", 连接串select, 连接串where, Program.NBPath, "环年专科1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // DropTable runs only on this branch, after the export.
                 ConvertoExcel.DropTable();
             }
@@ -242,10 +242,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         /// </summary>
         private void getQuerytable()
         {
-            // Default column lists are filled only while sqlnone is empty. Once the user picks
+            // Default column lists are filled only while either list is empty. Once the user picks
             // columns, that choice is kept for every later query until 选择字段 is pressed again.
             // sqlsum holds the same columns wrapped in sum() for the summary queries.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             { 
                 sqlsum = " sum(HNZKe101) as [科研课题项目数(项)],sum(HNZKe102) as [其中：国家科技项目(项)],sum(HNZKe103) as [部门安排科技项目(项)],sum(HNZKe104) as [地方科技项目(项)],sum(HNZKe105) as [国际科技项目(项)],sum(HNZKe106) as [其它科技项目(项)],sum(HNZKe107) as [科研课题经费数(万元)],sum(HNZKe108) as [其中：国家科技项目拨款 (万元)],sum(HNZKe109) as [部门安排科技项目拨款(万元)],sum(HNZKe110) as [地方科技项目拨款(万元)],sum(HNZKe111) as [国际科技项目拨款(万元)],sum(HNZKe112) as [其它科技项目拨款(万元)],sum(HNZKe113) as [授权专利数(项)],sum(HNZKe114) as [其中：授权发明专利数(项)],sum(HNZKe115) as [获科学技术奖励数(项)],sum(HNZKe116) as [其中：国家级奖项(项)],sum(HNZKe117) as [省（部）级一等(项)],sum(HNZKe118) as [省（部）级二等(项)],sum(HNZKe119) as [省（部）级三等(项)],sum(HNZKe120) as [地方颁布的环境保护标准数(项)],sum(HNZKe121) as [其中：当年颁布地方环境保护标准数(项)],sum(HNZKe122) as [从事科技工作人员数(人)],sum(HNZKe123) as [其中：科技管理人员数(人)],sum(HNZKe124) as [科技人员(人)],sum(HNZKe125) as [科技辅助人员(人)],sum(HNZKe126) as [外聘流动研究人员(人)],sum(HNZKe127) as [科研业务费支出(人)] ";
            sqlnone = " HNZKe101 as [科研课题项目数(项)],HNZKe102 as [其中：国家科技项目(项)],HNZKe103 as [部门安排科技项目(项)],HNZKe104 as [地方科技项目(项)],HNZKe105 as [国际科技项目(项)],HNZKe106 as [其它科技项目(项)],HNZKe107 as [科研课题经费数(万元)],HNZKe108 as [其中：国家科技项目拨款 (万元)],HNZKe109 as [部门安排科技项目拨款(万元)],HNZKe110 as [地方科技项目拨款(万元)],HNZKe111 as [国际科技项目拨款(万元)],HNZKe112 as [其它科技项目拨款(万元)],HNZKe113 as [授权专利数(项)],HNZKe114 as [其中：授权发明专利数(项)],HNZKe115 as [获科学技术奖励数(项)],HNZKe116 as [其中：国家级奖项(项)],HNZKe117 as [省（部）级一等(项)],HNZKe118 as [省（部）级二等(项)],HNZKe119 as [省（部）级三等(项)],HNZKe120 as [地方颁布的环境保护标准数(项)],HNZKe121 as [其中：当年颁布地方环境保护标准数(项)],HNZKe122 as [从事科技工作人员数(人)],HNZKe123 as [其中：科技管理人员数(人)],HNZKe124 as [科技人员(人)],HNZKe125 as [科技辅助人员(人)],HNZKe126 as [外聘流动研究人员(人)],HNZKe127 as [科研业务费支出(人)] ";}
