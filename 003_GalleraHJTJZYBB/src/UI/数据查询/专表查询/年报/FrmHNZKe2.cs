@@ -149,9 +149,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // The export, and the DropTable after it, only happen when the grid shows rows.
             if (HNZKe2DGV.RowCount != 0)
             {
-                // Colons in the timestamp are replaced because Windows file names cannot contain
+                // Colons and slashes in the timestamp are replaced because Windows file names cannot contain
                 // them.
-                DataExchangeRules.exportDatatoexcel(" HNZKe2 ", 连接串select, 连接串where, Program.NBPath, "环年专科2表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZKe2 ", 连接串select, 连接串where, Program.NBPath, "环年专科2表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();
             }
             else
@@ -244,10 +244,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         /// </summary>
         private void getQuerytable()
         {
-            // An empty sqlnone means no fields were chosen, so both the plain and the summed
+            // An empty sqlnone or sqlsum means no fields were chosen, so both the plain and the summed
             // column lists fall back to all seventeen fields. The county branch below uses only
             // sqlnone.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = " sum(HNZKe201) as [环保产业单位数(个)],sum(HNZKe202) as [环保产业从业人数(个)],sum(HNZKe203) as [获得环境标志产品认证的产品数(个)],sum(HNZKe204) as [环保产业年收入(万元)],sum(HNZKe205) as [环保产品年销售收入(万元)],sum(HNZKe206) as [环保产品年销售产值(万元)],sum(HNZKe207) as [其中：水污染治理设备(万元)],sum(HNZKe208) as [空气污染治理设备(万元)],sum(HNZKe209) as [固体废物处理处置设备(万元)],sum(HNZKe210) as [噪声与振动控制设备(万元)],sum(HNZKe211) as [放射性与电磁污染防护设备(万元)],sum(HNZKe212) as [药剂材料(万元)],sum(HNZKe213) as [监测仪器(万元)],sum(HNZKe214) as [环境服务年收入(万元)],sum(HNZKe215) as [环保产业年出口合同额(万美元)],sum(HNZKe216) as [环保产业年利润(万元)],sum(HNZKe217) as [环保产业固定资产原值(万元)] ";
                 sqlnone = " HNZKe201 as [环保产业单位数(个)],HNZKe202 as [环保产业从业人数(个)],HNZKe203 as [获得环境标志产品认证的产品数(个)],HNZKe204 as [环保产业年收入(万元)],HNZKe205 as [环保产品年销售收入(万元)],HNZKe206 as [环保产品年销售产值(万元)],HNZKe207 as [其中：水污染治理设备(万元)],HNZKe208 as [空气污染治理设备(万元)],HNZKe209 as [固体废物处理处置设备(万元)],HNZKe210 as [噪声与振动控制设备(万元)],HNZKe211 as [放射性与电磁污染防护设备(万元)],HNZKe212 as [药剂材料(万元)],HNZKe213 as [监测仪器(万元)],HNZKe214 as [环境服务年收入(万元)],HNZKe215 as [环保产业年出口合同额(万美元)],HNZKe216 as [环保产业年利润(万元)],HNZKe217 as [环保产业固定资产原值(万元)] ";
