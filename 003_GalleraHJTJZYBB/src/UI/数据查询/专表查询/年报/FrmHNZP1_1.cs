@@ -172,7 +172,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
 
                 DataExchangeRules.exportDatatoexcel(" HNZP1_1 ", 连接串select, 连接串where, Program.JBPath,
-                   "环年专科1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                   "环年专科1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();
             }
             else
@@ -302,7 +302,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             String whereHC201 = " and HC201 = '" + Convert.ToString(this.comboBox行业.SelectedValue).Replace("'", "''") + "'";
             //执行查询
-            if (sqlnone == String.Empty)
+            if (sqlnone == String.Empty || sqlsum == String.Empty)
             {
                 sqlsum = " sum(HNZP1_101) as [当年开工建设的建设项目数量(个)],sum(HNZP1_102) as [当年开工执行环境影响评价制度的建设项目数量(个)],IIF(sum(HNZP1_101)=0,0,round(sum(HNZP1_102)*100/sum(HNZP1_101),2)) as [环境影响评价制度执行率(%)],sum(HNZP1_104) as [当年审批的建设项目环境影响评价文件数量(个)],sum(HNZP1_105) as [其中：编制报告书的项目数量(个)],sum(HNZP1_106) as [编制报告表的项目数量(个)],sum(HNZP1_107) as [填报登记表的项目数量(个)],sum(HNZP1_108) as [项目投资总额(亿元)],sum(HNZP1_109) as [项目环保投资总额(亿元)],sum(HNZP1_110) as [建设项目环评预测排放量化学需氧量(吨/年)],sum(HNZP1_111) as [建设项目环评预测排放量氨氮(吨/年)],sum(HNZP1_112) as [建设项目环评预测排放量二氧化硫(吨/年)],sum(HNZP1_113) as [建设项目环评预测排放量烟尘(吨/年)],sum(HNZP1_114) as [建设项目环评预测排放量粉尘(吨/年)],sum(HNZP1_115) as [建设项目环评预测排放量氮氧化物(吨/年)],sum(HNZP1_116) as [建设项目主要污染物排放增减量化学需氧量(吨/年)],sum(HNZP1_117) as [建设项目主要污染物排放增减量氨氮(吨/年)],sum(HNZP1_118) as [建设项目主要污染物排放增减量二氧化硫(吨/年)],sum(HNZP1_119) as [建设项目主要污染物排放增减量烟尘(吨/年)],sum(HNZP1_120) as [建设项目主要污染物排放增减量粉尘(吨/年)],sum(HNZP1_121) as [建设项目主要污染物排放增减量氮氧化物(吨/年)] ";
                 sqlnone = " HNZP1_101 as [当年开工建设的建设项目数量(个)],HNZP1_102 as [当年开工执行环境影响评价制度的建设项目数量(个)],HNZP1_103 as [环境影响评价制度执行率(%)],HNZP1_104 as [当年审批的建设项目环境影响评价文件数量(个)],HNZP1_105 as [其中：编制报告书的项目数量(个)],HNZP1_106 as [编制报告表的项目数量(个)],HNZP1_107 as [填报登记表的项目数量(个)],Round(HNZP1_108,3) as [项目投资总额(亿元)],Round(HNZP1_109,3) as [项目环保投资总额(亿元)],Round(HNZP1_110,3) as [建设项目环评预测排放量化学需氧量(吨/年)],Round(HNZP1_111,3) as [建设项目环评预测排放量氨氮(吨/年)],Round(HNZP1_112,3) as [建设项目环评预测排放量二氧化硫(吨/年)],Round(HNZP1_113,3) as [建设项目环评预测排放量烟尘(吨/年)],Round(HNZP1_114,3) as [建设项目环评预测排放量粉尘(吨/年)],Round(HNZP1_115,3) as [建设项目环评预测排放量氮氧化物(吨/年)],Round(HNZP1_116,3) as [建设项目主要污染物排放增减量化学需氧量(吨/年)],Round(HNZP1_117,3) as [建设项目主要污染物排放增减量氨氮(吨/年)],Round(HNZP1_118,3) as [建设项目主要污染物排放增减量二氧化硫(吨/年)],Round(HNZP1_119,3) as [建设项目主要污染物排放增减量烟尘(吨/年)],Round(HNZP1_120,3) as [建设项目主要污染物排放增减量粉尘(吨/年)],Round(HNZP1_121,3) as [建设项目主要污染物排放增减量氮氧化物(吨/年)] ";
