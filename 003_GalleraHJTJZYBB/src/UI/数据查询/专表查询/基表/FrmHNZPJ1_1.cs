@@ -139,8 +139,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
         {
             if (HNZR2DGv.RowCount != 0)
             {
-                // Colons are replaced because Windows file names cannot contain them.
-                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ1_1 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                // Colons and slashes are replaced because Windows file names cannot contain them.
+                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ1_1 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
             }
             else
             {
