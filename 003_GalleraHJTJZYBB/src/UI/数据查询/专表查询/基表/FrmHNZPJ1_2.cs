@@ -126,9 +126,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
             // Checks the grid, not rowcount; with AllowUserToAddRows off the two agree.
             if (HNZR2DGv.RowCount != 0)
             {
-                // The file name embeds the current time with colons replaced by dashes, because a
-                // colon is not allowed in a Windows file name.
-                DataExchangeRules.exportDatatoexceltemp( " ViewHNZPJ1_2 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表续表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                // The file name embeds the current time in a fixed format with dashes as separators,
+                // because a colon or slash is not allowed in a Windows file name.
+                DataExchangeRules.exportDatatoexceltemp( " ViewHNZPJ1_2 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表续表查询结果" + DateTime.Now.ToString("yyyy-MM-dd HH-mm-ss", System.Globalization.CultureInfo.InvariantCulture));
             }
             else
             {
