@@ -130,9 +130,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
         {
             if (dataGridViewHNZPJ2.RowCount != 0)
             {
-                // Colons are replaced because the timestamp becomes part of a file name, where ':'
-                // is not allowed.
-                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ2 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                // Colons and slashes are replaced because the timestamp becomes part of a file name,
+                // where ':' and '/' are not allowed.
+                DataExchangeRules.exportDatatoexceltemp(" ViewHNZPJ2 ", 连接串select, 连接串where, Program.NBPath, "建设项目环境保护审批登记表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
             }
             else
             {
