@@ -205,9 +205,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             }
             catch (Exception ex)
             {
-                // An exception here stops the rest of the updates and shows no message, and
+                // An exception here stops the rest of the updates and shows the error, and
                 // control continues to SaveStateSet.
-                ex.ToString();
+                MessageBox.Show(ex.ToString());
             }
             // This runs on every path, whether the save is confirmed, rejected by CheckAll, or
             // fails.
