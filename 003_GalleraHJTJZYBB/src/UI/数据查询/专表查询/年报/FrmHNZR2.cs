@@ -117,6 +117,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
+            if (HNZR2DGv.CurrentCell == null)
+            {
+                return;
+            }
             Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZR2 frm = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZR2();
             // CurrentCell must be set, and the grid must expose columns named 年度 and 单位代码, or this
             // line throws.
@@ -135,7 +139,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are not allowed in Windows file names, so the timestamp's ":" is
                 // replaced. For example "12:30:05" becomes "12-30-05".
-                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexceltemp(" HNZR2 ", 连接串select, 连接串where, Program.NBPath, "环年专人2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
+                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexceltemp(" HNZR2 ", 连接串select, 连接串where, Program.NBPath, "环年专人2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-").Replace("\\", "-"));
             }
             else
             {
