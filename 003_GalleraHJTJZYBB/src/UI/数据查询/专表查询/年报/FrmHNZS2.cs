@@ -127,6 +127,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZS2 single = new Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报.FrmHNZS2();
             // Relies on the grid having columns named "年度" and "单位代码" and a current cell.
+            if (this.dataGridViewHNZS2.CurrentCell == null)
+            {
+                return;
+            }
             single.NDShow = this.dataGridViewHNZS2["年度", this.dataGridViewHNZS2.CurrentCell.RowIndex].Value.ToString();
             single.HC101Show = this.dataGridViewHNZS2["单位代码", this.dataGridViewHNZS2.CurrentCell.RowIndex].Value.ToString();
             single.HNZS2State = "单记录显示";
@@ -140,19 +144,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         /// <param name="e"></param>
         private void btn_导出数据_Click(object sender, EventArgs e)
         {
-            // Once filled here, SelectedColumns is never reset in this form, so later exports
-            // reuse the column list that was current at the first export.
-            if (SelectedColumns == String.Empty)
-            {
-                SelectedColumns = sqlnone;
-            }
+            // SelectedColumns holds the column list of the last query, so the export writes the
+            // columns the grid shows.
             // Export only runs when the grid shows rows; SetState also disables the button on zero
             // rows.
             if (this.dataGridViewHNZS2.RowCount != 0)
             {
                 // Colons are replaced because Windows file names cannot contain ':', which
                 // DateTime.ToString emits in the time part.
-                DataExchangeRules.exportDatatoexceltemp(" HNZS2 ", "Select " + SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexceltemp(" HNZS2 ", "Select " + SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
             }
             else
             {
@@ -194,6 +194,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (sqlnone != string.Empty)
             {
                 TbHNZS2 = HNZS2TableAdapter.FillSingleFieldsAsChinese(sqlnone, WhereClause);
+                SelectedColumns = sqlnone;
                 dataGridViewHNZS2.DataSource = TbHNZS2;
                 SetState(TbHNZS2.Rows.Count);
             }
@@ -337,7 +338,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             }
             // Selecting a node only adjusts the level checkboxes; no query runs until the query
             // button is pressed.
-            SetSate综表(this.treeViewHC11.SelectedNode.Tag.ToString());
+            SetSate综表(HC101);
         }
 
         private void radioButtonAll_CheckedChanged(object sender, EventArgs e)
