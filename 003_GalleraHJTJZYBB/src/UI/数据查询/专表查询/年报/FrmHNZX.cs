@@ -113,10 +113,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // place.
             if (dataGridViewHNZX.RowCount != 0)
             {
-                // The file name adds the current time with ':' replaced by '-', because ':' is not
-                // allowed in a Windows file name, e.g. "12:30:05" becomes "12-30-05".
+                // The file name adds the current time with ':' and '/' replaced by '-', because they
+                // are not allowed in a Windows file name, e.g. "12:30:05" becomes "12-30-05".
                 // SelectedColumns is never changed in this form.
-                DataExchangeRules.exportDatatoexcel(" HNZX ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZX ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();
             }
             else
@@ -128,8 +128,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void btn_单记录显示_Click(object sender, EventArgs e)
         {
             UI.数据管理.数据录入.年报.FrmHNZX s = new UI.数据管理.数据录入.年报.FrmHNZX();
-            // Uses the current cell's row. If no cell is current, CurrentCell is null and this
-            // throws.
+            // Uses the current cell's row. If no cell is current, nothing is shown.
+            if (dataGridViewHNZX.CurrentCell == null)
+            {
+                return;
+            }
             s.NDShow = this.dataGridViewHNZX["年度", dataGridViewHNZX.CurrentCell.RowIndex].Value.ToString();
             s.HC101Show = this.dataGridViewHNZX["单位代码", dataGridViewHNZX.CurrentCell.RowIndex].Value.ToString();
             s.HNZXState = "单记录显示";
