@@ -315,8 +315,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         }
 
         /// <summary>
-        /// Clicking an empty list leaves SelectedValue null, so the last chosen ID stays on
-        /// NDataPrint.
+        /// Clicking an empty list leaves SelectedValue null, so NDataPrint keeps no ID: each reload
+        /// of the list clears it.
         /// </summary>
         private void listBox1_Click(object sender, EventArgs e)
         {
@@ -334,6 +334,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         private void loadlistbox1(string str)
         {
             this.listBox1.DataSource = null;
+            this.NDataPrint.ID = null;
             DataTable dataTable = this.ViewHNZPJ1_1TableAdapter.Fill(str);
             int count = dataTable.Rows.Count;
             if (count != 0)
@@ -357,6 +358,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
         private void loadlistbox2(string str)
         {
             this.listBox1.DataSource = null;
+            this.NDataPrint.ID = null;
             DataTable dataTable = this.ViewHNZPJ2TableAdapter.Fill(str);
             int count = dataTable.Rows.Count;
             if (count != 0)
