@@ -197,8 +197,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZB1;
                 this.radioButtonRoot.Enabled = true;
                 // This table allows both modes, so the own-level option is re-enabled in case a
-                // previous table disabled it, and the mode returns to the summed default.
-                this.radioButtonTotal.Checked = true;
+                // previous table disabled it, and the mode is then set from the area rules.
+                JudgeHC101();
             }
         }
 
@@ -248,7 +248,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZF;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -282,7 +282,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
                 // HNZR1 that disable it.
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZR2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -297,7 +297,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZKe1;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -312,7 +312,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZKe2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -327,7 +327,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZKe3;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -342,7 +342,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZKong1;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -357,7 +357,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZKong2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -372,7 +372,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZS1;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -387,7 +387,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZS2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
         /// <summary>
@@ -401,7 +401,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZJ1;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -416,7 +416,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZJ2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -447,10 +447,10 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             if (RadioButtonHNZJ4.Checked)
             {
                 // This table allows both modes, so the own-level option is re-enabled and the mode
-                // returns to the summed default.
+                // is then set from the area rules.
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZJ4;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -465,7 +465,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZX;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -480,7 +480,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZJ5;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -495,7 +495,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZP1_1;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
 
         }
@@ -511,7 +511,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZP1_2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
@@ -526,7 +526,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             {
                 NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZP2;
                 this.radioButtonRoot.Enabled = true;
-                this.radioButtonTotal.Checked = true;
+                JudgeHC101();
             }
         }
 
