@@ -149,6 +149,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // Select returns an array snapshot, so rows can be removed from the table inside the
             // loop without disturbing enumeration. Matching is by display Name, so it relies on
             // names being unique in the table.
+            if (str == string.Empty)
+            {
+                return;
+            }
             DataRow[] drows = this.TbAllFields.Select("Name in (" + str + ")");
             foreach (DataRow drow in drows)
             {
@@ -171,6 +175,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             if (str != string.Empty)
             {
                 str = str.Substring(0, str.Length - 1);
+            }
+            if (str == string.Empty)
+            {
+                return;
             }
             DataRow[] drows = this.TbSelectedFields.Select("Name in (" + str + ")");
             foreach (DataRow drow in drows)
@@ -269,7 +277,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     this.Sqlnone = this.Sqlnone.Replace("类别", "气排放口");
                     this.Sqlsum = this.Sqlsum.Replace("类别", "气排放口");
                 }
-                else if (this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == false)
+                else if (this.Sqlnone != string.Empty && this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == false)
                 {
                     string sql;
                     string sqlsum;
@@ -292,7 +300,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     this.Sqlnone = sql;
                     this.Sqlsum = sqlsum;
                 }
-                else if (this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == false && this.checkBox气排放口.Checked == true)
+                else if (this.Sqlnone != string.Empty && this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == false && this.checkBox气排放口.Checked == true)
                 {
                     string sql;
                     string sqlsum;
@@ -313,7 +321,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     this.Sqlnone = sql;
                     this.Sqlsum = sqlsum;
                 }
-                else if (this.checkBox企业.Checked == false && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == true)
+                else if (this.Sqlnone != string.Empty && this.checkBox企业.Checked == false && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == true)
                 {
                     string sql;
                     string sqlsum;
@@ -334,7 +342,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     this.Sqlnone = sql;
                     this.Sqlsum = sqlsum;
                 }
-                else if (this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == true)
+                else if (this.Sqlnone != string.Empty && this.checkBox企业.Checked == true && this.checkBox水排放口.Checked == true && this.checkBox气排放口.Checked == true)
                 {
                     string sql;
                     string sqlsum;
