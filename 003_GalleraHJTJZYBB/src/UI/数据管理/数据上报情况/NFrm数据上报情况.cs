@@ -681,7 +681,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 {
                     message = "(无)";
                 }
-                else if (message.Split(';').Length == 10)
+                else if (message.Split(';').Length == 23)
                 {
                     message = "未报";
                 }
@@ -715,7 +715,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 // The sheet and file names are built from the region name shown in the combo box.
                 // ':' is replaced with '-' in the timestamp because Windows file names cannot
                 // contain ':'.
-                DataExchangeRules.ExportExcel(bindTable, this.Cursor, this.hC102ComboBox.Text.ToString() + "上报情况", this.hC102ComboBox.Text.ToString() + "上报情况" + DateTime.Now.ToString().Replace(":", "-") + ".xls");
+                DataExchangeRules.ExportExcel(bindTable, this.Cursor, this.hC102ComboBox.Text.ToString() + "上报情况", this.hC102ComboBox.Text.ToString() + "上报情况" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
             }
             else
             {
