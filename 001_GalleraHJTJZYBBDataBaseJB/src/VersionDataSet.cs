@@ -120,15 +120,19 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 
 				string mystring="DELETE * FROM "+tableName ;
 
-				OleDbCommand mycommand=new OleDbCommand(mystring ,myConnection)  ;
+				OleDbTransaction myTransaction = myConnection.BeginTransaction();
+
+				OleDbCommand mycommand=new OleDbCommand(mystring ,myConnection ,myTransaction)  ;
 
 				mycommand.ExecuteNonQuery();
 
 				mystring="INSERT INTO "+tableName +" SELECT "+tableName +".*  FROM [;Database=" + templatePath+"]."+tableName+";";
 
-				OleDbCommand mycommand2=new OleDbCommand(mystring ,myConnection)  ;
+				OleDbCommand mycommand2=new OleDbCommand(mystring ,myConnection ,myTransaction)  ;
 
 				mycommand2.ExecuteNonQuery();
+
+				myTransaction.Commit();
 
 			}
 			finally
