@@ -558,6 +558,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ2ataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual int Fill(ViewHJZPJ2ataSet.ViewHNZPJ2DataTable dataTable) {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ2.*\r\nFROM ViewHNZPJ2";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -571,6 +572,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ2ataSetTableAdapters {
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
         public virtual ViewHJZPJ2ataSet.ViewHNZPJ2DataTable GetData() {
+            this.CommandCollection[0].CommandText = "SELECT ViewHNZPJ2.*\r\nFROM ViewHNZPJ2";
             this.Adapter.SelectCommand = this.CommandCollection[0];
             ViewHJZPJ2ataSet.ViewHNZPJ2DataTable dataTable = new ViewHJZPJ2ataSet.ViewHNZPJ2DataTable();
             this.Adapter.Fill(dataTable);
