@@ -363,6 +363,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZFDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Fill, true)]
         public virtual int Fill(HNZFDataSet.HNZFDataTable dataTable) {
+            this.InitCommandCollection();
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();
@@ -375,6 +376,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZFDataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, true)]
         public virtual HNZFDataSet.HNZFDataTable GetData() {
+            this.InitCommandCollection();
             this.Adapter.SelectCommand = this.CommandCollection[0];
             HNZFDataSet.HNZFDataTable dataTable = new HNZFDataSet.HNZFDataTable();
             this.Adapter.Fill(dataTable);
