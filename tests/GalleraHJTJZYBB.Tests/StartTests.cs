@@ -68,5 +68,23 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal(codeRows, new[] { Scalar(Program.NBPath, "SELECT count(*) FROM HERR"), Scalar(Program.NBPath, "SELECT count(*) FROM UNIT"), Scalar(Program.NBPath, "SELECT count(*) FROM HC1"), Scalar(Program.JBPath, "SELECT count(*) FROM HC1") });
             }
         }
+
+        // ---- H1 (libraries): VersionDataSet.UpdateCodeTable at the first login ----
+
+        [Theory]
+        [InlineData(true)]
+        [InlineData(false)]
+        public void CodeTableTheTemplateCannotRefillKeepsItsRows(bool annual)
+        {
+            TestDatabases.Use();
+            string path = annual ? Program.NBPath : Program.JBPath;
+            // a database whose HC1 has a column more than the template's: the template rows don't fit
+            TestDatabases.Execute(path, "ALTER TABLE HC1 ADD COLUMN HC103 VARCHAR(10)");
+            long rows = Scalar(path, "SELECT count(*) FROM HC1");
+            using (new TestDatabases.ProgramBin())
+                Assert.ThrowsAny<System.Data.Common.DbException>(() => LogIn("radioButtonN"));
+            Assert.NotEqual(0L, rows);
+            Assert.Equal(rows, Scalar(path, "SELECT count(*) FROM HC1"));
+        }
     }
 }
