@@ -146,5 +146,37 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.DoesNotContain("环年专办1表", Missing("110228"));
             main.Dispose();
         }
+
+        // ---- H1 (libraries): ViewHNZPJ1_2's summary into HNZP1_2 ----
+
+        [Fact]
+        public void FarmlandOccupiedIsSummedWhenOnlyThePermanentPartIsFilledIn()
+        {
+            TestDatabases.Use();
+            new NInitialTable().CreateTable();
+            foreach (string path in new[] { Program.NBPath, Program.JBPath })
+            {
+                string jd = path == Program.JBPath ? "JD, " : "";
+                string q = path == Program.JBPath ? "4, " : "";
+                TestDatabases.Execute(path, "INSERT INTO HNZPJ1_1 (ND, " + jd + "HC101, HC102, HNZPJ101, HC201) VALUES (2010, " + q + "'110101', '东城区', 'P1', '04')");
+                // 基本农田永久占用面积 only; 临时占用 left blank
+                TestDatabases.Execute(path, "INSERT INTO HNZPJ1_4 (ND, " + jd + "HC101, HNZPJ101, HC201, HNZPJ1_464) VALUES (2010, " + q + "'110101', 'P1', '04', 2.5)");
+            }
+            using (NMdiForm nmain = new NMdiForm())
+            using (JMdiForm jmain = new JMdiForm())
+            {
+                Click(nmain, DialogResult.OK, "数据汇总");
+                jmain.Show();
+                Click(jmain, DialogResult.OK, "数据汇总");
+                Form frm = jmain.MdiChildren.Single();
+                Field<ComboBox>(frm, "cmbJD").SelectedIndex = 0;
+                Field<RadioButton>(frm, "radioButtonHNZP1_2").Checked = true;
+                Answering(DialogResult.OK, Field<Button>(frm, "button_collect").PerformClick);
+            }
+            const string sum = "SELECT HNZP1_205 FROM HNZP1_2 WHERE ND = 2010 AND HC101 = '110101'";
+            Assert.Equal(new object[] { 2.5, 2.5 }, new object[] {
+                Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, sum)),
+                Convert.ToDouble(TestDatabases.Scalar(Program.JBPath, sum)) });
+        }
     }
 }
