@@ -406,9 +406,9 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                     break;
                 case DataState.存在基表数据不存在综表数据:
                 case DataState.存在基表数据存在综表数据并覆盖:
-                    // The "done" message is in a finally block, so it is shown even when Delete or
-                    // Summary throws. The exception still propagates to the caller after the message is
-                    // closed.
+                    // The "done" message is shown only when Delete and Summary both finish; if
+                    // either throws, the exception propagates without it.
+                    bool summed = false;
                     try
                     {
                         switch (_tableChoosed)
@@ -426,10 +426,12 @@ namespace Gallera.HJTJ.ZYBB.DataAccess
                                 this.ViewHNZPJ2TableAdapter.Summary(whereClause);
                                 break;
                         }
+                        summed = true;
                     }
                     finally
                     {
-                        MessageBox.Show("汇总完毕！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        if (summed)
+                            MessageBox.Show("汇总完毕！", "信息提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                     break;
                 case DataState.存在基表数据存在综表数据不覆盖:
