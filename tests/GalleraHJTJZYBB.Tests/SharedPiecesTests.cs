@@ -6,6 +6,8 @@ using Gallera.HJTJ.ZYBB.BusinessRules.CheckRule;
 using Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报;
 using Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验;
 using Xunit;
+using JB = Gallera.HJTJ.ZYBB.DataBase.JB;
+using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
@@ -88,6 +90,38 @@ namespace Gallera.HJTJ.ZYBB.Tests
             check.HNZPJ2_212 = "5";
             check.HNZPJ2_201 = "6";
             Assert.Equal("9=4-5-8-11+1(废水)，", check.CheckAll());
+        }
+
+        // FrmHNZF: judged administrative lawsuits (19) are those won (20) plus those lost (21).
+        [Fact]
+        public void HNZFJudgedLawsuitsAreTheWonAndTheLost()
+        {
+            var check = new CheckHNZF { HNZF19 = "5", HNZF20 = "3", HNZF21 = "2", HNZF22 = "4" };
+            Assert.Equal("", check.Check_All());
+            check.HNZF21 = "1";
+            Assert.Equal("19=20+21,", check.Check_All());
+        }
+
+        // The level boxes of the query forms (GetConditon分级查询) for the national unit: the rows
+        // of other years (or quarters) stay out, and Beijing's 01 district counts as a county.
+        [Fact]
+        public void NationalLevelChoicesKeepToThePeriodAsked()
+        {
+            TestDatabases.Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZR2 (ND, HC101, HC102) VALUES (2010, '100000', '全国'), (2010, '110101', '东城区'), (2009, '110101', '东城区'), (2009, '110100', '市辖区')");
+            var annual = new NB.HNZR2DataSetTableAdapters.HNZR2TableAdapter { Connection = { ConnectionString = Program.NBGxConString } };
+            Assert.Equal(new[] { "100000", "110101" }, Codes(annual.Fill(NAreaRules.GetConditon分级查询("2010", "100000", true, false, false, true))));
+            Assert.Equal(new[] { "100000", "110101" }, Codes(annual.Fill(NAreaRules.GetConditon分级查询("2010", "100000", true, false, true, true))));
+
+            TestDatabases.Execute(Program.JBPath, "INSERT INTO HJZB1 (ND, HC101, HC102, JD) VALUES (2010, '100000', '全国', 4), (2010, '110101', '东城区', 4), (2010, '110101', '东城区', 3)");
+            var quarterly = new JB.HJZB1DataSetTableAdapters.HJZB1TableAdapter { Connection = { ConnectionString = Program.JBGxConString } };
+            Assert.Equal(new[] { "100000", "110101" }, Codes(quarterly.Fill(JAreaRules.GetConditon分级查询("2010", "4", "100000", true, false, false, true))));
+            Assert.Equal(new[] { "110101" }, Codes(quarterly.Fill(JAreaRules.GetConditon分级查询("2010", "4", "100000", false, false, false, true))));
+        }
+
+        private static string[] Codes(DataTable rows)
+        {
+            return rows.Select().Select(r => (string)r["HC101"]).OrderBy(c => c).ToArray();
         }
 
         [Theory]
