@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -22,8 +23,9 @@ namespace Gallera.HJTJ.ZYBB.Tests
     public class StandInJobsTests
     {
         /// <summary>
-        /// Answers the dialogs a job opens while it runs: the save dialog with the given name, each
-        /// message box with its first button (its text is kept).
+        /// Answers the dialogs a job opens while it runs: the save dialog with the given name (for a
+        /// folder: the name the dialog offers, in that folder), each message box with its first
+        /// button (its text is kept).
         /// </summary>
         private sealed class DialogAnswers : IDisposable
         {
@@ -42,7 +44,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
                         if (type.Name == "DialogForm")
                         {
                             object dialog = type.GetField("owner", Hidden).GetValue(form);
-                            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Hidden).GetValue(dialog)).Text = fileName;
+                            ComboBox name = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Hidden).GetValue(dialog);
+                            name.Text = Directory.Exists(fileName) ? Path.Combine(fileName, name.Text) : fileName;
                             typeof(FileDialog).GetMethod("OnClickOpenSaveButton", Hidden).Invoke(dialog, new object[] { null, EventArgs.Empty });
                         }
                         else if (type.Name == "MessageBoxForm")
@@ -110,6 +113,43 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     Assert.Equal(name, entry.Name);
                     Assert.Equal(database.Length, entry.Size);
                 }
+            }
+        }
+
+        // The users' culture writes the date with slashes; the offered name must still be one
+        // name in the folder the user is in.
+        [Fact]
+        public void BackUpUnderTheOfferedNameStaysInTheChosenFolder()
+        {
+            TestDatabases.Use();
+            CultureInfo culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("zh-CN");
+            try
+            {
+                var jobs = new[]
+                {
+                    new { Run = (Action)NDataBackUp.UnZipBackUp, Made = Path.GetFileName(Program.NBPath) },
+                    new { Run = (Action)NDataBackUp.ZipBackUp, Made = ".zip" },
+                    new { Run = (Action)JDataBackUp.UnZipBackUp, Made = Path.GetFileName(Program.JBPath) },
+                    new { Run = (Action)JDataBackUp.ZipBackUp, Made = ".zip" },
+                };
+                foreach (var job in jobs)
+                {
+                    string scratch = Scratch();
+                    using (DialogAnswers answers = new DialogAnswers(scratch))
+                    {
+                        job.Run();
+                        Assert.Equal(new[] { "数据库备份成功！" }, answers.Messages);
+                    }
+                    // the archive itself, or the folder holding the copy
+                    string made = Assert.Single(Directory.GetFileSystemEntries(scratch));
+                    Assert.StartsWith("数据库备份", Path.GetFileName(made));
+                    Assert.True(job.Made == ".zip" ? made.EndsWith(".zip") : File.Exists(Path.Combine(made, job.Made)), made);
+                }
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
             }
         }
 
