@@ -178,5 +178,29 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, sum)),
                 Convert.ToDouble(TestDatabases.Scalar(Program.JBPath, sum)) });
         }
+
+        // ---- 数据管理 (H3): the annual delete form's table choice ----
+
+        [Fact]
+        public void AnnualDeleteAfterLeavingSelectAllTakesOnlyTheCheckedTable()
+        {
+            TestDatabases.Use();
+            DataBase.NB.VersionDataSet.ConString = Program.NBGxConString;
+            new NInitialTable().AddField();
+            foreach (string t in new[] { "HNZB1", "HNZB2" })
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HC102) VALUES (2010, '110000', 'x')");
+            NMdiForm main = new NMdiForm();
+            main.Show();
+            Click(main, DialogResult.OK, "数据删除", "年报数据删除");
+            Form frm = main.MdiChildren.Single();
+            // 全选 on and off again: only 环年专办1表 is checked
+            Field<CheckBox>(frm, "checkBoxAll").Checked = true;
+            Field<CheckBox>(frm, "checkBoxAll").Checked = false;
+            Answering(DialogResult.OK, Field<Button>(frm, "buttonOK").PerformClick);
+            Assert.Equal(new object[] { 0L, 1L }, new[] {
+                TestDatabases.Scalar(Program.NBPath, "SELECT count(*) FROM HNZB1"),
+                TestDatabases.Scalar(Program.NBPath, "SELECT count(*) FROM HNZB2") });
+            main.Dispose();
+        }
     }
 }
