@@ -1159,6 +1159,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
 
         private int JudgeRecordCount()
         {
+            // Single-record and check-edit modes have no tree, so the filter set on Load is kept.
+            if (this.HNZFstate == "单记录显示" || this.HNZFstate == "校验记录修改")
+            {
+                return this.hNZJ3TableAdapter.Fill(this.hNZJ3DataSet.HNZJ3, this.WhereClause);
+            }
             try
             {
                 this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
