@@ -1232,6 +1232,11 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         /// </summary>
         private int JudgeRecordCount()
         {
+            // Single-record and check-edit modes have no tree, so the filter set on Load is kept.
+            if (this.hnzke3state == "单记录显示" || this.hnzke3state == "校验记录修改")
+            {
+                return this.hNZKe3TableAdapter.Fill(this.hNZKe3DataSet.HNZKe3, this.whereClause);
+            }
             try
             {
                 this.HC101 = this.treeViewHC11.SelectedNode.Tag.ToString();
