@@ -299,6 +299,45 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        // ---- 数据管理 (H3): a record the logic check opens for correction ----
+
+        [Theory]
+        [InlineData("FrmHNZJ4", "HNZJ4State", "hNZJ4BindingNavigatorSaveItem", "HNZJ4")]
+        [InlineData("FrmHNZJ3", "HNZFstate", "hNZJ3BindingNavigatorSaveItem", "HNZJ3")]
+        [InlineData("FrmHNZKe3", "hnzke3state", "hNZKe3BindingNavigatorSaveItem", "HNZKe3")]
+        public void ARecordOpenedForCorrectionStaysShownAfterItsSave(string formName, string state, string saveButton, string table)
+        {
+            TestDatabases.Use();
+            // the flagged county's record and the logged-in unit's
+            foreach (string hc101 in new[] { "110101", NAreaRules.HC101 })
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + table + " (ND, HC101, HC102) VALUES (?, ?, 'x')", NAreaRules.ND, hc101);
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                mdi.Show();
+                // as NFrm逻辑校验.UpdateRow opens it
+                Form form = (Form)Activator.CreateInstance(typeof(NMdiForm).Assembly.GetType("Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报." + formName));
+                Set(form, "NDUpdate", NAreaRules.ND.ToString());
+                Set(form, "HC101Update", "110101");
+                Set(form, state, "校验记录修改");
+                form.MdiParent = mdi;
+                form.Show();
+
+                Click(form, saveButton, DialogResult.OK);
+
+                Assert.Equal("110101", Box(form, "hC101TextBox").Text);
+                mdi.Hide();
+            }
+        }
+
+        private static void Set(Form form, string name, string value)
+        {
+            System.Reflection.PropertyInfo property = form.GetType().GetProperty(name);
+            if (property != null)
+                property.SetValue(form, value);
+            else
+                form.GetType().GetField(name).SetValue(form, value);
+        }
+
         private static Form OpenFromMenu(NMdiForm mdi, string itemName)
         {
             mdi.Show();
