@@ -202,5 +202,26 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 TestDatabases.Scalar(Program.NBPath, "SELECT count(*) FROM HNZB2") });
             main.Dispose();
         }
+    
+
+        [Fact]
+        public void ReportingStatusOfAllTablesSaysUnreportedForACountyWithNoTable()
+        {
+            TestDatabases.Use();
+            DataBase.NB.VersionDataSet.ConString = Program.NBGxConString;
+            new NInitialTable().AddField();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102) VALUES (2010, '110228', '密云县')");
+            NMdiForm main = new NMdiForm();
+            main.Show();
+            Click(main, DialogResult.OK, "数据上报情况");
+            Form frm = main.MdiChildren.Single();
+            Field<CheckBox>(frm, "checkBox1").Checked = true;
+            Field<Button>(frm, "btn上报情况查询").PerformClick();
+            DataTable result = (DataTable)((BindingSource)Field<DataGridView>(frm, "dataGridView1").DataSource).DataSource;
+            string Missing(string hc101) => (string)result.Select("行政区代码 = '" + hc101 + "'").Single()["缺报表"];
+            Assert.Equal("未报", Missing("110229"));
+            Assert.StartsWith("环年专办2表;", Missing("110228"));
+            main.Dispose();
+        }
     }
 }
