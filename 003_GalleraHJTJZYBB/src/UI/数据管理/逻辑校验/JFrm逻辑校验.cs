@@ -400,9 +400,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
                     TbHC101 = NAreaRules.HC101.ToString();
                 }
 
-                // The file name joins region, table name and the current time. Colons are replaced
-                // because Windows file names cannot contain them.
-                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, TbHC101 + TbNameChinese + DateTime.Now.ToString().Replace(":", "-") + ".xls");
+                // The file name joins region, table name and the current time. Colons and slashes
+                // are replaced because Windows file names cannot contain them.
+                DataCheck.ExportToExcel(TbResult, this.Cursor, TbNameChinese, TbHC101 + TbNameChinese + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
 
                
             }
