@@ -84,6 +84,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
             this.hNZPJ2_1BindingSource.CancelEdit();
             this.hNZPJ2_2BindingSource.CancelEdit();
             this.hNZPJ2_3BindingSource.CancelEdit();
+            hnzpj2state = "normal";
             this.CancelStateSet();
             this.bindingNavigatorAddNewItem.Enabled = true;
             this.bindingNavigatorDeleteItem.Enabled = true;
