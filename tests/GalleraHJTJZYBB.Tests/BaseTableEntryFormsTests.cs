@@ -312,6 +312,34 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
+        // ---- 数据管理 (H3): 撤销 after 添加 ----
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void AnEditOfTheShownProjectIsSavedAfterAnAddIsUndone(bool quarterly)
+        {
+            using (Form mdi = NewMdi(quarterly))
+            {
+                string path = quarterly ? Program.JBPath : Program.NBPath;
+                // the logged-in unit's project of the year (and quarter), which the form opens on
+                string keys = quarterly ? "ND, JD, HC101, " : "ND, HC101, ";
+                object[] values = quarterly ? new object[] { JAreaRules.ND, JAreaRules.JD, JAreaRules.HC101 } : new object[] { NAreaRules.ND, NAreaRules.HC101 };
+                foreach (string table in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                    TestDatabases.Execute(path, "INSERT INTO " + table + " (" + keys + "HNZPJ201, HC201) VALUES (" + string.Concat(values.Select(v => "?, ")) + "'P004', '01')", values);
+                TestDatabases.Execute(path, "UPDATE HNZPJ2_1 SET HNZPJ202 = '旧名', HNZPJ2_104 = ?, HNZPJ2_106 = ?, HNZPJ2_112 = ?, HNZPJ2_115 = ?, HNZPJ2_118 = ?", Enumerable.Repeat<object>("2010-07-01 00:00:00", 5).ToArray());
+                Form form = Open(mdi, quarterly, 2);
+                Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorAddNewItem", DialogResult.OK);
+                Click(form, "hNZPJ2_1BindingNavigator", "toolStripBtn撤销", DialogResult.OK);
+                Assert.Equal("P004", FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text);
+                FormDriver.Find<TextBox>(form, "hNZPJ202TextBox").Text = "新名";
+
+                Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
+
+                Assert.Equal("新名", TestDatabases.Scalar(path, "SELECT HNZPJ202 FROM HNZPJ2_1"));
+            }
+        }
+
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
         private static void EnterProject1(Form form, string hc101)
         {
