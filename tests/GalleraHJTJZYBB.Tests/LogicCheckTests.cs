@@ -111,5 +111,21 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 main.Hide();
             }
         }
+    
+
+        // ---- 数据管理 (H3) ----
+
+        [Fact]
+        public void QuarterlyCorrectWithNothingListedOpensNothing()
+        {
+            TestDatabases.Use();
+            using (JMdiForm main = new JMdiForm())
+            {
+                Form frm = Check(main, "季报", "radioBtnHJZB1");
+                Field<Button>(frm, "btn修改错误").PerformClick();
+                Assert.Same(frm, Assert.Single(main.MdiChildren));
+                main.Hide();
+            }
+        }
     }
 }
