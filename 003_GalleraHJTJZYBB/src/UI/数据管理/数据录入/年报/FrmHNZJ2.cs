@@ -451,7 +451,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             }
             catch (Exception ex)
             {
-                ex.ToString();
+                MessageBox.Show(ex.ToString());
             }
             // The button state is recomputed from the database whether or not the update
             // succeeded.
