@@ -117,6 +117,10 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
             // example, C:\App\bin becomes C:\App\Report\ReportHJZJ2.rdlc. This overrides the
             // embedded resource set in the designer.
             this.reportViewer1.LocalReport.ReportPath = Application.StartupPath.Replace("bin", "Report\\ReportHJZJ2.rdlc");
+            // The four data sources the last load added are removed, so each name is there once;
+            // the designer's HNZB1DataSet_HNZB1, which ReportHJZJ2.rdlc declares too, stays.
+            foreach (Microsoft.Reporting.WinForms.ReportDataSource added in new System.Collections.Generic.List<Microsoft.Reporting.WinForms.ReportDataSource>(this.reportViewer1.LocalReport.DataSources))
+                if (added.Name.StartsWith("HJZJ2DataSet_")) this.reportViewer1.LocalReport.DataSources.Remove(added);
             string sqlWhere;//条件
             Microsoft.Reporting.WinForms.ReportDataSource Rds;
             // Only the exact string "本级数据" selects root mode. Any other value, including null,
