@@ -368,6 +368,10 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
         /// </summary>
         private void FrmHJZP1_Load(object sender, EventArgs e)
         {
+            // The thirteen data sources the last load added are removed, so each name is there
+            // once; the designer's HNZB1DataSet_HNZB1, which ReportHJZP1.rdlc declares too, stays.
+            foreach (ReportDataSource added in new List<ReportDataSource>(reportViewer1.LocalReport.DataSources))
+                if (added.Name.StartsWith("HJZP1DataSet_")) reportViewer1.LocalReport.DataSources.Remove(added);
             if (_mode == "本级数据")
             {
                 Print本级数据();
