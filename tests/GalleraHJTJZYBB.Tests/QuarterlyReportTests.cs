@@ -109,5 +109,25 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal("P01", report.Item2.Rows.Cast<DataRow>().Single()["HNZPJ201"]);
             }
         }
+
+        // ---- 报表输出 review (H4): the changes on last year are those of the figures shown ----
+
+        [Fact]
+        public void ChangesOnLastYearAreThoseOfTheUnitAndItsSubordinatesShown()
+        {
+            TestDatabases.Use();
+            DataBase.JB.VersionDataSet.ConString = Program.JBGxConString;
+            // the province 5 (last year 4) and a county 5 (last year 1): shown 10 against 5
+            foreach (string table in new[] { "HJZJ1 (HJZJ101_1", "HJZJ2 (HJZJ201", "HJZP1 (HJZP101" })
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + table + ", ND, JD, HC101, HC102) VALUES (5, 2010, 4, '110000', '北京市'), (4, 2009, 4, '110000', '北京市'), (5, 2010, 4, '110101', '东城区'), (1, 2009, 4, '110101', '东城区')");
+            TestDatabases.Execute(Program.JBPath, "UPDATE HJZP1 SET HC201 = '1'");
+            using (new TestDatabases.ProgramBin())
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                mdi.Show();
+                foreach (ToolStripMenuItem item in new[] { mdi.打印HJZJ1ToolStripMenuItem, mdi.打印HJZJ2ToolStripMenuItem, mdi.打印HJZP1ToolStripMenuItem })
+                    Assert.Contains("Report_Parameter_1: 100" + Environment.NewLine, Report(Click(item)).Item1);
+            }
+        }
     }
 }
