@@ -175,5 +175,44 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.Equal(new object[] { "年产10万吨", "年产8万吨" }, new[] { row["HNZPJ2_103"], row["HNZPJ2_105"] });
             }
         }
+
+        // ---- 报表输出 review (H4) ----
+
+        [Fact]
+        public void ACountyKeepsItsOwnDataWhenAnotherTableIsChosen()
+        {
+            TestDatabases.Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZF (ND, HC101, HC102, HNZF01) VALUES (2010, '110101', '东城区', 3)");
+            using (年报.FrmReportPrint frm = new 年报.FrmReportPrint())
+            {
+                frm.Show();
+                TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+                tree.ExpandAll();
+                tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == "110101");
+                Get<RadioButton>(frm, "RadioButtonHNZF").Checked = true;
+                Assert.Contains("ParameterHC102: 东城区本级", Click(frm, Get<Button>(frm, "buttonPreview").PerformClick).Header);
+            }
+        }
+
+        [Fact]
+        public void BaseTablePrintAfterAnotherUnitIsChosenAsksForAProject()
+        {
+            TestDatabases.Use();
+            new DataAccess.NInitialTable().CreateTable();
+            foreach (string t in new[] { "HNZPJ1_1", "HNZPJ1_2", "HNZPJ1_3" })
+                TestDatabases.Execute(Program.NBPath, "INSERT INTO " + t + " (ND, HC101, HNZPJ101) VALUES (2010, '110000', '001'), (2010, '110101', '001')");
+            using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
+            {
+                frm.Show();
+                ListBox projects = Get<ListBox>(frm, "listBox1");
+                projects.SelectedIndex = 0;
+                frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
+                // another unit: its list, none of it chosen
+                TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+                tree.ExpandAll();
+                tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == "110101");
+                Assert.Equal("信息提示", Click(frm, Get<Button>(frm, "buttonPreview").PerformClick).Text);
+            }
+        }
     }
 }
