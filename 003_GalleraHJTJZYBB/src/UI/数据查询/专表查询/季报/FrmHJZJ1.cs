@@ -258,9 +258,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
     /// </summary>
     private void GetQueryTable()
     {
-      // An empty sqlnone means "use every field". The column list is rebuilt here and kept until
-      // 选择字段 clears it again.
-      if (sqlnone == string.Empty)
+      // An empty list means "use every field": the raw query fills only sqlnone, so an empty
+      // sqlsum also rebuilds both. The lists are kept until 选择字段 clears them again.
+      if (sqlnone == string.Empty || sqlsum == string.Empty)
       {
 
         sqlnone = "HJZJ101_1 AS 事件次数 ,HJZJ101_2 AS 直接经济损失 ,HJZJ102_1 AS 特别重大环境事件次数 ,HJZJ102_2 AS 特别重大环境事件直接经济损失 ,HJZJ103_1 AS 重大环境事件次数 ,HJZJ103_2 AS 重大环境事件直接经济损失 ,HJZJ104_1 AS 较大环境事件次数 ,HJZJ104_2 AS 较大环境事件直接经济损失 ,HJZJ105_1 AS 一般环境事件次数 ,HJZJ105_2 AS 一般环境事件直接经济损失 ,HJZJ106_1 AS 水污染次数 ,HJZJ106_2 AS 水污染直接经济损失 ,HJZJ107_1 AS 水污染其中：危险化学品污染次数 ,HJZJ107_2 AS 水污染其中：危险化学品污染直接经济损失 ,HJZJ108_1 AS 大气污染次数 ,HJZJ108_2 AS 大气污染直接经济损失 ,HJZJ109_1 AS 海洋污染次数 ,HJZJ109_2 AS 海洋污染直接经济损失 ,HJZJ110_1 AS 其中：溢油及化学品污染次数 ,HJZJ110_2 AS 其中：溢油及化学品污染直接经济损失 ,HJZJ111_1 AS 固体废物污染次数 ,HJZJ111_2 AS 固体废物污染直接经济损失 ,HJZJ112_1 AS 噪声与振动危害次数 ,HJZJ112_2 AS 噪声与振动危害直接经济损失 ,HJZJ113_1 AS 生态破坏次数 ,HJZJ113_2 AS 生态破坏直接经济损失 ,HJZJ114_1 AS 核与辐射次数 ,HJZJ114_2 AS 核与辐射直接经济损失 ,HJZJ115_1 AS 按事件类型分其他次数 ,HJZJ115_2 AS 按事件类型分其他经济直接损失 ,HJZJ116_1 AS 违法排污引发环境事件次数 ,HJZJ116_2 AS 违法排污引发环境事件直接经济损失 ,HJZJ117_1 AS 安全生产事故引发环境事件次数 ,HJZJ117_2 AS 安全生产事故引发环境事件直接经济损失 ,HJZJ118_1 AS 交通事故引发环境事件次数 ,HJZJ118_2 AS 交通事故引发环境事件直接经济损失 ,HJZJ119_1 AS 自然灾害引发环境事件次数 ,HJZJ119_2 AS 自然灾害引发环境事件直接经济损失 ,HJZJ120_1 AS 按事件起因分其他次数 ,HJZJ120_2 AS 按事件起因分其他直接经济损失 ,HJZJ121 AS 环境问题引发群体性事件 ,HJZJ122 AS 伤亡人数 ,HJZJ123 AS 其中：死亡人数 ,HJZJ124 AS 中毒人数 ,HJZJ125 AS 突发环境事件罚款总数 ,HJZJ126 AS 污染损害赔款总数 ";
@@ -268,8 +268,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
        }
 
      
-      // This is only false after the field dialog left sqlsum empty while sqlnone was rebuilt. In
-      // that case TbHJZJ1 keeps its previous contents.
+      // Both lists are set here: by the block above or, as a pair, by the field dialog.
       if (sqlnone != string.Empty && sqlsum != string.Empty)
       {
         // The unit level comes from the shape of the six-character code: "100000" is national,
