@@ -355,9 +355,9 @@ using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
             }
             if (this.dataGridViewHJZJ2.RowCount != 0)
             {
-                // Colons are replaced because Windows file names may not contain ':', and
-                // DateTime.Now.ToString() includes them in the time.
-                DataExchangeRules.exportDatatoexcel(" HJZJ2 ", SelectedColumns, this.WhereClause, Program.JBPath, "环季专监2表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                // Colons and slashes are replaced because Windows file names may not contain them, and
+                // DateTime.Now.ToString() includes them in the date and time.
+                DataExchangeRules.exportDatatoexcel(" HJZJ2 ", SelectedColumns, this.WhereClause, Program.JBPath, "环季专监2表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // The staging table is dropped only after a successful export call. When there are
                 // no rows, it is left in place.
                 ConvertoExcel.DropTable();
