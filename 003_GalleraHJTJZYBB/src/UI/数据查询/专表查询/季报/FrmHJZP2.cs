@@ -318,7 +318,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             if (HJZP2DGV.RowCount != 0)
             {
 
-                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));
+                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZF ", 连接串select, 连接串where, Program.JBPath, "环季专评2表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
             }
             else
