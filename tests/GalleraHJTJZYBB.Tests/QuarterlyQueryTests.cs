@@ -202,5 +202,40 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Assert.DoesNotContain(sums.Columns.Cast<DataColumn>(), c => c.ColumnName == "电话合计");
             }
         }
+
+        [Fact]
+        public void LevelSumAfterACancelledFieldChoiceAndARawQueryShowsTheSums()
+        {
+            TestDatabases.Use();
+            foreach (string t in new[] { "HJZB1", "HJZB2", "HJZJ1", "HJZJ2" })
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, JD) VALUES (2010, '110101', '东城区', 4)");
+            foreach (string t in new[] { "HJZP1", "HJZP2", "HJZP3" })
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, JD, HC201) VALUES (2010, '110101', '东城区', 4, '1')");
+            using (JMdiForm mdi = new JMdiForm())
+            {
+                foreach (ToolStripMenuItem item in new[] { mdi.查询HJZB1ToolStripMenuItem, mdi.查询HJZB2ToolStripMenuItem, mdi.查询HJZJ1ToolStripMenuItem, mdi.查询HJZJ2ToolStripMenuItem, mdi.查询HJZP1ToolStripMenuItem, mdi.查询HJZP2ToolStripMenuItem, mdi.查询HJZP3ToolStripMenuItem })
+                {
+                    Form q = Open(mdi, item);
+                    // the field chooser is cancelled, so every field is used again; then the raw rows, then the level sum
+                    Timer t = new Timer { Interval = 200 };
+                    t.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                            f.Close();
+                    };
+                    t.Start();
+                    try { Get<Button>(q, "btn选择字段").PerformClick(); }
+                    finally { t.Stop(); }
+                    foreach (string level in new[] { "radioButton原表", "radioButton地市" })
+                    {
+                        Get<RadioButton>(q, level).Checked = true;
+                        Get<Button>(q, "btn_查询").PerformClick();
+                    }
+
+                    DataTable sums = (DataTable)Controls(q).OfType<DataGridView>().Single().DataSource;
+                    Assert.True(sums.Rows.Cast<DataRow>().Any(r => r["单位名称"].ToString() == "合计"), q.GetType().Name);
+                }
+            }
+        }
     }
 }
