@@ -237,5 +237,47 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 }
             }
         }
+
+        [Fact]
+        public void HJZPJ2ExportSavesUnderTheOfferedNameWhereTheDateHasSlashes()
+        {
+            string dir = TestDatabases.Use();
+            foreach (string t in new[] { "HNZPJ2_1", "HNZPJ2_2", "HNZPJ2_3" })
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, JD, HC101, HNZPJ201) VALUES (2010, 4, '110000', 'P1')");
+            string folder = Directory.CreateDirectory(Path.Combine(dir, "export")).FullName;
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("zh-CN");
+            try
+            {
+                using (JMdiForm mdi = new JMdiForm())
+                {
+                    Form q = Open(mdi, mdi.查询HJZPJ2ToolStripMenuItem);
+                    // the user keeps the offered name and saves it in the chosen folder
+                    string offered = null;
+                    Timer t = new Timer { Interval = 200 };
+                    t.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                        {
+                            ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                            if (name != null && offered == null)
+                            {
+                                offered = name.Text;
+                                name.Text = Path.Combine(folder, offered);
+                                Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
+                            }
+                            else
+                                f.Close();
+                        }
+                    };
+                    t.Start();
+                    try { Get<Button>(q, "btn_导出数据").PerformClick(); }
+                    finally { t.Stop(); }
+                    Assert.StartsWith("建设项目环境保护审批登记表查询结果", offered);
+                    Assert.Single(Directory.GetFiles(folder, "建设项目环境保护审批登记表查询结果*.xls"));
+                }
+            }
+            finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+        }
     }
 }
