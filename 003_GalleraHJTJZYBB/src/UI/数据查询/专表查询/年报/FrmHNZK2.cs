@@ -253,9 +253,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     + "HNZKong224_2 AS 乡镇水环境功能区划面积"
                     + " ";
                 // The two rate columns are not summed. Each is averaged, weighted by the matching
-                // intake volume, and scaled by 100. For example, intakes of 100 and 300 with rates
-                // 0.9 and 0.5 give (90 + 150) * 100 / 400 = 60.0. IIF returns 0 when the total
-                // intake is 0, so the division never runs.
+                // intake volume, in the rate's own unit, as the plain rows beside it show it. For
+                // example, intakes of 100 and 300 with rates 90 and 50 give (9000 + 15000) / 400 =
+                // 60.0. IIF returns 0 when the total intake is 0, so the division never runs.
                 sqlsum = "sum(HNZKong201_1) AS 县以上地表水集中式饮用水源保护区个数" + " ,"
                     + "sum(HNZKong202_1) AS 县以上地表水集中式饮用水源保护区个数其中：饮用水源一级保护区个数" + " ,"
                     + "sum(HNZKong203_1) AS 县以上地表水集中式饮用水源保护区个数饮用水源二级保护区个数" + " ,"
@@ -275,8 +275,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     + "sum(HNZKong217_1) AS 县以上集中式饮用水源服务人口" + " ,"
                     + "sum(HNZKong218_1) AS 县以上地表水集中式饮用水源取水量" + " ,"
                     + "sum(HNZKong219_1) AS 县以上地下水集中式饮用水源取水量" + " ,"
-                    + "Round(IIF(SUM(HNZKong218_1)=0,0,SUM(HNZKong218_1*HNZKong220_1)*100/SUM(HNZKong218_1)),1) AS 县以上地表水集中式饮用水源水质达标率" + " ,"
-                    + "Round(IIF(SUM(HNZKong219_1)=0,0,SUM(HNZKong219_1*HNZKong221_1)*100/SUM(HNZKong219_1)),1) AS 县以上地下水集中式饮用水源水质达标率" + " ,"
+                    + "Round(IIF(SUM(HNZKong218_1)=0,0,SUM(HNZKong218_1*HNZKong220_1)/SUM(HNZKong218_1)),1) AS 县以上地表水集中式饮用水源水质达标率" + " ,"
+                    + "Round(IIF(SUM(HNZKong219_1)=0,0,SUM(HNZKong219_1*HNZKong221_1)/SUM(HNZKong219_1)),1) AS 县以上地下水集中式饮用水源水质达标率" + " ,"
                     + "sum(HNZKong222_1) AS 县以上水环境功能区个数" + " ,"
                     + "sum(HNZKong223_1) AS 县以上水环境功能区划河长" + " ,"
                     + "sum(HNZKong224_1) AS 县以上水环境功能区划面积"
@@ -299,8 +299,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     + "sum(HNZKong217_2) AS 乡镇集中式饮用水源服务人口" + " ,"
                     + "sum(HNZKong218_2) AS 乡镇地表水集中式饮用水源取水量" + " ,"
                     + "sum(HNZKong219_2) AS 乡镇地下水集中式饮用水源取水量" + " ,"
-                    + "Round(IIF(SUM(HNZKong218_2)=0,0,SUM(HNZKong218_2*HNZKong220_2)*100/SUM(HNZKong218_2)),1) AS 乡镇地表水集中式饮用水源水质达标率" + " ,"
-                    + "Round(IIF(SUM(HNZKong219_2)=0,0,SUM(HNZKong219_2*HNZKong221_2)*100/SUM(HNZKong219_2)),1) AS 乡镇地下水集中式饮用水源水质达标率" + " ,"
+                    + "Round(IIF(SUM(HNZKong218_2)=0,0,SUM(HNZKong218_2*HNZKong220_2)/SUM(HNZKong218_2)),1) AS 乡镇地表水集中式饮用水源水质达标率" + " ,"
+                    + "Round(IIF(SUM(HNZKong219_2)=0,0,SUM(HNZKong219_2*HNZKong221_2)/SUM(HNZKong219_2)),1) AS 乡镇地下水集中式饮用水源水质达标率" + " ,"
                     + "sum(HNZKong222_2) AS 乡镇水环境功能区个数" + " ,"
                     + "sum(HNZKong223_2) AS 乡镇水环境功能区划河长" + " ,"
                     + "sum(HNZKong224_2) AS 乡镇水环境功能区划面积"
