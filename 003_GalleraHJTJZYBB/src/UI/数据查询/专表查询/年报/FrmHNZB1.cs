@@ -248,7 +248,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             }
             if (this.HNZB1DGV.RowCount!=0)
             {
-                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZB1 ", this.连接串select, this.连接串where, Program.NBPath, "环年专办1表查询结果" + DateTime.Now.ToString( ).Replace(":", "-"));
+                Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZB1 ", this.连接串select, this.连接串where, Program.NBPath, "环年专办1表查询结果" + DateTime.Now.ToString( ).Replace(":", "-").Replace("/", "-"));
                 // The work table is dropped only after a non-empty export. When the grid is empty,
                 // the created table is left in place.
                 Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
