@@ -88,7 +88,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons are replaced because Windows file names cannot contain them, for example
                 // 12:30:05 becomes 12-30-05.
-                DataExchangeRules.exportDatatoexcel(" HNZJ5 ",SelectedColumns,WhereClause,Program.NBPath, "环年专控1表查询结果"+System.DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZJ5 ",SelectedColumns,WhereClause,Program.NBPath, "环年专控1表查询结果"+System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 // DropTable runs only after a real export; when the grid is empty nothing is
                 // exported and nothing is dropped.
                 NB.ConvertoExcel.DropTable();
