@@ -141,7 +141,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // The timestamp in the file name has colons replaced because they are not allowed
                 // in Windows file names.
-                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP1_2 ", SelectedColumns, WhereClause, Program.JBPath, "环年专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP1_2 ", SelectedColumns, WhereClause, Program.JBPath, "环年专评1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 DataBase.NB.ConvertoExcel.DropTable();
             }
             else
