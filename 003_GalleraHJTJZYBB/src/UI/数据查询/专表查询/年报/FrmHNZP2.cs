@@ -132,7 +132,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
            {
                // Colons are replaced because the current time goes into a file name, where they
                // are not allowed.
-               Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP2 ", 连接串select, 连接串where, Program.JBPath, "环年专科1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-"));//执行
+               Gallera.HJTJ.ZYBB.BusinessRules.DataExchangeRules.exportDatatoexcel(" HNZP2 ", 连接串select, 连接串where, Program.JBPath, "环年专科1表查询结果" + System.DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));//执行
                Gallera.HJTJ.ZYBB.DataBase.NB.ConvertoExcel.DropTable();
            }
            else
