@@ -377,7 +377,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             {
                 // Colons in the timestamp are replaced because Windows file names cannot contain
                 // ':'.
-                DataExchangeRules.exportDatatoexcel(" HNZS1 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-"));
+                DataExchangeRules.exportDatatoexcel(" HNZS1 ", SelectedColumns, WhereClause, Program.NBPath, "环年专控1表查询结果" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-"));
                 ConvertoExcel.DropTable();
             }
             else
