@@ -178,15 +178,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // An empty select list means no fields have been chosen since the last reset, so the
             // full list of all thirty-one columns is rebuilt. A list set by the field chooser is
             // kept and reused by later queries.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "Round(HNZB201,9) as [全宗(个)],Round(HNZB202,9) as [档案案卷总数(卷)],Round(HNZB203,9) as [永久卷(卷)],Round(HNZB204,9) as [长期卷(卷)],Round(HNZB205,9) as [以件为保管单位档案(件)],Round(HNZB206,9) as [永久(件)],Round(HNZB207,9) as [长期(件)],Round(HNZB208,9) as [永、长档案排架长度(米)],Round(HNZB209,9) as [录音、录像档案(盘)],Round(HNZB210,9) as [照片档案(张)],Round(HNZB211,9) as [电子档案(盘(张))],Round(HNZB212,9) as [档案资料(册)],Round(HNZB213,9) as [本年接收档案案卷(卷)],Round(HNZB214,9) as [本年接收档案件(件)],Round(HNZB215,9) as [本年借阅档案人次(人次)],Round(HNZB216,9) as [本年借阅档案数量(卷(件)次)],Round(HNZB217,9) as [本年编研材料(种)],Round(HNZB218,9) as [档案库房实用面积(平方米)],Round(HNZB219,9) as [计算机(台)],Round(HNZB220,9) as [复印机(台)],Round(HNZB221,9) as [空调机(台)],Round(HNZB222,9) as [档案机构总数(个)],Round(HNZB223,9) as [现有专职人员总数(人)],Round(HNZB224,9) as [大专以上文化程度(人)],Round(HNZB225,9) as [其中：大专以上(人)],Round(HNZB226,9) as [中专及培训班(人)],Round(HNZB227,9) as [兼职档案人员数(人)],Round(HNZB228,9) as [国家级(个)],Round(HNZB229,9) as [省一级(个)],Round(HNZB230,9) as [省二级(个)],Round(HNZB231,9) as [省三级(个)] ";
                 sqlsum  = "Round(sum(HNZB201),9) as [全宗(个)],Round(sum(HNZB202),9) as [档案案卷总数(卷)],Round(sum(HNZB203),9) as [永久卷(卷)],Round(sum(HNZB204),9) as [长期卷(卷)],Round(sum(HNZB205),9) as [以件为保管单位档案(件)],Round(sum(HNZB206),9) as [永久(件)],Round(sum(HNZB207),9) as [长期(件)],Round(sum(HNZB208),9) as [永、长档案排架长度(米)],Round(sum(HNZB209),9) as [录音、录像档案(盘)],Round(sum(HNZB210),9) as [照片档案(张)],Round(sum(HNZB211),9) as [电子档案(盘(张))],Round(sum(HNZB212),9) as [档案资料(册)],Round(sum(HNZB213),9) as [本年接收档案案卷(卷)],Round(sum(HNZB214),9) as [本年接收档案件(件)],Round(sum(HNZB215),9) as [本年借阅档案人次(人次)],Round(sum(HNZB216),9) as [本年借阅档案数量(卷(件)次)],Round(sum(HNZB217),9) as [本年编研材料(种)],Round(sum(HNZB218),9) as [档案库房实用面积(平方米)],Round(sum(HNZB219),9) as [计算机(台)],Round(sum(HNZB220),9) as [复印机(台)],Round(sum(HNZB221),9) as [空调机(台)],Round(sum(HNZB222),9) as [档案机构总数(个)],Round(sum(HNZB223),9) as [现有专职人员总数(人)],Round(sum(HNZB224),9) as [大专以上文化程度(人)],Round(sum(HNZB225),9) as [其中：大专以上(人)],Round(sum(HNZB226),9) as [中专及培训班(人)],Round(sum(HNZB227),9) as [兼职档案人员数(人)],Round(sum(HNZB228),9) as [国家级(个)],Round(sum(HNZB229),9) as [省一级(个)],Round(sum(HNZB230),9) as [省二级(个)],Round(sum(HNZB231),9) as [省三级(个)] ";
             }
 
             // Both lists must be non-empty because the summary queries need the rounded rows and
-            // their sums together. If the chooser leaves either empty, no query runs and the
-            // previous table stays bound.
+            // their sums together; the defaults above fill both while either is empty.
             if (sqlnone != string.Empty && sqlsum != string.Empty)
             {
                 // The region code is read as six digits: "100000" is the country, a code ending in
