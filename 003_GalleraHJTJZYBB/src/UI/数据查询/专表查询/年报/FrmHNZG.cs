@@ -91,15 +91,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         #region 公共数据服务接口
         private void getQuerytable()
         {
-            // Only sqlnone is tested, so if the dialog left sqlnone set but sqlsum empty, the
-            // defaults are not restored and the summary query is skipped.
-            if (sqlnone == string.Empty)
+            // Both defaults are restored while either list is empty: the raw-record path fills
+            // only sqlnone, and a cancelled field dialog empties both.
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = " sum(HNZG01) as [排污费使用总额(万元)],sum(HNZG02) as [环境保护能力建设(万元)],sum(HNZG03) as [环境监测(万元)],sum(HNZG04) as [其中：重点污染源监测(万元)],sum(HNZG05) as [环境监察(万元)],sum(HNZG06) as [其它能力建设(万元)],sum(HNZG07) as [污染防治(万元)],sum(HNZG08) as [大气(万元)],sum(HNZG09) as [水体(万元)],sum(HNZG10) as [固体废弃物(万元)],sum(HNZG11) as [核辐射(万元)],sum(HNZG12) as [其它污染防治(万元)],sum(HNZG13) as [生态保护(万元)],sum(HNZG14) as [农村环保(万元)],sum(HNZG15) as [其它生态保护(万元)],sum(HNZG16) as [其它(万元)] ";
                 sqlnone = " HNZG01 as [排污费使用总额(万元)],HNZG02 as [环境保护能力建设(万元)],HNZG03 as [环境监测(万元)],HNZG04 as [其中：重点污染源监测(万元)],HNZG05 as [环境监察(万元)],HNZG06 as [其它能力建设(万元)],HNZG07 as [污染防治(万元)],HNZG08 as [大气(万元)],HNZG09 as [水体(万元)],HNZG10 as [固体废弃物(万元)],HNZG11 as [核辐射(万元)],HNZG12 as [其它污染防治(万元)],HNZG13 as [生态保护(万元)],HNZG14 as [农村环保(万元)],HNZG15 as [其它生态保护(万元)],HNZG16 as [其它(万元)] ";
             }
-            // sqlnone and sqlsum can both be empty here, or only one set, after the field dialog
-            // was cancelled; either way no query runs and tbHNZG keeps the previous result.
+            // Both lists are set here, by the defaults above or by the field dialog.
             if (sqlnone != string.Empty && sqlsum != string.Empty)
             {
                 if (HC101 == "100000")
