@@ -228,13 +228,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             // sqlnone and sqlsum persist across queries. The defaults are used only until the
             // field-selection dialog supplies its own lists.
-            if (sqlnone == String.Empty)//未选择字段时使用默认字段
+            if (sqlnone == String.Empty || sqlsum == String.Empty)//未选择字段时使用默认字段
             {
                 sqlnone = "HNZKong101 AS 已发放危险废物经营许可证数 ,HNZKong102 AS 获得许可的危险废物经营设施数 ,HNZKong103 AS 获得危险废物经营许可证的企业数 ,HNZKong104 AS 强制性清洁生产审核当年下达数 ,HNZKong105 AS 强制性清洁生产审核当年完成数 ,HNZKong106 AS 强制性清洁生产审核累计完成数 ,HNZKong107 AS 当年下达限期治理企业数 ,HNZKong108 AS 累积完成限期治理企业数 ,HNZKong109 AS 当年下达限期治理项目数 ,HNZKong110 AS 当年累计未完成治理项目数 ,HNZKong111 AS 当年完成限期治理项目数 ,HNZKong112 AS 当年完成限期治理项目投资额 ,HNZKong113 AS 关停并转迁企业数 ,HNZKong114 AS 关停并转迁企业削减的COD排放量 ,HNZKong123 AS 关停并转迁企业削减的SO2排放量 ,HNZKong115 AS 已发放排污许可证的企业数 ,HNZKong116 AS 已发放排污许可证数  ,HNZKong117 AS 累计发放排污许可证数 ,HNZKong118_1 AS 建成高污染燃料禁烧区个数 ,HNZKong118_2 AS 建成高污染燃料禁烧区面积 ,HNZKong119 AS 机动车环保检测车辆数 ,HNZKong120 AS 机动车环保检测机构数 ,HNZKong121 AS 已创建国家环保模范城市个数 ,HNZKong122 AS 开展城市环境综合整治定量考核城市个数";
                 sqlsum = "sum(HNZKong101) AS 已发放危险废物经营许可证数 ,sum(HNZKong102) AS 获得许可的危险废物经营设施数 ,sum(HNZKong103) AS 获得危险废物经营许可证的企业数 ,sum(HNZKong104) AS 强制性清洁生产审核当年下达数 ,sum(HNZKong105) AS 强制性清洁生产审核当年完成数 ,sum(HNZKong106) AS 强制性清洁生产审核累计完成数 ,sum(HNZKong107) AS 当年下达限期治理企业数 ,sum(HNZKong108) AS 累积完成限期治理企业数 ,sum(HNZKong109) AS 当年下达限期治理项目数 ,sum(HNZKong110) AS 当年累计未完成治理项目数 ,sum(HNZKong111) AS 当年完成限期治理项目数 ,sum(HNZKong112) AS 当年完成限期治理项目投资额 ,sum(HNZKong113) AS 关停并转迁企业数 ,sum(HNZKong114) AS 关停并转迁企业削减的COD排放量 ,sum(HNZKong123) AS 关停并转迁企业削减的SO2排放量 ,sum(HNZKong115) AS 已发放排污许可证的企业数 ,sum(HNZKong116) AS 已发放排污许可证数  ,sum(HNZKong117) AS 累计发放排污许可证数 ,sum(HNZKong118_1) AS 建成高污染燃料禁烧区个数 ,sum(HNZKong118_2) AS 建成高污染燃料禁烧区面积 ,sum(HNZKong119) AS 机动车环保检测车辆数 ,sum(HNZKong120) AS 机动车环保检测机构数 ,sum(HNZKong121) AS 已创建国家环保模范城市个数 ,sum(HNZKong122) AS 开展城市环境综合整治定量考核城市个数";
             }
-            // If either column list is empty, TbHNZKong1 is not replaced, so the grid rebinds the
-            // previous result.
+            // Both column lists are set here, by the defaults above or by the field dialog.
             if ((sqlnone != String.Empty) && (sqlsum != String.Empty))//如果字段不空且求和不空
             {
                 if (HC101 == "100000")//根据不同的HC101区分级别
