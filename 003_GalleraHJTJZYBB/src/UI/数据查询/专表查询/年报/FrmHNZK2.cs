@@ -201,7 +201,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // The column lists are built lazily and only when empty. The field picker clears both
             // lists before it opens. If the picker is cancelled, they stay empty, and the full
             // default lists are rebuilt on the next query.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HNZKong201_1 AS 县以上地表水集中式饮用水源保护区个数" + " ,"
                     + "HNZKong202_1 AS 县以上地表水集中式饮用水源保护区个数其中：饮用水源一级保护区个数" + " ,"
