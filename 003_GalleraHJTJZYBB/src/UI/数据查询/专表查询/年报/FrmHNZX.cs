@@ -204,13 +204,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // Empty sqlnone means no field choice is in force, so the full column list is rebuilt.
             // btn选择字段 clears both strings before opening the dialog, so a cancelled dialog falls
             // back to this full list on the next query.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HNZX01 AS 召开新闻发布会 ,HNZX02 AS 召开新闻发布会其中：国家级 ,HNZX03 AS 召开新闻发布会省级 ,HNZX04 AS 发布新闻通稿 ,HNZX05 AS 已建宣传教育基地 ,HNZX06 AS 已建宣传教育基地其中：国家级 ,HNZX07 AS 已建宣传教育基地省级 ,HNZX08 AS 已建宣传教育基地地市级 ,HNZX09 AS 组织宣传活动 ,HNZX10 AS 组织宣传活动其中：国家级 ,HNZX11 AS 组织宣传活动省级 ,HNZX12 AS 组织宣传活动地市级 ,HNZX13 AS 制作发放宣传品 ,HNZX14 AS 创建准绿色学校 ,HNZX15 AS 创建准绿色学校其中：国家级 ,HNZX16 AS 创建准绿色学校省级 ,HNZX17 AS 创建准绿色学校地市级 ,HNZX18 AS 创建绿色社区 ,HNZX19 AS 创建绿色社区其中：国家级 ,HNZX20 AS 创建绿色社区省级 ,HNZX21 AS 创建绿色社区地市级 ,HNZX22 AS 创建绿色家庭 ,HNZX23 AS 创建绿色大学 ,HNZX24 AS 创建环境宣传教育基地 ";
                 sqlsum = "sum(HNZX01) AS 召开新闻发布会 ,sum(HNZX02) AS 召开新闻发布会其中：国家级 ,sum(HNZX03) AS 召开新闻发布会省级 ,sum(HNZX04) AS 发布新闻通稿 ,sum(HNZX05) AS 已建宣传教育基地 ,sum(HNZX06) AS 已建宣传教育基地其中：国家级 ,sum(HNZX07) AS 已建宣传教育基地省级 ,sum(HNZX08) AS 已建宣传教育基地地市级 ,sum(HNZX09) AS 组织宣传活动 ,sum(HNZX10) AS 组织宣传活动其中：国家级 ,sum(HNZX11) AS 组织宣传活动省级 ,sum(HNZX12) AS 组织宣传活动地市级 ,sum(HNZX13) AS 制作发放宣传品 ,sum(HNZX14) AS 创建准绿色学校 ,sum(HNZX15) AS 创建准绿色学校其中：国家级 ,sum(HNZX16) AS 创建准绿色学校省级 ,sum(HNZX17) AS 创建准绿色学校地市级 ,sum(HNZX18) AS 创建绿色社区 ,sum(HNZX19) AS 创建绿色社区其中：国家级 ,sum(HNZX20) AS 创建绿色社区省级 ,sum(HNZX21) AS 创建绿色社区地市级 ,sum(HNZX22) AS 创建绿色家庭 ,sum(HNZX23) AS 创建绿色大学 ,sum(HNZX24) AS 创建环境宣传教育基地 ";
             }
-            // Both strings must be set; if the field dialog returns OK with an empty Sqlsum, no
-            // fill runs and TbHNZX keeps the previous table.
+            // Both strings are set here, by the defaults above or by the field dialog.
             if (sqlnone != string.Empty && sqlsum != string.Empty)
             {
                 // Picks the fill by the level encoded in HC101: "100000" is the national root,
