@@ -506,7 +506,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // The column lists are built only when empty, so a selection made in the field chooser
             // survives later queries; clearing both strings in the chooser restores the full
             // default column set here.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlsum = "sum(HNZP1_201) AS [国家级涉及的自然保护区、风景名胜区数量(个)] ,sum(HNZP1_202) AS [地方级涉及的自然保护区、风景名胜区数量(个)] ,sum(HNZP1_203) AS [国家级审批后避让或减免影响的自然保护区、风景名胜区数量(个)] ,sum(HNZP1_204) AS [地方级审批后避让或减免影响的自然保护区、风景名胜区数量(个)] ,sum(HNZP1_205) AS [占用基本农田面积(公顷)] ,sum(HNZP1_206) AS [占用基本农田面积环评审批后减免影响或恢复的面积(公顷)] ,sum(HNZP1_207) AS [占用林地面积(公顷)] ,sum(HNZP1_208) AS [占用林地面积环评审批后减免影响或恢复的面积(公顷)] ,sum(HNZP1_209) AS [占用草地面积] ,sum(HNZP1_210) AS [占用草地面积环评审批后减免影响或恢复的面积(公顷)] ,sum(HNZP1_211) AS [治理面积(公顷)] ,Round(sum(HNZP1_212),1) AS [采取措施后减少水土流失量(吨)] ,sum(HNZP1_213) AS [影响珍稀濒危及特有植物的种类数量(种数)] ,sum(HNZP1_214) AS [环评审批后采取保护措施的植物的种类数量(种数)] ,sum(HNZP1_215) AS [影响珍稀濒危及特有动物的种类数量] ,sum(HNZP1_216) AS [环评审批后采取保护措施的动物的种类数量(种数)] ";
 
@@ -514,8 +514,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
 
             }
-            // If the field chooser returned OK with an empty sum list, no branch runs and
-            // TbHNZP1_2 keeps the previous result, so the grid shows stale data.
+            // Both lists are set here, by the defaults above or by the field chooser.
             if (sqlnone != string.Empty && sqlsum != string.Empty)
             {
                 // The six-character region code picks the aggregation level: "100000" is national,
