@@ -215,7 +215,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
            // Single quotes are doubled so an industry code with a quote cannot end the SQL
            // literal.
            string flag = " and HC201 = '" + Convert.ToString(comboBox行业.SelectedValue).Replace("'", "''") + "'";//筛选条件
-           if (sqlnone == string.Empty)//未选择字段时使用默认字段
+           if (sqlnone == string.Empty || sqlsum == string.Empty)//未选择字段时使用默认字段
            {
                sqlsum = " sum(HNZP201) as [当年建成投运项目数(个)],"
                       + "sum(HNZP202) as [其中：申请环保验收项目数(个)],"
