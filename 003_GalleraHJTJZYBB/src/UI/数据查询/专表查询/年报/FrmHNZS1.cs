@@ -448,7 +448,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             // An empty sqlnone means no fields have been picked yet, so the full column list is
             // used. Once it is set, the list is kept across queries until the picker clears it.
-            if (sqlnone == string.Empty)
+            if (sqlnone == string.Empty || sqlsum == string.Empty)
             {
                 sqlnone = "HNZS101_1 AS 自然保护区个数 ,HNZS101_2 AS 自然保护区面积 ,HNZS102_1 AS 自然保护区国家级个数 ,HNZS102_2 AS 自然保护区国家级面积 ,HNZS103_1 AS 自然保护区省级个数 ,HNZS103_2 AS 自然保护区省级面积 ,HNZS104_1 AS 自然保护区地市级个数 ,HNZS104_2 AS 自然保护区地市级面积 ,HNZS105_1 AS 自然保护区县级个数 ,HNZS105_2 AS 自然保护区县级面节 ,HNZS106 AS 辖区陆地国土总面积 ,HNZS107 AS 自然保护区面积占辖区面积比 ,HNZS108_1 AS 生态功能保护区个数 ,HNZS108_2 AS 生态功能保护区面积 ,HNZS109_1 AS 生态功能保护区国家级个数 ,HNZS109_2 AS 生态功能保护区国家级面积 ,HNZS110_1 AS 生态功能保护区省级个数 ,HNZS110_2 AS 生态功能保护区省级面积 ,HNZS111_1 AS 生态功能保护区地市级个数 ,HNZS111_2 AS 生态功能保护区地市级面积 ,HNZS112 AS 生态功能保护区面积占辖区面积比 ,HNZS113 AS 已批准国家级生态示范区个数 ,HNZS114 AS 已批准国家级生态市县（区）个数 ,HNZS115 AS 已批准的生态村个数 ,HNZS116 AS 已批准的生态村个数其中：国家级 ,HNZS117 AS 已批准的生态村个数省级 ,HNZS118 AS 已批准的环境优美乡镇个数 ,HNZS119 AS 已批准的环境优美乡镇个数其中：国家级 ,HNZS120 AS 已批准的环境优美乡镇个数省级 ,HNZS121 AS 建立有机食品基地面积 ,HNZS122 AS 建立绿色食品基地面积 ,HNZS123 AS 建立无公害食品基地面积 ,HNZS124 AS 已命名国家有机食品生产基地个数 ,HNZS125 AS 年出栏量大于50头的养猪场（户）数 ,HNZS126 AS 其中：年出栏量500头以上的场（户）数 ,HNZS127 AS 年出栏量500头以上的有污染防治设施场（户）数 ,HNZS128 AS 年出栏量大于10头的养牛场（户）数 ,HNZS129 AS 其中：年出栏量100头以上的场（户）数 ,HNZS130 AS 年出栏量100头以上，有污染防治设施场（户）数 ,HNZS131 AS 年出栏量大于30头的养羊场（户）数 ,HNZS132 AS 其中：年出栏量100头的以上场（户）数 ,HNZS133 AS 年出栏量100头以上，有污染防治设施（户）数 ,HNZS134 AS 年存栏量大于500只养禽场（户）数 ,HNZS135 AS 其中：年存栏量5000只的以上场（户）数 ,HNZS136 AS 年存栏量5000只以上，有污染防治设施场（户）数 ";
                 // The two ratio columns are not summed. They are rebuilt from the summed areas,
