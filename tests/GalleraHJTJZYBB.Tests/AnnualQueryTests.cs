@@ -346,5 +346,91 @@ namespace Gallera.HJTJ.ZYBB.Tests
             });
             Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(sheet));
         }
+
+        // ---- H5: the annual queries' field lists, weighted rates and offered file names ----
+
+        /// <summary>Clicks the form's field-chooser button and closes the chooser without a choice.</summary>
+        static void CloseChooser(Form q, string button)
+        {
+            Timer t = new Timer { Interval = 200 };
+            t.Tick += delegate
+            {
+                Form chooser = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                if (chooser == null) return;
+                t.Stop();
+                chooser.Close();
+            };
+            t.Start();
+            Get<Button>(q, button).PerformClick();
+            t.Stop();
+        }
+
+        [Fact]
+        public void HNZB1SumAfterACancelledFieldChoiceAndARawQueryShowsTheCitySum()
+        {
+            Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZB1 (ND, HC101, HC102, HNZB101_1) VALUES (2010, '110101', '东城区', 5), (2010, '110102', '西城区', 7)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZB1ToolStripMenuItem);
+                CloseChooser(q, "button1");
+                Get<RadioButton>(q, "radioButton原表").PerformClick();
+                Assert.Equal(2, Grid(q).Rows.Count);
+
+                Get<RadioButton>(q, "radioButton地市").PerformClick();
+                Assert.Equal(12m, Sum(Grid(q), "市辖区", "总计(件)"));
+            }
+        }
+
+        [Fact]
+        public void HNZK2SumsWeighTheRatesByTheIntakeInTheRatesOwnUnit()
+        {
+            Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZKong2 (ND, HC101, HC102, HNZKong218_1, HNZKong220_1) VALUES (2010, '110101', '东城区', 100, 90), (2010, '110102', '西城区', 300, 50)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZK2ToolStripMenuItem);
+                // on opening, the city's rate: (100 * 90 + 300 * 50) / 400
+                Assert.Equal(60m, Sum(Grid(q), "市辖区", "县以上地表水集中式饮用水源水质达标率"));
+
+                ChooseField(q, "btn选择字段", "县以上地表水集中式饮用水源水质达标率");
+                Get<Button>(q, "btn_查询").PerformClick();
+                Assert.Equal(60m, Sum(Grid(q), "市辖区", "县以上地表水集中式饮用水源水质达标率()"));
+            }
+        }
+
+        [Fact]
+        public void QueryExportUnderTheOfferedFileNameWritesTheFileInTheChosenFolder()
+        {
+            string dir = Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZR2 (ND, HC101, HC102) VALUES (2010, '110000', '北京市')");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                Form q = Open(mdi, mdi.查询HNZR2ToolStripMenuItem);
+                // in the save dialog the user keeps the offered name and picks the folder
+                bool named = false;
+                Timer t = new Timer { Interval = 200 };
+                t.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (!f.Modal) continue;
+                        ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                        if (name != null && !named)
+                        {
+                            named = true;
+                            name.Text = Path.Combine(dir, name.Text);
+                            Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
+                        }
+                        else
+                            f.Close();
+                    }
+                };
+                t.Start();
+                try { Get<Button>(q, "btn_导出数据").PerformClick(); }
+                finally { t.Stop(); }
+                Assert.Single(Directory.GetFiles(dir, "环年专人2表查询结果*.xls"));
+            }
+        }
     }
 }
