@@ -299,8 +299,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        // ---- 数据管理 (H3): a record the logic check opens for correction ----
-
         [Theory]
         [InlineData("FrmHNZJ4", "HNZJ4State", "hNZJ4BindingNavigatorSaveItem", "HNZJ4")]
         [InlineData("FrmHNZJ3", "HNZFstate", "hNZJ3BindingNavigatorSaveItem", "HNZJ3")]

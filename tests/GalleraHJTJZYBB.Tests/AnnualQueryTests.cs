@@ -347,8 +347,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.Equal(new[] { "东城区本级", "西城区本级" }, Names(sheet));
         }
 
-        // ---- H5: the annual queries' field lists, weighted rates and offered file names ----
-
         /// <summary>Clicks the form's field-chooser button and closes the chooser without a choice.</summary>
         static void CloseChooser(Form q, string button)
         {

@@ -176,8 +176,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        // ---- 报表输出 review (H4) ----
-
         [Fact]
         public void ACountyKeepsItsOwnDataWhenAnotherTableIsChosen()
         {

@@ -312,8 +312,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        // ---- 数据管理 (H3): 撤销 after 添加 ----
-
         [Theory]
         [InlineData(false)]
         [InlineData(true)]

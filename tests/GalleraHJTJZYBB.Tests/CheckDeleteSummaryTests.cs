@@ -147,8 +147,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             main.Dispose();
         }
 
-        // ---- H1 (libraries): ViewHNZPJ1_2's summary into HNZP1_2 ----
-
         [Fact]
         public void FarmlandOccupiedIsSummedWhenOnlyThePermanentPartIsFilledIn()
         {
@@ -178,8 +176,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 Convert.ToDouble(TestDatabases.Scalar(Program.NBPath, sum)),
                 Convert.ToDouble(TestDatabases.Scalar(Program.JBPath, sum)) });
         }
-
-        // ---- 数据管理 (H3): the annual delete form's table choice ----
 
         [Fact]
         public void AnnualDeleteAfterLeavingSelectAllTakesOnlyTheCheckedTable()

@@ -113,8 +113,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
     
 
-        // ---- 数据管理 (H3) ----
-
         [Fact]
         public void QuarterlyCorrectWithNothingListedOpensNothing()
         {

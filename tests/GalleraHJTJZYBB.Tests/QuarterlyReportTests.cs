@@ -110,8 +110,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        // ---- 报表输出 review (H4): the changes on last year are those of the figures shown ----
-
         [Fact]
         public void ChangesOnLastYearAreThoseOfTheUnitAndItsSubordinatesShown()
         {

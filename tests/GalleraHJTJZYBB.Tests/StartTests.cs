@@ -69,8 +69,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        // ---- H1 (libraries): VersionDataSet.UpdateCodeTable at the first login ----
-
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
