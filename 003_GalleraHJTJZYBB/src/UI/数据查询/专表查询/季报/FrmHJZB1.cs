@@ -177,14 +177,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         private void btn_导出数据_Click(object sender, EventArgs e)
         {
             ConvertoExcel.ConString = Program.JBGxConString;
-            string tempDrop = this.HJZB1TableAdapter.CreatStr;
+            string createstr = this.HJZB1TableAdapter.CreatStr;
             string insertStr1 = this.HJZB1TableAdapter.InsertStr1;
             string insertStr2 = this.HJZB1TableAdapter.InsertStr2;
             // The creation string runs first, then the two inserts, and any empty one is skipped.
             // This all happens before the row check, so it runs even when nothing is exported.
-            if (tempDrop != string.Empty)
+            if (createstr != string.Empty)
             {
-                ConvertoExcel.InsertTable(tempDrop);
+                ConvertoExcel.InsertTable(createstr);
             }
             if (insertStr1 != string.Empty)
             {

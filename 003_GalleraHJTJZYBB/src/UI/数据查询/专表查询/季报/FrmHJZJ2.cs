@@ -338,20 +338,20 @@ using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
             ConvertoExcel.ConString = Program.JBGxConString;
             // The adapter's staging statements run before the export, in create-then-insert order.
             // An empty string means that step is skipped.
-            string tb1 = this.HJZJ2TableAdapter.CreatStr;
-            string tb2 = this.HJZJ2TableAdapter.InsertStr1;
-            string tb3 = this.HJZJ2TableAdapter.InsertStr2;
-            if (tb1 != string.Empty)
+            string createstr = this.HJZJ2TableAdapter.CreatStr;
+            string insertstr1 = this.HJZJ2TableAdapter.InsertStr1;
+            string insertstr2 = this.HJZJ2TableAdapter.InsertStr2;
+            if (createstr != string.Empty)
             {
-                ConvertoExcel.InsertTable(tb1);
+                ConvertoExcel.InsertTable(createstr);
             }
-            if (tb2 != string.Empty)
+            if (insertstr1 != string.Empty)
             {
-                ConvertoExcel.InsertTable(tb2);
+                ConvertoExcel.InsertTable(insertstr1);
             }
-            if (tb3 != string.Empty)
+            if (insertstr2 != string.Empty)
             {
-                ConvertoExcel.InsertTable(tb3);
+                ConvertoExcel.InsertTable(insertstr2);
             }
             if (this.dataGridViewHJZJ2.RowCount != 0)
             {

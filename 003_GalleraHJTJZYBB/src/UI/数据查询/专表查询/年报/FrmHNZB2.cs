@@ -316,21 +316,21 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
             // These SQL strings belong to the adapter's last fill. They build a temporary table
             // that the export reads from and then drops.
-            string mysqlcreat = HNZB2TableAdapter.CreatStr;
-            string mysql1 = HNZB2TableAdapter.InsertStr1;
-            string mysql2 = HNZB2TableAdapter.InsertStr2;
-            if(mysqlcreat != string.Empty)
+            string createstr = HNZB2TableAdapter.CreatStr;
+            string insertstr1 = HNZB2TableAdapter.InsertStr1;
+            string insertstr2 = HNZB2TableAdapter.InsertStr2;
+            if(createstr != string.Empty)
             {
-                ConvertoExcel.InsertTable(mysqlcreat);
+                ConvertoExcel.InsertTable(createstr);
             }
 
-            if(mysql1 != string.Empty)
+            if(insertstr1 != string.Empty)
             {
-                ConvertoExcel.InsertTable(mysql1);
+                ConvertoExcel.InsertTable(insertstr1);
             }
-            if(mysql2 != string.Empty)
+            if(insertstr2 != string.Empty)
             {
-                ConvertoExcel.InsertTable(mysql2);
+                ConvertoExcel.InsertTable(insertstr2);
             }
 
             // The temporary table is dropped only after a successful export. With no rows it is

@@ -69,19 +69,19 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // These statements run in order (create, then two inserts) before the export, and each
             // one runs only when it is not empty.
             string createtable = this.HNZJ5TableAdapter.CreatStr;
-            string inserttable = this.HNZJ5TableAdapter.InsertStr1;
-            string insertnumb = this.HNZJ5TableAdapter.InsertStr2;
+            string insertstr1 = this.HNZJ5TableAdapter.InsertStr1;
+            string insertstr2 = this.HNZJ5TableAdapter.InsertStr2;
             if (createtable != string.Empty)
             {
                 NB.ConvertoExcel.InsertTable(createtable);
             }
-            if (inserttable != string.Empty)
+            if (insertstr1 != string.Empty)
             {
-                NB.ConvertoExcel.InsertTable(inserttable);
+                NB.ConvertoExcel.InsertTable(insertstr1);
             }
-            if (insertnumb != string.Empty)
+            if (insertstr2 != string.Empty)
             {
-                NB.ConvertoExcel.InsertTable(insertnumb);
+                NB.ConvertoExcel.InsertTable(insertstr2);
             }
 
             if (this.dataGridViewHNZJ5.RowCount != 0)

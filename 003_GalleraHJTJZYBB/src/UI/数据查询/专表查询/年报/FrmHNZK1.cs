@@ -129,21 +129,21 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             DataBase.NB.ConvertoExcel.ConString = Program.NBGxConString;
             string strCreate = HNZKong1TableAdapter.CreatStr;
-            string str1 = HNZKong1TableAdapter.InsertStr1;
-            string str2 = HNZKong1TableAdapter.InsertStr2;
+            string insertstr1 = HNZKong1TableAdapter.InsertStr1;
+            string insertstr2 = HNZKong1TableAdapter.InsertStr2;
             // The create and insert statements held by the adapter are run before exporting, and
             // each is skipped when empty.
             if (strCreate != String.Empty)
             {
                 DataBase.NB.ConvertoExcel.InsertTable(strCreate);
             }
-            if (str1 != String.Empty)
+            if (insertstr1 != String.Empty)
             {
-                DataBase.NB.ConvertoExcel.InsertTable(str1);
+                DataBase.NB.ConvertoExcel.InsertTable(insertstr1);
             }
-            if (str2 != String.Empty)
+            if (insertstr2 != String.Empty)
             {
-                DataBase.NB.ConvertoExcel.InsertTable(str2);
+                DataBase.NB.ConvertoExcel.InsertTable(insertstr2);
             }
             if (dataGridViewHNZKong1.RowCount != 0)//如果查询结果有数据，则导出数据
             {

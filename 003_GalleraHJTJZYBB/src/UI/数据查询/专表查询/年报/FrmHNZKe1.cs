@@ -123,22 +123,22 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
             //1创建临时表
             ConvertoExcel.ConString = Program.NBGxConString;
-            string str = HNZKe1TableAdapter.creatstr;
-            string str1 = HNZKe1TableAdapter.insertstr1;
-            string str2 = HNZKe1TableAdapter.insertstr2;
+            string createstr = HNZKe1TableAdapter.creatstr;
+            string insertstr1 = HNZKe1TableAdapter.insertstr1;
+            string insertstr2 = HNZKe1TableAdapter.insertstr2;
             // Each prepared statement from the adapter runs only when it is not empty. They run in
             // this order: create first, then the two inserts.
-            if (str != string.Empty)
+            if (createstr != string.Empty)
             {
-                ConvertoExcel.InsertTable(str);
+                ConvertoExcel.InsertTable(createstr);
             }
-            if (str1 != string.Empty)
+            if (insertstr1 != string.Empty)
             {
-                ConvertoExcel.InsertTable(str1);
+                ConvertoExcel.InsertTable(insertstr1);
             }
-            if (str2 != string.Empty)
+            if (insertstr2 != string.Empty)
             {
-                ConvertoExcel.InsertTable(str2);
+                ConvertoExcel.InsertTable(insertstr2);
             }
             if (HNZKe1DGV.RowCount != 0)
             {

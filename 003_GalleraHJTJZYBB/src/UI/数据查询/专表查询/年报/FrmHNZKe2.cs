@@ -124,8 +124,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             
 
             string sqlCreateTable = HNZKe2TableAdapter.creatstr;
-            string sqlinert = HNZKe2TableAdapter.insertstr1;
-            string sqlinert1 = HNZKe2TableAdapter.insertstr2;
+            string sqlInsert1 = HNZKe2TableAdapter.insertstr1;
+            string sqlInsert2 = HNZKe2TableAdapter.insertstr2;
 
             // The adapter's create and insert statements run in this order before the export. An
             // empty string skips that step.
@@ -134,17 +134,17 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                 ConvertoExcel.InsertTable(sqlCreateTable);
             }
 
-            if (sqlinert != string.Empty)
+            if (sqlInsert1 != string.Empty)
             {
 
-                ConvertoExcel.InsertTable(sqlinert);
+                ConvertoExcel.InsertTable(sqlInsert1);
 
             }
 
-            if (sqlinert1 != string.Empty)
+            if (sqlInsert2 != string.Empty)
             {
 
-                ConvertoExcel.InsertTable(sqlinert1);
+                ConvertoExcel.InsertTable(sqlInsert2);
             }
             // The export, and the DropTable after it, only happen when the grid shows rows.
             if (HNZKe2DGV.RowCount != 0)

@@ -145,8 +145,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             ConvertoExcel.ConString = Program.JBGxConString;
 
             String creatstr = HNZP1_1TableAdapter.creatstr;
-            String creatstr1 = HNZP1_1TableAdapter.insertstr1;
-            String creatstr2 = HNZP1_1TableAdapter.insertstr2;
+            String insertstr1 = HNZP1_1TableAdapter.insertstr1;
+            String insertstr2 = HNZP1_1TableAdapter.insertstr2;
 
             // The adapter's create and insert statements from the last query are run first, so the
             // export reads a table filled with the current rows. The table is dropped after the
@@ -156,14 +156,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                 ConvertoExcel.InsertTable(creatstr);
 
             }
-            if (creatstr1 != String.Empty)
+            if (insertstr1 != String.Empty)
             {
-                ConvertoExcel.InsertTable(creatstr1);
+                ConvertoExcel.InsertTable(insertstr1);
 
             }
-            if (creatstr2 != String.Empty)
+            if (insertstr2 != String.Empty)
             {
-                ConvertoExcel.InsertTable(creatstr2);
+                ConvertoExcel.InsertTable(insertstr2);
 
             }
             // Export is skipped with a message when the grid shows no rows, so nothing is written

@@ -93,19 +93,19 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 
             ConvertoExcel.ConString = Program.NBGxConString;
             string createstr = HNZXTableAdapter.CreatStr;
-            string insertstr = HNZXTableAdapter.InsertStr1;
-            string updatestr = HNZXTableAdapter.InsertStr2;
+            string insertstr1 = HNZXTableAdapter.InsertStr1;
+            string insertstr2 = HNZXTableAdapter.InsertStr2;
             if (createstr != string.Empty)
             {
                 ConvertoExcel.InsertTable(createstr);
             }
-            if (insertstr != string.Empty)
+            if (insertstr1 != string.Empty)
             {
-                ConvertoExcel.InsertTable(insertstr);
+                ConvertoExcel.InsertTable(insertstr1);
             }
-            if (updatestr != string.Empty)
+            if (insertstr2 != string.Empty)
             {
-                ConvertoExcel.InsertTable(updatestr);
+                ConvertoExcel.InsertTable(insertstr2);
 
             }
             // The export runs only with visible rows. The temporary table filled from the three
