@@ -129,8 +129,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             this.JudgeHC101();
             // Single quotes in the area code are doubled so the literal stays closed inside the
             // SQL text. Example: a'b becomes 'a''b'.
-            string c = " where ND=" + NAreaRules.ND.ToString() + " and HC101='" + NAreaRules.HC101.ToString().Replace("'", "''") + "'";
-            this.loadlistbox1(c);
+            string whereClause = " where ND=" + NAreaRules.ND.ToString() + " and HC101='" + NAreaRules.HC101.ToString().Replace("'", "''") + "'";
+            this.loadlistbox1(whereClause);
         }
 
         private void InitializeComponent()
@@ -392,13 +392,13 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             {
                 if (this.RadioButtonHNZPJ1.Checked)
                 {
-                    string c = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                    this.loadlistbox1(c);
+                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                    this.loadlistbox1(whereClause);
                 }
                 else
                 {
-                    string str2 = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                    this.loadlistbox2(str2);
+                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                    this.loadlistbox2(whereClause);
                 }
             }
             catch
@@ -415,8 +415,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             if (this.RadioButtonHNZPJ1.Checked)
             {
                 this.NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZPJ1;
-                string c = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                this.loadlistbox1(c);
+                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                this.loadlistbox1(whereClause);
             }
         }
 
@@ -425,8 +425,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             if (this.RadioButtonHNZPJ2.Checked)
             {
                 this.NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZPJ2;
-                string c = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                this.loadlistbox2(c);
+                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                this.loadlistbox2(whereClause);
             }
         }
 
@@ -442,16 +442,16 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             // Print visibility is recomputed before the reload so it matches the newly chosen
             // area.
             this.JudgeHC101();
-            string c;
+            string whereClause;
             if (this.RadioButtonHNZPJ1.Checked)
             {
-                c = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                this.loadlistbox1(c);
+                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                this.loadlistbox1(whereClause);
             }
             else
             {
-                c = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
-                this.loadlistbox2(c);
+                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                this.loadlistbox2(whereClause);
             }
         }
     }
