@@ -715,7 +715,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 // The sheet and file names are built from the region name shown in the combo box.
                 // ':' is replaced with '-' in the timestamp because Windows file names cannot
                 // contain ':'.
-                DataExchangeRules.ExportExcel(bindTable, this.Cursor, this.hC102ComboBox.Text.ToString() + "上报情况", this.hC102ComboBox.Text.ToString() + "上报情况" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
+                DataExchangeRules.ExportExcel(bindTable, this.Cursor, this.hC102ComboBox.Text + "上报情况", this.hC102ComboBox.Text + "上报情况" + DateTime.Now.ToString().Replace(":", "-").Replace("/", "-") + ".xls");
             }
             else
             {

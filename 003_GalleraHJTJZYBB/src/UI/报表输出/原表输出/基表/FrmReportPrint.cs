@@ -129,7 +129,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             this.JudgeHC101();
             // Single quotes in the area code are doubled so the literal stays closed inside the
             // SQL text. Example: a'b becomes 'a''b'.
-            string whereClause = " where ND=" + NAreaRules.ND.ToString() + " and HC101='" + NAreaRules.HC101.ToString().Replace("'", "''") + "'";
+            string whereClause = " where ND=" + NAreaRules.ND.ToString() + " and HC101='" + NAreaRules.HC101.Replace("'", "''") + "'";
             this.loadlistbox1(whereClause);
         }
 
@@ -392,12 +392,12 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             {
                 if (this.RadioButtonHNZPJ1.Checked)
                 {
-                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                     this.loadlistbox1(whereClause);
                 }
                 else
                 {
-                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                    string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                     this.loadlistbox2(whereClause);
                 }
             }
@@ -415,7 +415,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             if (this.RadioButtonHNZPJ1.Checked)
             {
                 this.NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZPJ1;
-                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                 this.loadlistbox1(whereClause);
             }
         }
@@ -425,7 +425,7 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             if (this.RadioButtonHNZPJ2.Checked)
             {
                 this.NDataPrint.tableChoosed = NDataPrint.PrintTable.HNZPJ2;
-                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                string whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                 this.loadlistbox2(whereClause);
             }
         }
@@ -445,12 +445,12 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.基表
             string whereClause;
             if (this.RadioButtonHNZPJ1.Checked)
             {
-                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                 this.loadlistbox1(whereClause);
             }
             else
             {
-                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.ToString().Replace("'", "''") + "'";
+                whereClause = " where ND=" + this.numericUpDown1.Value.ToString() + " and HC101='" + this.NDataPrint.HC101.Replace("'", "''") + "'";
                 this.loadlistbox2(whereClause);
             }
         }

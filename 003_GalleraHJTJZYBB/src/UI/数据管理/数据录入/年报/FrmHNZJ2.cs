@@ -304,7 +304,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             textBoxND.Text = NAreaRules.ND.ToString();
             // The "本级" suffix is stripped from the unit name shown in the box.
-            textBoxHC102.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            textBoxHC102.Text = NAreaRules.HC102.Replace("本级", "");
             textBoxHC101.Text = NAreaRules.HC101.ToString();
         }
 
@@ -391,7 +391,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             loadTreeView();
             // Assumes the tree has at least one root node after loading.
             textBoxHC101.Text = treeViewHC11.Nodes[0].Tag.ToString();
-            textBoxHC102.Text = treeViewHC11.Nodes[0].Text.ToString();
+            textBoxHC102.Text = treeViewHC11.Nodes[0].Text;
             textBoxND.Text = ND.ToString();
             // Columns 0 to 3 stay fixed while scrolling. SetGridViewColumnHeader begins at index
             // 4, so these columns keep their own sizing.

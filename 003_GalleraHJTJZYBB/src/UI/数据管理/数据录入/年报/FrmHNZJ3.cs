@@ -1132,7 +1132,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             this.nDTextBox.Text = NAreaRules.ND.ToString();
             this.hC101TextBox.Text = NAreaRules.HC101.ToString();
-            this.hC102TextBox.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            this.hC102TextBox.Text = NAreaRules.HC102.Replace("本级", "");
         }
 
         /// <summary>

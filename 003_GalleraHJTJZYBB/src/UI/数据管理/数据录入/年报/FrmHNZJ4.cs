@@ -607,7 +607,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             this.hC101TextBox.Text = NAreaRules.HC101.ToString();
             // The same "本级" stripping is applied as in FillHC101HC102ND, so both paths show the
             // same name.
-            this.hC102TextBox.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            this.hC102TextBox.Text = NAreaRules.HC102.Replace("本级", "");
         }
 
         /// <summary>

@@ -171,7 +171,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             hC101TextBox.Text = NAreaRules.HC101.ToString();
             // Replace removes "本级" wherever it appears, not only at the end. For example, "X本级"
             // becomes "X", and a value that is only "本级" becomes empty.
-            hC102TextBox.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            hC102TextBox.Text = NAreaRules.HC102.Replace("本级", "");
         }
 
         /// <summary>

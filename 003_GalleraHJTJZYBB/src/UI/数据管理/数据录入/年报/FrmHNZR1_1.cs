@@ -988,7 +988,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
         {
             this.textBoxND_1.Text = NAreaRules.ND.ToString();
             this.textBoxHC101_1.Text = NAreaRules.HC101.ToString();
-            this.textBoxHC102_1.Text = NAreaRules.HC102.ToString().Replace("本级", "");
+            this.textBoxHC102_1.Text = NAreaRules.HC102.Replace("本级", "");
         }
 
         /// <summary>
