@@ -58,15 +58,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
         private void btn多条移除_Click(object sender, EventArgs e)
         {
-            string strWhere3 = string.Empty;
+            string nameList = string.Empty;
             for (int i = 0; i < this.listBoxLocal.SelectedItems.Count; i++)
             {
-                string str2 = ((DataRowView)this.listBoxLocal.SelectedItems[i]).Row["Name"].ToString();
-                strWhere3 = strWhere3 + "'" + str2 + "',";
+                string name = ((DataRowView)this.listBoxLocal.SelectedItems[i]).Row["Name"].ToString();
+                nameList = nameList + "'" + name + "',";
             }
-            if (strWhere3 != string.Empty)
+            if (nameList != string.Empty)
             {
-                strWhere3 = strWhere3.Substring(0, strWhere3.Length - 1);
+                nameList = nameList.Substring(0, nameList.Length - 1);
             }
             else
             {
@@ -74,7 +74,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             }
             // The matching rows are gathered into an array before anything is removed. This lets
             // the loop below delete from the table without changing what it is iterating.
-            DataRow[] rows = this.TbSelectedFields.Select("Name in (" + strWhere3 + ")");
+            DataRow[] rows = this.TbSelectedFields.Select("Name in (" + nameList + ")");
             foreach (DataRow row in rows)
             {
                 // ItemArray copies the values into a new row. A DataRow cannot be added to a
@@ -87,15 +87,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
         private void btn多条增加_Click(object sender, EventArgs e)
         {
-            string strWhere3 = string.Empty;
+            string nameList = string.Empty;
             for (int i = 0; i < this.listBoxAll.SelectedItems.Count; i++)
             {
-                string str2 = ((DataRowView)this.listBoxAll.SelectedItems[i]).Row["Name"].ToString();
-                strWhere3 = strWhere3 + "'" + str2 + "',";
+                string name = ((DataRowView)this.listBoxAll.SelectedItems[i]).Row["Name"].ToString();
+                nameList = nameList + "'" + name + "',";
             }
-            if (strWhere3 != string.Empty)
+            if (nameList != string.Empty)
             {
-                strWhere3 = strWhere3.Substring(0, strWhere3.Length - 1);
+                nameList = nameList.Substring(0, nameList.Length - 1);
             }
             else
             {
@@ -103,7 +103,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             }
             // This mirrors the remove handler, moving rows from the available table to the
             // selected table by Name.
-            DataRow[] rows = this.TbAllFields.Select("Name in (" + strWhere3 + ")");
+            DataRow[] rows = this.TbAllFields.Select("Name in (" + nameList + ")");
             foreach (DataRow row in rows)
             {
                 this.TbSelectedFields.Rows.Add(row.ItemArray);

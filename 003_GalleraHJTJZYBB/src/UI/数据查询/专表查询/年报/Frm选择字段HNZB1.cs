@@ -151,21 +151,21 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             if (this.listBoxAll.SelectedItems.Count > 0)
             {
-                string st1 = string.Empty;
+                string nameList = string.Empty;
                 for (int i = 0; i < this.listBoxAll.SelectedItems.Count; i++)
                 {
                     // Column index 1 is read as the field name. The names are joined into a quoted
                     // list such as "'a_1','b_1'" for the Select "in" filter.
-                    string st2 = ((DataRowView)this.listBoxAll.SelectedItems[i]).Row[1].ToString();
-                    st1 = st1 + "'" + st2 + "',";
+                    string fieldName = ((DataRowView)this.listBoxAll.SelectedItems[i]).Row[1].ToString();
+                    nameList = nameList + "'" + fieldName + "',";
                 }
-                if (st1 != string.Empty)
+                if (nameList != string.Empty)
                 {
                     // This drops the last comma. The list is non-empty because the branch requires
                     // a selection.
-                    st1 = st1.Substring(0, st1.Length - 1);
+                    nameList = nameList.Substring(0, nameList.Length - 1);
                 }
-                DataRow[] dr1 = dataTableALL.Select("字段名 in (" + st1 + ")");
+                DataRow[] dr1 = dataTableALL.Select("字段名 in (" + nameList + ")");
                 // The loop runs over the array returned by Select rather than the Rows collection,
                 // so removing rows inside it does not disturb the iteration.
                 foreach (DataRow dr in dr1)
@@ -200,17 +200,17 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         {
             if (this.listBoxLocal.SelectedItems.Count > 0)
             {
-                string st1 = string.Empty;
+                string nameList = string.Empty;
                 for (int i = 0; i < this.listBoxLocal.SelectedItems.Count; i++)
                 {
-                    string st2 = ((DataRowView)this.listBoxLocal.SelectedItems[i]).Row[1].ToString();
-                    st1 = st1 + "'" + st2 + "',";
+                    string fieldName = ((DataRowView)this.listBoxLocal.SelectedItems[i]).Row[1].ToString();
+                    nameList = nameList + "'" + fieldName + "',";
                 }
-                if (st1 != string.Empty)
+                if (nameList != string.Empty)
                 {
-                    st1 = st1.Substring(0, st1.Length - 1);
+                    nameList = nameList.Substring(0, nameList.Length - 1);
                 }
-                DataRow[] dr1 = dataTable.Select("字段名 in (" + st1 + ")");
+                DataRow[] dr1 = dataTable.Select("字段名 in (" + nameList + ")");
                 foreach (DataRow dr in dr1)
                 {
                     dataTableALL.Rows.Add(dr.ItemArray);//移除到考选择表
@@ -315,10 +315,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
                     // labelled 政协提案 is appended. Example: "a_1 as [X(件)]" becomes "a_1 as
                     // [X人大建议(件)],a_2 as [X政协提案(件)]". Only units written exactly "(件)" get the
                     // extra label.
-                    string s1 = Sqlnone.Replace("_1", "_2").Replace("(件)", "政协提案(件)");
-                    string S2 = Sqlsum.Replace("_1", "_2").Replace("(件)", "政协提案(件)");
-                    Sqlnone = Sqlnone.Replace("(件)", "人大建议(件)") + "," + s1;
-                    Sqlsum = Sqlsum.Replace("(件)", "人大建议(件)") + "," + S2;
+                    string 政协提案none = Sqlnone.Replace("_1", "_2").Replace("(件)", "政协提案(件)");
+                    string 政协提案sum = Sqlsum.Replace("_1", "_2").Replace("(件)", "政协提案(件)");
+                    Sqlnone = Sqlnone.Replace("(件)", "人大建议(件)") + "," + 政协提案none;
+                    Sqlsum = Sqlsum.Replace("(件)", "人大建议(件)") + "," + 政协提案sum;
                 }
             }
         }

@@ -134,26 +134,26 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         }
         private void btn多条增加_Click(object sender, EventArgs e)
         {
-            string str = string.Empty;
+            string nameList = string.Empty;
             for (int i = 0; i < this.listBoxAll.SelectedItems.Count; i++)
             {
-                string strname = ((DataRowView)(this.listBoxAll.SelectedItems[i]))["Name"].ToString();
-                str += "'" + strname + "'" + ",";
+                string name = ((DataRowView)(this.listBoxAll.SelectedItems[i]))["Name"].ToString();
+                nameList += "'" + name + "'" + ",";
             }
-            if (str != string.Empty)
+            if (nameList != string.Empty)
             {
                 // Drops the trailing comma: two picks give "'a','b'" rather than "'a','b',".
-                str = str.Substring(0, str.Length - 1);
+                nameList = nameList.Substring(0, nameList.Length - 1);
             }
 
             // Select returns an array snapshot, so rows can be removed from the table inside the
             // loop without disturbing enumeration. Matching is by display Name, so it relies on
             // names being unique in the table.
-            if (str == string.Empty)
+            if (nameList == string.Empty)
             {
                 return;
             }
-            DataRow[] drows = this.TbAllFields.Select("Name in (" + str + ")");
+            DataRow[] drows = this.TbAllFields.Select("Name in (" + nameList + ")");
             foreach (DataRow drow in drows)
             {
                 this.TbSelectedFields.Rows.Add(drow.ItemArray);
@@ -166,21 +166,21 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         }
         private void btn多条移除_Click(object sender, EventArgs e)
         {
-            string str = string.Empty;
+            string nameList = string.Empty;
             for (int i = 0; i < this.listBoxLocal.SelectedItems.Count; i++)
             {
-                string strname = ((DataRowView)(this.listBoxLocal.SelectedItems[i]))["Name"].ToString();
-                str += "'" + strname + "'" + ",";
+                string name = ((DataRowView)(this.listBoxLocal.SelectedItems[i]))["Name"].ToString();
+                nameList += "'" + name + "'" + ",";
             }
-            if (str != string.Empty)
+            if (nameList != string.Empty)
             {
-                str = str.Substring(0, str.Length - 1);
+                nameList = nameList.Substring(0, nameList.Length - 1);
             }
-            if (str == string.Empty)
+            if (nameList == string.Empty)
             {
                 return;
             }
-            DataRow[] drows = this.TbSelectedFields.Select("Name in (" + str + ")");
+            DataRow[] drows = this.TbSelectedFields.Select("Name in (" + nameList + ")");
             foreach (DataRow drow in drows)
             {
                 this.TbAllFields.Rows.Add(drow.ItemArray);
