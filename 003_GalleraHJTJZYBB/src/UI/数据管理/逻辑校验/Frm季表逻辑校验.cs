@@ -205,7 +205,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             }
             else
             {
-                DialogResult dialogResutl = System.Windows.Forms.MessageBox.Show("没有可以导出的数据！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                System.Windows.Forms.MessageBox.Show("没有可以导出的数据！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
         }

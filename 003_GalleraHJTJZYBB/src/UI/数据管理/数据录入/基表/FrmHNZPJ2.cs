@@ -320,7 +320,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.基表
 					this.Validate();
 					this.hNZPJ2_3BindingSource.EndEdit();
 					this.hNZPJ2_3TableAdapter.Update(this.hNZPJ2DataSet.HNZPJ2_3);
-					DialogResult drsave=MessageBox.Show("保存成功记录！","系统消息",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
+					MessageBox.Show("保存成功记录！","系统消息",MessageBoxButtons.OK,MessageBoxIcon.Asterisk);
 					// Leaving "add" stops later saves of the same record from failing the
 					// duplicate check against itself.
 					hnzpj2state="normal";

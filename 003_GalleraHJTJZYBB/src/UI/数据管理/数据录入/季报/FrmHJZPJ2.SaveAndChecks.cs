@@ -57,7 +57,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.季报
                     this.hNZPJ2_3BindingSource.EndEdit();
                     this.hnzpJ2_3TableAdapter.Update(this.hjzpJ2DataSet.HNZPJ2_3);
 
-                    DialogResult mdrs = MessageBox.Show("保存成功记录！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    MessageBox.Show("保存成功记录！", "系统消息", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // Mode, state and buttons are reset only after all three updates succeed.
                     // After a failure the form stays in its current mode so the user can retry.
                     hnzpj2state = "normal";
