@@ -224,7 +224,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         private void FillFields()
         {
             string filter = " where 表名='HJZB1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable tb = this.UNITTableAdapter.Fill(filter);
+            this.UNITTableAdapter.Fill(filter);
         } 
         #endregion
 

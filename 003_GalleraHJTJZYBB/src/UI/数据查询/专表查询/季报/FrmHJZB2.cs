@@ -465,7 +465,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             // This filter matches the one passed to the field chooser: numeric fields of HJZB2,
             // excluding time and date units.
             string whereClause1 = " where 表名='HJZB2' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable tb = UNITTableAdapter.Fill(whereClause1);
+            UNITTableAdapter.Fill(whereClause1);
         }
 
         /// <summary>

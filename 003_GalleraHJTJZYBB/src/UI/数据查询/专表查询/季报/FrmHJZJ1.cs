@@ -200,7 +200,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
     {
       string where = " where 表名='HJZJ1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
   
-      DataTable fields = UNITTableAdapter.Fill(where);
+      UNITTableAdapter.Fill(where);
     }
 
     /// <summary>

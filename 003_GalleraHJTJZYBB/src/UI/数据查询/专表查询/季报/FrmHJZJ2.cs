@@ -114,7 +114,7 @@ using 代码表DataSet = Gallera.HJTJ.ZYBB.DataBase.JB.代码表DataSet;
         {   
             //获取原表可统计字段
             string where = " where 表名='HJZJ2' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable dt = this.UNITTableAdapter.Fill(where);
+            this.UNITTableAdapter.Fill(where);
         }
         /// <summary>
         /// 加载TreeView

@@ -174,7 +174,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // Only numeric fields are listed, and fields whose unit is a year, date or angle part
             // are excluded. The returned table is not used further here.
             string wheresql = " where 表名='HNZJ4' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable TbColumns = UNITTableAdapter.Fill(wheresql);
+            UNITTableAdapter.Fill(wheresql);
         }
 
         private void Query()

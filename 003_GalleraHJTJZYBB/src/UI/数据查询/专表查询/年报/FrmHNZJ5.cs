@@ -124,7 +124,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void FillFields()
         {
             string strsql = " where 表名='HNZJ5' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            System.Data.DataTable fields = this.UNITTableAdapter.Fill(strsql);
+            this.UNITTableAdapter.Fill(strsql);
         }
         private void Query()
         {

@@ -182,7 +182,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // These are the same filter rules the field-selection dialog receives: numeric fields
             // of HNZKong1, excluding date-like and time-like units.
             string strWhere = " where 表名='HNZKong1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable dt = UNITTableAdapter.Fill(strWhere);
+            UNITTableAdapter.Fill(strWhere);
         }
 
         /// <summary>

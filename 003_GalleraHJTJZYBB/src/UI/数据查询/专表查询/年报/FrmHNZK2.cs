@@ -148,7 +148,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void FillFields()
         {
             string strWhere = " where 表名='HNZKong2' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable dt单位 = UNITTableAdapter.Fill(strWhere);
+            UNITTableAdapter.Fill(strWhere);
         }
         /// <summary>
         /// 查询

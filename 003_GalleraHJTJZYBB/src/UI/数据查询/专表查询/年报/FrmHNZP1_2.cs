@@ -169,7 +169,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
             // The filter keeps numeric fields whose unit is not a time or date unit, the same
             // filter the field chooser uses; the fetched table is not used afterwards.
             string sql = " where 表名='HNZP1_2' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable dtLeftAll = UNITTableAdapter.Fill(sql);
+            UNITTableAdapter.Fill(sql);
         }
         #region MyRegion
         

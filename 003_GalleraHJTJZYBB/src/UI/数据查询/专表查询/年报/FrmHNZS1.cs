@@ -394,7 +394,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void FillFields()
         {
             string sqlwhere = " where 表名='HNZS1' and mid(字段类型,1,1)  in ('n') and  单位  not in ('年','年月','度','分','秒','N4')";
-            DataTable tb = UNITTableAdapter.Fill(sqlwhere);
+            UNITTableAdapter.Fill(sqlwhere);
         }
 
         private void Query()

@@ -174,7 +174,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
         private void FillFields()
         {
             string l_s_sqlwhere = " where 表名='HNZS2' and 字段名 not in ('ND','HC101','HC102','HNZS201')";
-            DataTable FieldLDT = UNITTableAdapter.Fill(l_s_sqlwhere);
+            UNITTableAdapter.Fill(l_s_sqlwhere);
         }
         /// <summary>
         /// 查询
