@@ -461,14 +461,14 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
             }
             else if (hC102ComboBox.SelectedValue.ToString().Substring(2, 4) == "0000")//省
             {
-                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 2).ToString();
+                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 2);
                 // The prefix is concatenated into the filter text, so it must stay the first two
                 // digits of a code from the combo box.
                 city = " where HC101 like '" + prefix + "%00' and mid(hc101,3,4) not in ('0000')";
             }
             else if (hC102ComboBox.SelectedValue.ToString().Substring(4, 2) == "00")//市
             {
-                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 4).ToString();
+                string prefix = hC102ComboBox.SelectedValue.ToString().Substring(0, 4);
                 city = " where HC101 like '" + prefix + "%' and mid(hc101,5,2) not in ('00')";
             }
             // The region list is fetched once per click. Each returned row becomes one grid row,
