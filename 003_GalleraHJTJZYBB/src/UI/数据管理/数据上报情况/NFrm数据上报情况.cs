@@ -474,10 +474,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
             // The region list is fetched once per click. Each returned row becomes one grid row,
             // even when nothing is missing.
             System.Data.DataSet ds = new DataSet();
-            System.Data.DataTable ds1 = hC11TableAdapter.Fill(city);
-            ds.Tables.Add(ds1);
+            System.Data.DataTable areas = hC11TableAdapter.Fill(city);
+            ds.Tables.Add(areas);
 
-            for (int ii = 0; ii < ds1.Rows.Count; ii++)
+            for (int ii = 0; ii < areas.Rows.Count; ii++)
             {
                 DataRow dr = bindTable.NewRow();
 
@@ -493,10 +493,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 // department adds nothing to the message.
                 string message = "", hnzb1 = string.Empty, hnzb2 = string.Empty, hnzg = string.Empty, hnzf = string.Empty,
                      hnzr1 = string.Empty, hnzr2 = string.Empty, hnzke1 = string.Empty, hnzke2 = string.Empty, hnzke3 = string.Empty,
-                     hnzkong1 = string.Empty, hnzkong2 = string.Empty, hnzps1 = string.Empty, hnzps2 = string.Empty,
+                     hnzkong1 = string.Empty, hnzkong2 = string.Empty, hnzs1 = string.Empty, hnzs2 = string.Empty,
                      hnzp1_1 = string.Empty, hnzp1_2 = string.Empty, hnzp2 = string.Empty,
                      hnzj1 = string.Empty, hnzj2 = string.Empty, hnzj3 = string.Empty, hnzj4 = string.Empty,
-                     hnzj5 = string.Empty, hnzxc = string.Empty;
+                     hnzj5 = string.Empty, hnzx = string.Empty;
                 // With 全选 on, all 22 tables are checked and the radio buttons are ignored.
                 // Otherwise only the tables of the one checked department are queried.
                 if (checkBox1.Checked)//判断是否是全选
@@ -512,8 +512,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                     hnzke3 = hnzke3resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专科3
                     hnzkong1 = hnzkong1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专控1
                     hnzkong2 = hnzkong2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专控2
-                    hnzps1 = hnzs1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生1
-                    hnzps2 = hnzs2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生2
+                    hnzs1 = hnzs1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生1
+                    hnzs2 = hnzs2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生2
                     hnzp1_1 = hnzp1_1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专评1-1
                     hnzp1_2 = hnzp1_2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专评1-2
                     hnzp2 = hnzp2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专评2
@@ -522,7 +522,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                     hnzj3 = hnzj3resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专监3
                     hnzj4 = hnzj4resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专监4
                     hnzj5 = hnzj5resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专监5
-                    hnzxc = hnzxresulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专宣
+                    hnzx = hnzxresulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专宣
                 }
                 else
                 {
@@ -561,8 +561,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                     }
                     if (radioButton7.Checked)
                     {
-                        hnzps1 = hnzs1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生1
-                        hnzps2 = hnzs2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生2
+                        hnzs1 = hnzs1resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生1
+                        hnzs2 = hnzs2resulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专生2
                     }
                     if (radioButton8.Checked)
                     {
@@ -580,7 +580,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                     }
                     if (radioButton10.Checked)
                     {
-                        hnzxc = hnzxresulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专宣
+                        hnzx = hnzxresulr(" where hc101='" + hc101 + "' and ND=" + HJ1001NumericUpDown.Value.ToString() + "");//环年专宣
                     }
                 }
 
@@ -630,13 +630,13 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 {
                     message = message + hnzkong2 + ";";
                 }
-                if (hnzps1.Length > 0)
+                if (hnzs1.Length > 0)
                 {
-                    message = message + hnzps1 + ";";
+                    message = message + hnzs1 + ";";
                 }
-                if (hnzps2.Length > 0)
+                if (hnzs2.Length > 0)
                 {
-                    message = message + hnzps2 + ";";
+                    message = message + hnzs2 + ";";
                 }
                 if (hnzp1_1.Length > 0)
                 {
@@ -670,9 +670,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据上报情况
                 {
                     message = message + hnzj5 + ";";
                 }
-                if (hnzxc.Length > 0)
+                if (hnzx.Length > 0)
                 {
-                    message = message + hnzxc + ";";
+                    message = message + hnzx + ";";
                 }
 
                 // An empty message means every queried table has rows for this region and year, so
