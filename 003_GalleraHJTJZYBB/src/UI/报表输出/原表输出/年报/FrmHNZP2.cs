@@ -548,8 +548,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.年报
             string _where = NAreaRules.GetRootConditon(_HC101, _ND);
             // FillSum returns a new DataTable that is bound directly. Unlike the other sources, it
             // does not use a DataSet and DataMember.
-            DataTable t = this.HNZP2TableAdapter本级.FillSum(_where);
-            HNZP2BindingSource本级.DataSource = t;
+            DataTable dt = this.HNZP2TableAdapter本级.FillSum(_where);
+            HNZP2BindingSource本级.DataSource = dt;
             
             reportViewer1.LocalReport.ReportPath = System.Windows.Forms.Application.StartupPath.Replace("bin", @"Report\ReportHNZP2.rdlc");
             ReportDataSource report本级 = new ReportDataSource("HNZP2DataSet_HNZP2本级", HNZP2BindingSource本级);
