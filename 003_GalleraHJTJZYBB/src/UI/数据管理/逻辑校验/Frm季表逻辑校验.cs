@@ -174,15 +174,15 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.逻辑校验
             dtSource = TbResult.Copy();
             if (dataGridViewHHERR.Rows.Count != 0)
             {
-                string temp = string.Empty;
-                temp = hC101ComboBox.Text;
-                int tlength = temp.Length;
+                string comboBoxText = string.Empty;
+                comboBoxText = hC101ComboBox.Text;
+                int comboBoxTextLength = comboBoxText.Length;
                 // The region text is expected to hold a "|" separator. The part after it names the
                 // export file. Without a separator IndexOf gives -1 and the whole text is used.
-                int startIndex = temp.IndexOf("|");
+                int startIndex = comboBoxText.IndexOf("|");
 
                 string hc102 = string.Empty;
-                hc102 = temp.Substring(startIndex + 1, tlength - startIndex - 1);
+                hc102 = comboBoxText.Substring(startIndex + 1, comboBoxTextLength - startIndex - 1);
 
                 if (radioBtnHNZPJ1.Checked == true)
                 {
