@@ -11,7 +11,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
     /// </summary>
     public partial class FrmHNZPJ1_1 : Form
     {
-        DataTable tbHNZR2 = new DataTable();//满足查询条件的数据集
+        DataTable tbHNZPJ1_1 = new DataTable();//满足查询条件的数据集
 
         private string strSingle = string.Empty;//有选择字段
         public string 连接串select = string.Empty;//带选择字段-表名/SQLwhere
@@ -118,12 +118,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
             this.SetSate综表(treeViewHC11.SelectedNode.Tag.ToString());
             //6-----查询
             WhereClause = NAreaRules.GetConditon分级查询(ND.ToString(), HC101, checkBox国家.Checked, checkBox省级.Checked, checkBox地市级.Checked, checkBox区县.Checked);
-            tbHNZR2 = this.ViewHNZPJ1_1TableAdapter.FillAsChinese(WhereClause);
-            HNZR2DGv.DataSource = this.tbHNZR2;
+            tbHNZPJ1_1 = this.ViewHNZPJ1_1TableAdapter.FillAsChinese(WhereClause);
+            HNZR2DGv.DataSource = this.tbHNZPJ1_1;
             // Hides the second grid column. The result needs at least two columns, or this indexer
             // throws.
             HNZR2DGv.Columns[1].Visible = false;
-            rowcount = tbHNZR2.Rows.Count;
+            rowcount = tbHNZPJ1_1.Rows.Count;
             setstate(rowcount);
             // The select and where strings the adapter last used are kept here so that export
             // repeats the displayed query, not the current tree, year and checkbox state.
@@ -235,10 +235,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
             // After the default assignment above, strSingle is never empty at this point.
             if (strSingle != string.Empty)
             {
-                tbHNZR2 = this.ViewHNZPJ1_1TableAdapter.FillSingleFieldAsChinese(strSingle, WhereClause);
-                HNZR2DGv.DataSource = this.tbHNZR2;
+                tbHNZPJ1_1 = this.ViewHNZPJ1_1TableAdapter.FillSingleFieldAsChinese(strSingle, WhereClause);
+                HNZR2DGv.DataSource = this.tbHNZPJ1_1;
                 HNZR2DGv.Columns[1].Visible = false;
-                rowcount = tbHNZR2.Rows.Count;
+                rowcount = tbHNZPJ1_1.Rows.Count;
                 setstate(rowcount);
                 this.连接串select = ViewHNZPJ1_1TableAdapter.连接串select;
                 this.连接串where = ViewHNZPJ1_1TableAdapter.连接串where;

@@ -13,7 +13,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
 {
     public partial class FrmHNZPJ1_2 : Form
     {
-        private DataTable tbHNZR2 = new DataTable();
+        private DataTable tbHNZPJ1_2 = new DataTable();
         String strSingle = String.Empty;
 
         public string 连接串select = String.Empty;
@@ -106,12 +106,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
 
             // The first load uses FillAsChinese with every column, whereas Query uses
             // FillSingleFieldAsChinese with the chosen or default field list.
-            tbHNZR2 = this.ViewHNZPJ1_2TableAdapter.FillAsChinese(this.WhereClause);
-            HNZR2DGv.DataSource = tbHNZR2;
+            tbHNZPJ1_2 = this.ViewHNZPJ1_2TableAdapter.FillAsChinese(this.WhereClause);
+            HNZR2DGv.DataSource = tbHNZPJ1_2;
             // Hides grid column 1 after each fill; this assumes the result always has at least two
             // columns.
             HNZR2DGv.Columns[1].Visible = false;
-            rowcount = tbHNZR2.Rows.Count;
+            rowcount = tbHNZPJ1_2.Rows.Count;
             setstate(rowcount);
 
             // The export reuses the SELECT and WHERE text the adapter kept from its last fill, so
@@ -232,10 +232,10 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.基表
             // After the default is applied this is always true.
             if (strSingle != String.Empty)
             {
-                tbHNZR2 = this.ViewHNZPJ1_2TableAdapter.FillSingleFieldAsChinese(strSingle, this.WhereClause);
-                HNZR2DGv.DataSource = tbHNZR2;
+                tbHNZPJ1_2 = this.ViewHNZPJ1_2TableAdapter.FillSingleFieldAsChinese(strSingle, this.WhereClause);
+                HNZR2DGv.DataSource = tbHNZPJ1_2;
                 HNZR2DGv.Columns[1].Visible = false;
-                rowcount = tbHNZR2.Rows.Count;
+                rowcount = tbHNZPJ1_2.Rows.Count;
                 setstate(rowcount);
 
                 连接串select = this.ViewHNZPJ1_2TableAdapter.连接串select;

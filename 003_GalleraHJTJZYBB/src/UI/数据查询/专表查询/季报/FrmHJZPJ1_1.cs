@@ -25,7 +25,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
         private Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSetTableAdapters.ViewHNZPJ1_1TableAdapter ViewHNZPJ1_1TableAdapter;
         private Gallera.HJTJ.ZYBB.DataBase.JB.ViewHJZPJ1_1DataSet ViewHNZPJ1_1DataSet;
         private Gallera.HJTJ.ZYBB.DataBase.JB.UNITDataSetTableAdapters.UNITTableAdapter UNITTableAdapter;
-        private System.Data.DataTable tbHNZR2 = new System.Data.DataTable();
+        private System.Data.DataTable tbHNZPJ1_1 = new System.Data.DataTable();
         private string strSingle = String.Empty;
 
         /// <summary>
@@ -426,12 +426,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
 
 
 
-            tbHNZR2 = ViewHNZPJ1_1TableAdapter.FillAsChinese( WhereClause);
-            HNZR2DGv.DataSource = tbHNZR2;
+            tbHNZPJ1_1 = ViewHNZPJ1_1TableAdapter.FillAsChinese( WhereClause);
+            HNZR2DGv.DataSource = tbHNZPJ1_1;
             // Column index 1 is hidden on every load, so the result must have at least two
             // columns.
             HNZR2DGv.Columns[1].Visible = false;
-            rowcount = tbHNZR2.Rows.Count;
+            rowcount = tbHNZPJ1_1.Rows.Count;
             setstate(rowcount);
             // The export button reuses these strings, so an export always reproduces the last
             // query run, not the current control values.
@@ -535,12 +535,12 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
                 }
             if (strSingle != string.Empty)
             {
-                tbHNZR2 = ViewHNZPJ1_1TableAdapter.FillSingleFieldAsChinese(strSingle, this.WhereClause);
-                HNZR2DGv.DataSource = tbHNZR2;
+                tbHNZPJ1_1 = ViewHNZPJ1_1TableAdapter.FillSingleFieldAsChinese(strSingle, this.WhereClause);
+                HNZR2DGv.DataSource = tbHNZPJ1_1;
                 // A custom field list from the field picker must still yield two or more columns,
                 // or this index throws.
                 HNZR2DGv.Columns[1].Visible = false;
-                rowcount = tbHNZR2.Rows.Count;
+                rowcount = tbHNZPJ1_1.Rows.Count;
                 setstate(rowcount);
                 // These are stored for the export, so a later change of year, quarter or region is
                 // not exported until the query is run again.
