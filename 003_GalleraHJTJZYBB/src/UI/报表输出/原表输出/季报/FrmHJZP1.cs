@@ -436,8 +436,8 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
 
         /// <summary>
         /// Builds the twelve year-on-year change percentages and the unit name parameter. The
-        /// percentages are computed from the this-year cumulative totals (tb1) and the prior-year
-        /// cumulative totals (dt).
+        /// percentages are computed from the this-year cumulative totals (tb本年累计) and the
+        /// prior-year cumulative totals (tb上年累计).
         /// </summary>
         private void SetParameters()
         {
@@ -449,14 +449,14 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
                 whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn本年累计(HC101, ND, JD, "1");
             else
                 whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetHJZPALLUnderlingConditon本年累计(HC101, ND, JD, "1");
-            DataTable tb1 = HJZP1TableAdapter本季度.Fill累计(whereClause);
+            DataTable tb本年累计 = HJZP1TableAdapter本季度.Fill累计(whereClause);
             if (_mode == "本级数据")
                 whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetPrintHJZPConditonn上年累计(HC101, ND, JD, "1");
             else
                 whereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.GetHJZPALLUnderlingConditon上年累计(HC101, ND, JD, "1");
-            DataTable dt = HJZP1TableAdapter本季度.Fill累计(whereClause);
+            DataTable tb上年累计 = HJZP1TableAdapter本季度.Fill累计(whereClause);
             // If no prior-year row exists, all twelve changes are reported as "0".
-            if (dt.Rows.Count > 0)
+            if (tb上年累计.Rows.Count > 0)
             {
                 double wrfh_sn;
                 double wrfh_bn;
@@ -465,21 +465,22 @@ namespace Gallera.HJTJ.ZYBB.UI.报表输出.原表输出.季报
                 // hb has twelve slots, so the query is expected to return at most twelve columns.
                 // It must also return them in the order of Report_Parameter_1 to
                 // Report_Parameter_12.
-                for (int i = 0; i < dt.Columns.Count; i++)
+                for (int i = 0; i < tb上年累计.Columns.Count; i++)
                 {
                     // An empty or null prior-year value is reported as "0", because DBNull prints
                     // as an empty string. A prior-year value of zero is also reported as "0",
                     // which avoids dividing by zero.
-                    if (dt.Rows[0][i].ToString() == string.Empty || Convert.ToDouble(dt.Rows[0][i]) == 0)
+                    if (tb上年累计.Rows[0][i].ToString() == string.Empty || Convert.ToDouble(tb上年累计.Rows[0][i]) == 0)
                     {
                         hb[j++] = "0";
                     }
                     else
                     {
-                        wrfh_sn = Convert.ToDouble(dt.Rows[0][i]);
-                        // This line reads row 0 of tb1 whenever dt has a row. The this-year query
-                        // is therefore expected to return a row with the same column layout.
-                        wrfh_bn = Convert.ToDouble(tb1.Rows[0][i]);
+                        wrfh_sn = Convert.ToDouble(tb上年累计.Rows[0][i]);
+                        // This line reads row 0 of tb本年累计 whenever tb上年累计 has a row. The
+                        // this-year query is therefore expected to return a row with the same
+                        // column layout.
+                        wrfh_bn = Convert.ToDouble(tb本年累计.Rows[0][i]);
                         // Example: prior year 200 and this year 250 gives (250 - 200) * 100 / 200
                         // = 25, passed as "25". Prior year 400 and this year 300 gives "-25".
                         hb[j++] = Convert_toBz((wrfh_bn - wrfh_sn) * 100 / wrfh_sn);
