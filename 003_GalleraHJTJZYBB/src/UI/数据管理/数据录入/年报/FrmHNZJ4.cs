@@ -480,8 +480,8 @@ namespace Gallera.HJTJ.ZYBB.UI.数据管理.数据录入.年报
             {
                 // The last character is cut off as a trailing separator. For example, "a,b,"
                 // becomes "a,b".
-                int x = checkString.Length;
-                checkString = checkString.Substring(0, x - 1);
+                int len = checkString.Length;
+                checkString = checkString.Substring(0, len - 1);
                 this.checkAllMessageBox.textBoxMessage.Text = "不符合下列指标关系：" + checkString;
                 // The dialog's result decides whether the save goes ahead despite failed
                 // relations.
