@@ -70,8 +70,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 
 				myDataAdapter2.SelectCommand.CommandText = mystring;
 				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
-				DataTable mytable ;
-				mytable = new DataTable();
+				DataTable mytable = new DataTable();
 				myDataAdapter2.Fill(mytable);
 				return mytable.Rows.Count ;
 		
@@ -97,8 +96,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
 
 				myDataAdapter2.SelectCommand.CommandText = mystring;
-				DataTable mytable ;
-				mytable = new DataTable();
+				DataTable mytable = new DataTable();
 				myDataAdapter2.Fill(mytable);
 				if(mytable.Rows.Count==0)
 				{return null;}
@@ -276,8 +274,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			{
 				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
-				DataRow[] rows=null;
-				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
+				DataRow[] rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 
 				return rows.Length ;
 
@@ -300,8 +297,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			{
 				DataTable tableSchema=myConnection.GetOleDbSchemaTable(System.Data.OleDb.OleDbSchemaGuid.Tables ,new object[]{null,null,null,"TABLE"});
 					  
-				DataRow[] rows=null;
-				rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
+				DataRow[] rows=tableSchema.Select("TABLE_NAME = '" + tableName + "'");
 				if(rows.Length ==0)
 				{return false; }else{
 				return true;}
