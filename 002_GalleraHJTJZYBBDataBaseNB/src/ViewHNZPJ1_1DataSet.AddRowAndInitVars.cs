@@ -22,7 +22,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
                 // NewRow gives a row with this table's schema and default values, but it is not
                 // yet part of Rows. Nothing here is visible to readers of the table until the Add
                 // below.
-                ViewHNZPJ1_1Row rowViewHNZPJ1_1DataRow = ((ViewHNZPJ1_1Row)(this.NewRow()));
+                ViewHNZPJ1_1Row rowViewHNZPJ1_1Row = ((ViewHNZPJ1_1Row)(this.NewRow()));
                 // Values must stay in the table's column order because ItemArray assigns by
                 // position, not by name. The array holds 176 entries: ND at index 0, HNZPJ1_127 at
                 // 33, HNZPJ1_201 at 34, HNZPJ1_267 at 100, HNZPJ1_301 at 101 and HNZPJ1_375 at
@@ -209,14 +209,14 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB {
                 // converted to its column's type throws before the row reaches Rows. The table is
                 // then left unchanged. An array longer than the column collection also throws. A
                 // shorter one leaves the trailing columns untouched.
-                rowViewHNZPJ1_1DataRow.ItemArray = columnValuesArray;
+                rowViewHNZPJ1_1Row.ItemArray = columnValuesArray;
                 // Adding must come after ItemArray is filled. Any constraint on the table is
                 // checked against the final values here, and if Add throws, the row stays detached
                 // and nothing is added.
-                this.Rows.Add(rowViewHNZPJ1_1DataRow);
+                this.Rows.Add(rowViewHNZPJ1_1Row);
                 // The returned row is the same instance now held in Rows. Changes made through it
                 // change the table.
-                return rowViewHNZPJ1_1DataRow;
+                return rowViewHNZPJ1_1Row;
             }
             
             /// <summary>
