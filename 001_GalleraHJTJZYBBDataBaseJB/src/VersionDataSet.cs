@@ -35,12 +35,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 			{
 				string mystring="insert into Version values ( ? ) ";
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring, myConnection);
 
-				myDataAdapter2.SelectCommand.CommandText = mystring;
-				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
+				myDataAdapter.SelectCommand.CommandText = mystring;
+				myDataAdapter.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
               
-				myDataAdapter2.SelectCommand.ExecuteNonQuery();
+				myDataAdapter.SelectCommand.ExecuteNonQuery();
               
 
 						
@@ -65,12 +65,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 			{
 				string mystring="select  * from Version where 版本号 = ?";
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring, myConnection);
 
-				myDataAdapter2.SelectCommand.CommandText = mystring;
-				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
+				myDataAdapter.SelectCommand.CommandText = mystring;
+				myDataAdapter.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
 				DataTable mytable = new DataTable();
-				myDataAdapter2.Fill(mytable);
+				myDataAdapter.Fill(mytable);
 				return mytable.Rows.Count ;
 		
 			}
@@ -179,11 +179,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB
 
 				string mystring =" SELECT count(*)  from  "+tableName+whereClause;
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring,myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring,myConnection);
 
 				DataTable mytable=new DataTable();
 
-				myDataAdapter2.Fill(mytable);
+				myDataAdapter.Fill(mytable);
 				
 				
 				return mytable;

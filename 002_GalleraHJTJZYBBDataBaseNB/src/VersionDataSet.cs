@@ -36,12 +36,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			{
 				string mystring="insert into Version values ( ? ) ";
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring, myConnection);
 
-				myDataAdapter2.SelectCommand.CommandText = mystring;
-				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
+				myDataAdapter.SelectCommand.CommandText = mystring;
+				myDataAdapter.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
               
-				myDataAdapter2.SelectCommand.ExecuteNonQuery();
+				myDataAdapter.SelectCommand.ExecuteNonQuery();
               
 
 						
@@ -66,12 +66,12 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			{
 				string mystring="select  * from Version where 版本号 = ?";
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring, myConnection);
 
-				myDataAdapter2.SelectCommand.CommandText = mystring;
-				myDataAdapter2.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
+				myDataAdapter.SelectCommand.CommandText = mystring;
+				myDataAdapter.SelectCommand.Parameters.AddWithValue("?", versionCode ?? "");
 				DataTable mytable = new DataTable();
-				myDataAdapter2.Fill(mytable);
+				myDataAdapter.Fill(mytable);
 				return mytable.Rows.Count ;
 		
 			}
@@ -93,11 +93,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 			{
 				string mystring="select  * from Version";
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring, myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring, myConnection);
 
-				myDataAdapter2.SelectCommand.CommandText = mystring;
+				myDataAdapter.SelectCommand.CommandText = mystring;
 				DataTable mytable = new DataTable();
-				myDataAdapter2.Fill(mytable);
+				myDataAdapter.Fill(mytable);
 				if(mytable.Rows.Count==0)
 				{return null;}
 				else
@@ -361,11 +361,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB
 
 				string mystring =" SELECT count(*)  from  "+tableName+whereClause;
 
-				OleDbDataAdapter myDataAdapter2  =new OleDbDataAdapter(mystring,myConnection);
+				OleDbDataAdapter myDataAdapter  =new OleDbDataAdapter(mystring,myConnection);
 
 				DataTable mytable=new DataTable();
 
-				myDataAdapter2.Fill(mytable);
+				myDataAdapter.Fill(mytable);
 				
 				
 				return mytable;
