@@ -153,7 +153,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ1DataSetTableAdapters {
         public int Fill( 
                     HJZPJ1DataSet.HNZPJ1_2DataTable dataTable,
                     string WhereClause) {
-            string tempStr = "SELECT ND, JD, HC101, HNZPJ101, HC201, HNZPJ1_201, HNZPJ1_202, " +
+            string sqlStr = "SELECT ND, JD, HC101, HNZPJ101, HC201, HNZPJ1_201, HNZPJ1_202, " +
                     "HNZPJ1_203, HNZPJ1_204, HNZPJ1_205, HNZPJ1_206, HNZPJ1_207, HNZPJ1_208, HNZPJ1_209, " +
                     "HNZPJ1_210, HNZPJ1_211, HNZPJ1_212, HNZPJ1_213, HNZPJ1_214, HNZPJ1_215, HNZPJ1_216, " +
                     "HNZPJ1_217, HNZPJ1_218, HNZPJ1_219, HNZPJ1_220, HNZPJ1_221, HNZPJ1_222, HNZPJ1_223, " +
@@ -164,7 +164,7 @@ namespace Gallera.HJTJ.ZYBB.DataBase.JB.HJZPJ1DataSetTableAdapters {
                     "HNZPJ1_252, HNZPJ1_253, HNZPJ1_254, HNZPJ1_255, HNZPJ1_256, HNZPJ1_257, HNZPJ1_258, " +
                     "HNZPJ1_259, HNZPJ1_260, HNZPJ1_261, HNZPJ1_262, HNZPJ1_263, HNZPJ1_264, HNZPJ1_265, " +
                     "HNZPJ1_266, HNZPJ1_267 FROM HNZPJ1_2 " + WhereClause ;
-            this.CommandCollection[0].CommandText = tempStr;
+            this.CommandCollection[0].CommandText = sqlStr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
                 dataTable.Clear();

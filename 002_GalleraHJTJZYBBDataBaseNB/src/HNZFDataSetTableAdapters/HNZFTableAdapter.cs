@@ -165,8 +165,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZFDataSetTableAdapters
             insertstr1 = string.Empty;
             insertstr2 = string.Empty;
             this.creatstr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " into temptable from HNZF " + WhereClause + " order by HC101";
-            System.String sqlstr1 = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " from HNZF " + WhereClause + " order by HC101";
-            this.CommandCollection[0].CommandText = sqlstr1;
+            System.String sqlstr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " from HNZF " + WhereClause + " order by HC101";
+            this.CommandCollection[0].CommandText = sqlstr;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true))
             {
