@@ -11,7 +11,7 @@ using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
-    /// <summary>The annual entry forms, opened from NMdiForm's 数据管理 › 数据录入 › 年报 menu.</summary>
+    /// <summary>The annual entry forms whose figures are typed into a grid, opened from NMdiForm's 数据管理 › 数据录入 › 年报 menu.</summary>
     public class AnnualEntryFormsTests
     {
         [Fact]

@@ -9,9 +9,9 @@ using Xunit;
 namespace Gallera.HJTJ.ZYBB.Tests
 {
     /// <summary>
-    /// The annual library's tables HNZB1 … HNZR2 on a copy of the built annual database.
+    /// The annual library's HNZR1 adapter and HNZG province summary, on a copy of the built annual database.
     /// </summary>
-    public class NBLibraryPart1Tests
+    public class NBLibraryHNZR1AndHNZGTests
     {
 
         [Fact]

@@ -12,10 +12,10 @@ using Xunit;
 namespace Gallera.HJTJ.ZYBB.Tests
 {
     /// <summary>
-    /// The annual library's tables HNZKe1 … HNZX and the base tables HNZPJ1/HNZPJ2 with their
-    /// views, on a copy of the built annual database.
+    /// The annual library's project tables (the base tables HNZPJ1/HNZPJ2 with their views,
+    /// HNZP1_2 and HNZP2) and HNZX, on a copy of the built annual database.
     /// </summary>
-    public class NBLibraryPart2Tests
+    public class NBLibraryProjectTablesAndHNZXTests
     {
 
         /// <summary>The base tables and their views, as the first login creates them.</summary>

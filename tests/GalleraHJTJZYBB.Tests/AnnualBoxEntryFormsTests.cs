@@ -10,8 +10,8 @@ using NB = Gallera.HJTJ.ZYBB.DataBase.NB;
 
 namespace Gallera.HJTJ.ZYBB.Tests
 {
-    /// <summary>The annual entry forms FrmHNZJ2, FrmHNZJ3, FrmHNZJ4, FrmHNZKe3 and FrmHNZR1_1, opened from NMdiForm's 数据管理 › 数据录入 › 年报 menu.</summary>
-    public class AnnualEntryFormsPart1Tests
+    /// <summary>The annual entry forms whose figures are typed into boxes, FrmHNZJ2, FrmHNZJ3, FrmHNZJ4, FrmHNZKe3 and FrmHNZR1_1, opened from NMdiForm's 数据管理 › 数据录入 › 年报 menu.</summary>
+    public class AnnualBoxEntryFormsTests
     {
         [Fact]
         public void HNZJ2_ACaseOfTheCountyIsSavedUnderTheNextSerial()
