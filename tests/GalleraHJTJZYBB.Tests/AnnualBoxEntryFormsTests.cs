@@ -47,11 +47,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     // a click on a node first gives the tree the focus, and Mono's tree then selects its first node
                     () => form.Controls.Find("treeViewHC11", true)[0].Focus(),
                     () => SelectUnit(form, "110101"),
-                    () => Case(form, cases[0], dialogs),
+                    () => SaveCase(form, cases[0], dialogs),
                     () => ((Button)form.Controls.Find("btnnew", true)[0]).PerformClick(),
-                    () => Case(form, cases[1], dialogs),
+                    () => SaveCase(form, cases[1], dialogs),
                     () => ((Button)form.Controls.Find("btnnew", true)[0]).PerformClick(),
-                    () => Case(form, cases[2], dialogs),
+                    () => SaveCase(form, cases[2], dialogs),
                     () => shown = ((DataGridView)form.Controls.Find("HNZR2DGV", true)[0]).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["hNZJ202DataGridViewTextBoxColumn"].Value).ToArray());
 
                 Assert.Equal(new[] { "系统消息", "系统消息", "系统消息" }, dialogs);
@@ -363,7 +363,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         /// <summary>Types a case's name and fine and saves it straight from the fine's box, keeping what the save said.</summary>
-        private static void Case(Form form, string[] figures, List<string> dialogs)
+        private static void SaveCase(Form form, string[] figures, List<string> dialogs)
         {
             Enter(form, "textBox75", figures[0]);
             Assert.True(Box(form, "textBox142").Focus());

@@ -24,7 +24,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             public DataTable Rows;
         }
 
-        private static T Get<T>(object o, string name)
+        private static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
@@ -61,12 +61,12 @@ namespace Gallera.HJTJ.ZYBB.Tests
 
         private static Shown Preview(年报.FrmReportPrint frm, string hc101, string table, bool root)
         {
-            TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+            TreeView tree = Field<TreeView>(frm, "treeViewHC11");
             tree.ExpandAll();
             tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == hc101);
-            Get<RadioButton>(frm, "RadioButton" + table).Checked = true;
-            Get<RadioButton>(frm, root ? "radioButtonRoot" : "radioButtonTotal").Checked = true;
-            return Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+            Field<RadioButton>(frm, "RadioButton" + table).Checked = true;
+            Field<RadioButton>(frm, root ? "radioButtonRoot" : "radioButtonTotal").Checked = true;
+            return Click(frm, Field<Button>(frm, "buttonPreview").PerformClick);
         }
 
         [Fact]
@@ -136,13 +136,13 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
             {
                 frm.Show();
-                ListBox projects = Get<ListBox>(frm, "listBox1");
+                ListBox projects = Field<ListBox>(frm, "listBox1");
                 Assert.Equal("项目甲", projects.GetItemText(projects.Items[0]));
                 projects.SelectedIndex = 0;
                 frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
-                Shown register = Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+                Shown register = Click(frm, Field<Button>(frm, "buttonPreview").PerformClick);
                 Assert.IsType<基表.FrmHNZPJ1>(register.Form);
-                Assert.Equal("P1", Get<string>(register.Form, "_ID"));
+                Assert.Equal("P1", Field<string>(register.Form, "_ID"));
                 // the register's table holds the chosen project only
                 Assert.Equal(new object[] { "P1" }, ((BindingSource)register.Report.DataSources[0].Value).List.Cast<DataRowView>().Select(r => r["HNZPJ101"]));
             }
@@ -165,11 +165,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 // no approval register at the province: the list of those says so on opening
                 FormDriver.AnswerDialogs(DialogResult.OK, frm.Show);
-                Get<RadioButton>(frm, "RadioButtonHNZPJ2").Checked = true;
-                ListBox projects = Get<ListBox>(frm, "listBox1");
+                Field<RadioButton>(frm, "RadioButtonHNZPJ2").Checked = true;
+                ListBox projects = Field<ListBox>(frm, "listBox1");
                 projects.SelectedIndex = 0;
                 frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
-                Shown register = Click(frm, Get<Button>(frm, "buttonPreview").PerformClick);
+                Shown register = Click(frm, Field<Button>(frm, "buttonPreview").PerformClick);
                 Assert.IsType<基表.FrmHNZPJ2>(register.Form);
                 DataRowView row = ((BindingSource)register.Report.DataSources[0].Value).List.Cast<DataRowView>().Single();
                 Assert.Equal(new object[] { "年产10万吨", "年产8万吨" }, new[] { row["HNZPJ2_103"], row["HNZPJ2_105"] });
@@ -184,11 +184,11 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (年报.FrmReportPrint frm = new 年报.FrmReportPrint())
             {
                 frm.Show();
-                TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+                TreeView tree = Field<TreeView>(frm, "treeViewHC11");
                 tree.ExpandAll();
                 tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == "110101");
-                Get<RadioButton>(frm, "RadioButtonHNZF").Checked = true;
-                Assert.Contains("ParameterHC102: 东城区本级", Click(frm, Get<Button>(frm, "buttonPreview").PerformClick).Header);
+                Field<RadioButton>(frm, "RadioButtonHNZF").Checked = true;
+                Assert.Contains("ParameterHC102: 东城区本级", Click(frm, Field<Button>(frm, "buttonPreview").PerformClick).Header);
             }
         }
 
@@ -202,14 +202,14 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (基表.FrmReportPrint frm = new 基表.FrmReportPrint())
             {
                 frm.Show();
-                ListBox projects = Get<ListBox>(frm, "listBox1");
+                ListBox projects = Field<ListBox>(frm, "listBox1");
                 projects.SelectedIndex = 0;
                 frm.GetType().GetMethod("listBox1_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(frm, new object[] { projects, EventArgs.Empty });
                 // another unit: its list, none of it chosen
-                TreeView tree = Get<TreeView>(frm, "treeViewHC11");
+                TreeView tree = Field<TreeView>(frm, "treeViewHC11");
                 tree.ExpandAll();
                 tree.SelectedNode = FormDriver.Flatten(tree.Nodes).First(n => (string)n.Tag == "110101");
-                Assert.Equal("信息提示", Click(frm, Get<Button>(frm, "buttonPreview").PerformClick).Text);
+                Assert.Equal("信息提示", Click(frm, Field<Button>(frm, "buttonPreview").PerformClick).Text);
             }
         }
     }

@@ -22,7 +22,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form form = Open(mdi, "基表HNZPJ1ToolStripMenuItem");
-                EnterProject1(form, "110101");
+                EnterBaseTable1Project(form, "110101");
 
                 Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
 
@@ -47,7 +47,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (JMdiForm mdi = new JMdiForm())
             {
                 Form form = Open(mdi, "基表HJZPJ1ToolStripMenuItem");
-                EnterProject1(form, "110101");
+                EnterBaseTable1Project(form, "110101");
 
                 Assert.Equal(new[] { "系统消息" }, Click(form, "bindingNavigator1", "bindingNavigatorSaveItem", DialogResult.OK));
 
@@ -71,7 +71,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form form = Open(mdi, "基表HNZPJ2ToolStripMenuItem");
-                EnterProject2(form);
+                EnterBaseTable2Project(form);
 
                 Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK));
 
@@ -94,7 +94,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (JMdiForm mdi = new JMdiForm())
             {
                 Form form = Open(mdi, "基表HJZPJ2ToolStripMenuItem");
-                EnterProject2(form);
+                EnterBaseTable2Project(form);
 
                 Assert.Equal(new[] { "系统消息" }, Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK));
 
@@ -116,7 +116,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (NMdiForm mdi = new NMdiForm())
             {
                 Form form = Open(mdi, "基表HNZPJ2ToolStripMenuItem");
-                EnterProject2(form);
+                EnterBaseTable2Project(form);
                 FormDriver.Find<TextBox>(form, "hNZPJ2_211TextBox").Text = "99";
 
                 List<string> dialogs = Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.Cancel);
@@ -229,7 +229,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 Form form = null;
                 FormDriver.Run(mdi,
-                    () => EnterProject1(form = Open(mdi, quarterly, 1), "110101"),
+                    () => EnterBaseTable1Project(form = Open(mdi, quarterly, 1), "110101"),
                     () =>
                     {
                         // typed after a click on the cell: the cell stays in edit, and the click on 保存 doesn't take the focus
@@ -287,10 +287,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
             using (Form mdi = NewMdi(quarterly))
             {
                 Form form = Open(mdi, quarterly, 2);
-                EnterProject2(form);
+                EnterBaseTable2Project(form);
                 Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
                 Click(form, "hNZPJ2_1BindingNavigator", "bindingNavigatorAddNewItem", DialogResult.OK);
-                EnterProject2(form, "P003");
+                EnterBaseTable2Project(form, "P003");
 
                 Click(form, "hNZPJ2_1BindingNavigator", "hNZPJ2_1BindingNavigatorSaveItem", DialogResult.OK);
 
@@ -339,7 +339,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         /// <summary>A project numbered P001 of industry 01 for the unit, and one figure in its second sub-table.</summary>
-        private static void EnterProject1(Form form, string hc101)
+        private static void EnterBaseTable1Project(Form form, string hc101)
         {
             TreeView tree = FormDriver.Find<TreeView>(form, "treeViewHC11");
             tree.SelectedNode = FormDriver.Flatten(tree.Nodes).Single(n => (string)n.Tag == hc101);
@@ -361,7 +361,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         /// Project P002 of the second industry for the first unit (the form's opening record); in each pollutant table
         /// the plant's actual emission (9) and its approved total (6) equal the existing emission (1), as the rules ask.
         /// </summary>
-        private static void EnterProject2(Form form, string project = "P002")
+        private static void EnterBaseTable2Project(Form form, string project = "P002")
         {
             FormDriver.Find<TextBox>(form, "hNZPJ201TextBox").Text = project;
             FormDriver.Find<TextBox>(form, "hNZPJ202TextBox").Text = "新建项目";
