@@ -425,30 +425,30 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         }
         public static string GetConditon_HC101查询(string Hc101)
         {
-            string hc202;
+            string strTemp;
             if (Hc101 == "100000")
             {
                 // Characters 3-6 of "100000" are "0000", so this matches every code ending in
                 // 0000.
-                hc202 = Hc101.Substring(2, 4);
-                return " where HC101 like '%" + SqlText(hc202) + "' ";
+                strTemp = Hc101.Substring(2, 4);
+                return " where HC101 like '%" + SqlText(strTemp) + "' ";
             }
             else if ((Hc101.Substring(2, 4) == "0000"))
             {
-                hc202 = Hc101.Substring(0, 2);
+                strTemp = Hc101.Substring(0, 2);
                 // For example, "320000" gives '32%00'.
-                string hc201 = hc202 + "%00";
-                return " where HC101 like '" + SqlText(hc201) + "' ";
+                string strHc101 = strTemp + "%00";
+                return " where HC101 like '" + SqlText(strHc101) + "' ";
             }
             else if ((Hc101.Substring(4, 2) == "00"))
             {
-                hc202 = Hc101.Substring(0, 4);
-                return " where HC101 like '" + SqlText(hc202) + "%' ";
+                strTemp = Hc101.Substring(0, 4);
+                return " where HC101 like '" + SqlText(strTemp) + "%' ";
             }
             else if ((Hc101.Substring(4, 2) == "01") & (Hc101.Substring(0, 2) != "11") & (Hc101.Substring(0, 2) != "12") & (Hc101.Substring(0, 2) != "31") & (Hc101.Substring(0, 2) != "50") & (System.Convert.ToInt32(Hc101.Substring(2, 2)) < 21))
             {
-                string hc201 = Hc101.Substring(0, 4);
-                return " where HC101 like '" + SqlText(hc201) + "%' and mid(HC101,5,2) not in ('00')  and mid(HC101,5,1)  in ('0','1') ";
+                string strHc101 = Hc101.Substring(0, 4);
+                return " where HC101 like '" + SqlText(strHc101) + "%' and mid(HC101,5,2) not in ('00')  and mid(HC101,5,1)  in ('0','1') ";
             }
             else
             {
@@ -479,9 +479,9 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         /// </summary>
         public static string GetConditon_HC101查询(string Hc101, bool flagnation, bool flagprovince, bool flagcity, bool flagcounty)
         {
-            string hc201 = Hc101.Substring(0, 2);
-            string hc202 = Hc101.Substring(2, 2);
-            string hc203 = Hc101.Substring(4, 2);
+            string province = Hc101.Substring(0, 2);
+            string city = Hc101.Substring(2, 2);
+            string county = Hc101.Substring(4, 2);
             string strhcwhere = string.Empty;
             if (Hc101 == "100000")
             {
@@ -575,25 +575,25 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                 {
                     if(flagprovince)
                     {
-                        string hcprovince = Hc101.Substring(0, 2);
-                        string hc1001 = hcprovince + "0000";
-                        strhcwhere = " where HC101 like '" + SqlText(hc1001) + "' ";
+                        string strHc101Keyword = Hc101.Substring(0, 2);
+                        string strHc101 = strHc101Keyword + "0000";
+                        strhcwhere = " where HC101 like '" + SqlText(strHc101) + "' ";
                     }
                     if (flagcity)
                     {
                         if (strhcwhere != string.Empty)
                         {
-                            string hccity = Hc101.Substring(0, 2);
-                            string hc1001 = hccity + "%00";
-                            strhcwhere = " where HC101 like '" + SqlText(hc1001) + "' ";
+                            string strHc101Keyword = Hc101.Substring(0, 2);
+                            string strHc101 = strHc101Keyword + "%00";
+                            strhcwhere = " where HC101 like '" + SqlText(strHc101) + "' ";
                         }
                         else
                         {
-                            string hccity = Hc101.Substring(0, 2);
-                            string hc1001 = hccity + "%00";
+                            string strHc101Keyword = Hc101.Substring(0, 2);
+                            string strHc101 = strHc101Keyword + "%00";
                             // City alone: the province's own code is excluded because it also ends
                             // in 00.
-                            strhcwhere = " where HC101 like '" + SqlText(hc1001) + "' and HC101 <>'" + SqlText(Hc101) + "' ";
+                            strhcwhere = " where HC101 like '" + SqlText(strHc101) + "' and HC101 <>'" + SqlText(Hc101) + "' ";
                         }
                     }
                     if (flagcounty)
@@ -602,33 +602,33 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         {
                             if (flagprovince && flagcity)
                             {
-                                string hccounty = Hc101.Substring(0, 2);
-                                string hc1001 = hccounty + "%";
-                                strhcwhere = " where HC101 like '" + SqlText(hc1001) + "' ";
+                                string strHc101Keyword = Hc101.Substring(0, 2);
+                                string strHc101 = strHc101Keyword + "%";
+                                strhcwhere = " where HC101 like '" + SqlText(strHc101) + "' ";
                             }
                             else if (flagprovince && !flagcity)
                             {
-                                string hccity = Hc101.Substring(0, 2);
-                                string hc1001 = hccity + "%";
-                                strhcwhere = " where (HC101 like '" + SqlText(hc1001) + "' and mid(HC101,5,2)<>'00' or HC101 = '" + SqlText(Hc101) + "') ";
+                                string strHc101Keyword = Hc101.Substring(0, 2);
+                                string strHc101 = strHc101Keyword + "%";
+                                strhcwhere = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2)<>'00' or HC101 = '" + SqlText(Hc101) + "') ";
                             }
                             else if (!flagprovince && flagcity)
                             {
-                                string hccity = Hc101.Substring(0, 2);
-                                string hc1001 = hccity + "%";
-                                strhcwhere = " where (HC101 <> '" + SqlText(Hc101) + "' and HC101 like'" + SqlText(hc1001) + "' ) ";
+                                string strHc101Keyword = Hc101.Substring(0, 2);
+                                string strHc101 = strHc101Keyword + "%";
+                                strhcwhere = " where (HC101 <> '" + SqlText(Hc101) + "' and HC101 like'" + SqlText(strHc101) + "' ) ";
                             }
                         }
                         else
                         {
-                            string hccity = Hc101.Substring(0, 2);
-                            string hc1001 = hccity + "%";
+                            string strHc101Keyword = Hc101.Substring(0, 2);
+                            string strHc101 = strHc101Keyword + "%";
                            // For the listed prefixes, codes ending 01 count as counties. For all
                            // others, both 00 and 01 suffixes are dropped.
-                           if(hc201=="11" || hc201=="12" || hc201=="50" ||hc201=="31" || hc201=="23" || hc201=="42" ||hc201=="62")
-                              strhcwhere = " where (HC101 like '" + SqlText(hc1001) + "' and mid(HC101,5,2) not in('00')) ";
+                           if(province=="11" || province=="12" || province=="50" ||province=="31" || province=="23" || province=="42" ||province=="62")
+                              strhcwhere = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in('00')) ";
                             else
-                              strhcwhere = " where (HC101 like '" + SqlText(hc1001) + "' and mid(HC101,5,2) not in('00','01')) ";
+                              strhcwhere = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in('00','01')) ";
                         }
                     }
                    
@@ -644,20 +644,20 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                     {
                         if (strhcwhere != string.Empty)
                         {
-                            string hccounty = Hc101.Substring(0, 4);
-                            string hc1001 = hccounty + "%";
-                            strhcwhere = " where HC101 like '" + SqlText(hc1001) + "' ";
+                            string strTemp = Hc101.Substring(0, 4);
+                            string strHc101 = strTemp + "%";
+                            strhcwhere = " where HC101 like '" + SqlText(strHc101) + "' ";
                         }
                         else
                         {
-                            string hccounty = Hc101.Substring(0, 4);
-                            string hc1001 = hccounty + "%";
+                            string strTemp = Hc101.Substring(0, 4);
+                            string strHc101 = strTemp + "%";
                             // Same suffix rule as for provinces, applied to the listed prefixes
                             // and exact codes.
-                            if(hc201=="11" || hc201=="12" || hc201=="50" ||hc201=="31" || Hc101=="232700" || Hc101=="429200" || Hc101=="429300" || Hc101=="429400" || Hc101=="429500" || Hc101=="624000")
-                            strhcwhere = " where (HC101 like '" + SqlText(hc1001) + "' and mid(HC101,5,2) not in ('00')) ";
+                            if(province=="11" || province=="12" || province=="50" ||province=="31" || Hc101=="232700" || Hc101=="429200" || Hc101=="429300" || Hc101=="429400" || Hc101=="429500" || Hc101=="624000")
+                            strhcwhere = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in ('00')) ";
                             else
-                            strhcwhere = " where (HC101 like '" + SqlText(hc1001) + "' and mid(HC101,5,2) not in ('00','01')) ";
+                            strhcwhere = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in ('00','01')) ";
                         }
                     }
                 }

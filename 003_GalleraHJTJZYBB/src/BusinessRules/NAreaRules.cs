@@ -360,9 +360,9 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         {
             // These three Substring calls run before any branch, so every input needs at least six
             // characters.
-            string hc101 = Hc101.Substring(0, 2);
-            string hc102 = Hc101.Substring(2, 2);
-            string hc103 = Hc101.Substring(4, 2);
+            string province = Hc101.Substring(0, 2);
+            string city = Hc101.Substring(2, 2);
+            string county = Hc101.Substring(4, 2);
             string strCondition = string.Empty;
             // Flags are applied in order: nation, province, city, county. Each step replaces
             // strCondition with a clause covering all flags set so far. A non-empty strCondition
@@ -517,7 +517,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         string strHc101 = strHc101Keyword + "%";
                         // In the listed provinces county codes ending in 01 count as counties.
                         // Elsewhere they are left out.
-                        if (hc101 == "11" || hc101 == "12" || hc101 == "50" || hc101 == "31" || hc101 == "23" || hc101 == "42" || hc101 == "62")
+                        if (province == "11" || province == "12" || province == "50" || province == "31" || province == "23" || province == "42" || province == "62")
                             strCondition = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in('00')) ";
                         else
                             strCondition = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in('00','01')) ";
@@ -546,7 +546,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
 
                         // Codes ending in 01 are kept only for the listed provinces and the six
                         // listed city codes.
-                        if (hc101 == "11" || hc101 == "12" || hc101 == "50" || hc101 == "31" || Hc101 == "232700" || Hc101 == "429200" || Hc101 == "429300" || Hc101 == "429400" || Hc101 == "429500" || Hc101 == "624000")
+                        if (province == "11" || province == "12" || province == "50" || province == "31" || Hc101 == "232700" || Hc101 == "429200" || Hc101 == "429300" || Hc101 == "429400" || Hc101 == "429500" || Hc101 == "624000")
                             strCondition = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in ('00')) ";
                         else
                             strCondition = " where (HC101 like '" + SqlText(strHc101) + "' and mid(HC101,5,2) not in ('00','01')) ";
