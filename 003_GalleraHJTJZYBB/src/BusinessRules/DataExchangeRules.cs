@@ -88,8 +88,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                 if (saveFileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     DefaultExcelFilename = saveFileDialog.FileName;
-                    System.Data.DataTable data = TempTable;
-                    data.AcceptChanges();
+                    TempTable.AcceptChanges();
                     Cursor1 = System.Windows.Forms.Cursors.WaitCursor;
 
                     //************创建一个EXCEL实例***********
@@ -102,26 +101,23 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
                         excel.Cells[1, 1] = ExcelHeadName;
                         //生成字段名称
                         int i;
-                        for (i = 0; i < data.Columns.Count; i++)
+                        for (i = 0; i < TempTable.Columns.Count; i++)
                         {
-                            excel.Cells[2, i + 1] = data.Columns[i].Caption;
+                            excel.Cells[2, i + 1] = TempTable.Columns[i].Caption;
                         }
-                        string pagetxt = "共有" + data.Rows.Count + "条记录";
-
                         //填充数据
                         int rowi, coli;
-                        for (rowi = 0; rowi < data.Rows.Count; rowi++)
+                        for (rowi = 0; rowi < TempTable.Rows.Count; rowi++)
                         {
-                            int rowj = rowi + 1;
-                            for (coli = 0; coli < data.Columns.Count; coli++)
+                            for (coli = 0; coli < TempTable.Columns.Count; coli++)
                             {
-                                if (data.Rows[rowi][coli].GetType() == typeof(string))//取得表格列的类型
+                                if (TempTable.Rows[rowi][coli].GetType() == typeof(string))//取得表格列的类型
                                 {
-                                    excel.Cells[rowi + 3, coli + 1] = "'" + data.Rows[rowi][coli].ToString();
+                                    excel.Cells[rowi + 3, coli + 1] = "'" + TempTable.Rows[rowi][coli].ToString();
                                 }
                                 else
                                 {
-                                    excel.Cells[rowi + 3, coli + 1] = data.Rows[rowi][coli].ToString();
+                                    excel.Cells[rowi + 3, coli + 1] = TempTable.Rows[rowi][coli].ToString();
                                 }
                             }
                         }
