@@ -14,7 +14,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
         /// One static Regex is shared by all calls and replaced on each call. Calls from several
         /// threads can see another call's pattern.
         /// </summary>
-        private static Regex letters;
+        private static Regex pattern;
         public enum RegularExpressionRule
         {
             IntOrNull = 0,
@@ -34,37 +34,37 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules
             {
                 
                 case RegularExpressionRule.decimal3OrNull:
-                    letters = new Regex(@"^[0-9]+(\.[0-9]{1,3})?$");
+                    pattern = new Regex(@"^[0-9]+(\.[0-9]{1,3})?$");
                     break;
                 case RegularExpressionRule.decimal2OrNull:
-                    letters = new Regex(@"^[0-9]+(\.[0-9]{1,2})?$");
+                    pattern = new Regex(@"^[0-9]+(\.[0-9]{1,2})?$");
                     break;
                 case RegularExpressionRule.decimal1OrNull:
-                    letters = new Regex(@"^[0-9]+(\.[0-9]{1})?$");
+                    pattern = new Regex(@"^[0-9]+(\.[0-9]{1})?$");
                     break;
                 case RegularExpressionRule.IntOrNull:
                     // Whole numbers with an optional leading plus sign, for example "+12" or
                     // "007". A minus sign is not accepted.
-                    letters = new Regex(@"^\+?[0-9][0-9]*$");
+                    pattern = new Regex(@"^\+?[0-9][0-9]*$");
                     break;
                 case RegularExpressionRule.decimal4OrNull:
-                    letters = new Regex(@"^[0-9]+(\.[0-9]{1,4})?$");
+                    pattern = new Regex(@"^[0-9]+(\.[0-9]{1,4})?$");
                     break;
                 case RegularExpressionRule.decimal5OrNull:
-                    letters = new Regex(@"^[0-9]+(\.[0-9]{1,5})?$");
+                    pattern = new Regex(@"^[0-9]+(\.[0-9]{1,5})?$");
                     break;
                 case RegularExpressionRule.negativedecimal3OrNull:
                     // Only the "negative" rules allow a sign. Example: "-1.234" passes rule 6, and
                     // "-1.2345" passes only rule 7.
-                    letters = new Regex(@"^[-+]?[0-9]+(\.[0-9]{1,3})?$");
+                    pattern = new Regex(@"^[-+]?[0-9]+(\.[0-9]{1,3})?$");
                     break;
                 case RegularExpressionRule.negativedecimal4OrNull:
-                    letters = new Regex(@"^[-+]?[0-9]+(\.[0-9]{1,4})?$");
+                    pattern = new Regex(@"^[-+]?[0-9]+(\.[0-9]{1,4})?$");
                     break;
             }
             // The non-short-circuit & means IsMatch always runs, even on empty text. A null
             // validatingText throws inside IsMatch.
-            if (!letters.IsMatch(validatingText) & validatingText != string.Empty)
+            if (!pattern.IsMatch(validatingText) & validatingText != string.Empty)
             {
                 return false;
             }
