@@ -9,11 +9,7 @@ using System.Data.SqlClient;
 using Gallera.HJTJ.ZYBB.Message;
 using Gallera.HJTJ.ZYBB.BusinessRules;
 using Gallera.HJTJ.ZYBB.DataBase;
-// using Gallera.HJTJ.ZYBB.DataBase.NA; (no such namespace)
 using Gallera.HJTJ.ZYBB.DataBase.NB;
-// using Gallera.HJTJ.ZYBB.DataBase.NC; (no such namespace)
-// using Gallera.HJTJ.ZYBB.DataBase.ND; (no such namespace)
-// using Gallera.HJTJ.ZYBB.DataBase.ZYBB; (no such namespace)
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZB1DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZB2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZGDataSetTableAdapters;
