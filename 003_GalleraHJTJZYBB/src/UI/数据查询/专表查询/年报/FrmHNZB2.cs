@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-// using Gallera.HJTJ.ZYBB.BusinessQuery; (no such namespace)
 using Gallera.HJTJ.ZYBB.DataBase.NB;
 using Gallera.HJTJ.ZYBB.DataBase.NB.HNZB2DataSetTableAdapters;
 using Gallera.HJTJ.ZYBB.DataBase.NB.UNITDataSetTableAdapters;

@@ -3,10 +3,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Gallera.HJTJ.ZYBB.BusinessRules;
-// using Gallera.HJTJ.ZYBB.DataSetRelateRules.NB; (no such namespace)
 using Gallera.HJTJ.ZYBB.DataBase.NB;
-// using Gallera.HJTJ.ZYBB.BusinessRules.Tables; (no such namespace)
-// using Gallera.HJTJ.ZYBB.Class.LogRecord; (no such namespace)
 
 namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.年报
 {
