@@ -96,7 +96,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public int Fill(HNZJ3DataSet.HNZJ3DataTable dataTable, string WhereClause) {
-            string sqlCMD = "SELECT ND, HC101, HC102, HNZJ301, HNZJ302, HNZJ303, HNZJ304, HNZJ305, HNZJ306, HNZJ307, HNZJ308, HNZJ309, HNZJ310, HNZJ311, HNZJ312, HNZJ313, HNZJ314, " +
+            string sqlCMD;
+            sqlCMD = "SELECT ND, HC101, HC102, HNZJ301, HNZJ302, HNZJ303, HNZJ304, HNZJ305, HNZJ306, HNZJ307, HNZJ308, HNZJ309, HNZJ310, HNZJ311, HNZJ312, HNZJ313, HNZJ314, " +
                 "HNZJ315, HNZJ316, HNZJ317, HNZJ318, HNZJ319, HNZJ320, HNZJ321, HNZJ322, HNZJ323, HNZJ324, HNZJ325, HNZJ326, HNZJ327, HNZJ328, HNZJ329, HNZJ330, HNZJ331," +
                 " HNZJ332, HNZJ333, HNZJ334, HNZJ335, HNZJ336, HNZJ337, HNZJ338, HNZJ339 FROM HNZJ3 " + WhereClause + "";
             this.CommandCollection[0].CommandText = sqlCMD;
@@ -112,7 +113,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public System.Data.DataTable Fill(string WhereClause) {
             System.Data.DataTable dataTable = new System.Data.DataTable();
-            string sqlCMD = "SELECT ND, HC101, HC102, HNZJ301, HNZJ302, HNZJ303, HNZJ304, HNZJ305, HNZJ306, HNZJ307, HNZJ308, HNZJ309, HNZJ310, HNZJ311, HNZJ312, HNZJ313, HNZJ314, " +
+            string sqlCMD;
+            sqlCMD = "SELECT ND, HC101, HC102, HNZJ301, HNZJ302, HNZJ303, HNZJ304, HNZJ305, HNZJ306, HNZJ307, HNZJ308, HNZJ309, HNZJ310, HNZJ311, HNZJ312, HNZJ313, HNZJ314, " +
                 "HNZJ315, HNZJ316, HNZJ317, HNZJ318, HNZJ319, HNZJ320, HNZJ321, HNZJ322, HNZJ323, HNZJ324, HNZJ325, HNZJ326, HNZJ327, HNZJ328, HNZJ329, HNZJ330, HNZJ331," +
                 " HNZJ332, HNZJ333, HNZJ334, HNZJ335, HNZJ336, HNZJ337, HNZJ338, HNZJ339 FROM HNZJ3 " + WhereClause + "";
             this.CommandCollection[0].CommandText = sqlCMD;
@@ -129,7 +131,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         public void Delete(string WhereClause) {
             if (this.Connection.State != ConnectionState.Open)
                 this.Connection.Open();
-            string sqlCMD = "delete * FROM HNZJ3" + WhereClause + "";
+            string sqlCMD;
+            sqlCMD = "delete * FROM HNZJ3" + WhereClause + "";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             this.Adapter.SelectCommand.ExecuteNonQuery();
@@ -145,10 +148,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
             System.Data.DataTable dataTable = new System.Data.DataTable();
+            string sqlCMD;
              this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into  temptable FROM HNZJ3  where ND = " + ND + " group by ND ";
              this.insertstr1 = " insert into temptable  select ND as 年度,HC102+'本级' as 单位名称,"+sqlnone+" FROM HNZJ3  where ND = " + ND + " and HC101 = '100000'";
              this.insertstr2 = " insert into temptable SELECT ND as 年度, HC1.HC102  as 单位名称 ," + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + " and HC1.HC101 = left(HNZJ3.HC101,2)+'0000' and HNZJ3.HC101<>'100000' GROUP BY ND, left(HNZJ3.HC101,2),HC1.HC102 ";
-            string sqlCMD = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3  where ND = " + ND + " group by ND  union select ND as 年度,hc101,HC102+'本级' as 单位名称," + sqlnone + " FROM HNZJ3  where ND = " + ND + " and HC101 = '100000' union SELECT ND as 年度, left(HNZJ3.HC101,2) as hc101,HC1.HC102  as 单位名称 ," + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + " and HC1.HC101 = left(HNZJ3.HC101,2)+'0000' and HNZJ3.HC101<>'100000' GROUP BY ND, left(HNZJ3.HC101,2),HC1.HC102 ";
+            sqlCMD = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3  where ND = " + ND + " group by ND  union select ND as 年度,hc101,HC102+'本级' as 单位名称," + sqlnone + " FROM HNZJ3  where ND = " + ND + " and HC101 = '100000' union SELECT ND as 年度, left(HNZJ3.HC101,2) as hc101,HC1.HC102  as 单位名称 ," + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + " and HC1.HC101 = left(HNZJ3.HC101,2)+'0000' and HNZJ3.HC101<>'100000' GROUP BY ND, left(HNZJ3.HC101,2),HC1.HC102 ";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -168,10 +172,11 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
             System.Data.DataTable dataTable = new System.Data.DataTable();
+            string sqlCMD;
             this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HNZJ3  where ND = " + ND + "and HC101 like'" + HC101.Substring(0, 2) + "%' group by ND ";
             this.insertstr1 = " insert into temptable SELECT ND as 年度, HC102+'本级'  as 单位名称, " + sqlnone + " FROM HNZJ3 where ND =  " + ND + " and HC101 = '" + HC101 + "'";
             this.insertstr2 = " insert into temptable SELECT ND as 年度, HC1.HC102   as 单位名称, " + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + "and HNZJ3.HC101 like'" + HC101.Substring(0, 2) + "%' and right(HNZJ3.HC101,4)<> '0000'  and HC1.HC101 = left(HNZJ3.HC101,4)+'00' GROUP BY ND, left(HNZJ3.HC101,4),HC1.HC102 ";
-            string sqlCMD = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3  where ND = " + ND + "and HC101 like'" + HC101.Substring(0, 2) + "%' group by ND   union SELECT ND as 年度, hc101,HC102+'本级'  as 单位名称, " + sqlnone + " FROM HNZJ3 where ND =  " + ND + " and HC101 = '" + HC101 + "' union SELECT ND as 年度, left(HNZJ3.HC101,4) as hc101,HC1.HC102   as 单位名称, " + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + "and HNZJ3.HC101 like'" + HC101.Substring(0, 2) + "%' and right(HNZJ3.HC101,4)<> '0000'  and HC1.HC101 = left(HNZJ3.HC101,4)+'00' GROUP BY ND, left(HNZJ3.HC101,4),HC1.HC102 ";
+            sqlCMD = "select ND as 年度,1 as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3  where ND = " + ND + "and HC101 like'" + HC101.Substring(0, 2) + "%' group by ND   union SELECT ND as 年度, hc101,HC102+'本级'  as 单位名称, " + sqlnone + " FROM HNZJ3 where ND =  " + ND + " and HC101 = '" + HC101 + "' union SELECT ND as 年度, left(HNZJ3.HC101,4) as hc101,HC1.HC102   as 单位名称, " + sqlsum + " FROM HNZJ3,HC1  where ND = " + ND + "and HNZJ3.HC101 like'" + HC101.Substring(0, 2) + "%' and right(HNZJ3.HC101,4)<> '0000'  and HC1.HC101 = left(HNZJ3.HC101,4)+'00' GROUP BY ND, left(HNZJ3.HC101,4),HC1.HC102 ";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -190,9 +195,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.creatstr = string.Empty;
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
+            string sqlCMD;
             this.creatstr = "select ND as 年度,'合计' as 单位名称," + sqlsum + " into temptable FROM HNZJ3 " + WhereClause + " group by ND ";
             this.insertstr1 = "insert into temptable SELECT ND as 年度, HC102+'本级'  as 单位名称 ," + sqlnone + " FROM HNZJ3  " + WhereClause;
-            string sqlCMD = "select ND as 年度,1  as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3 " + WhereClause + " group by ND  union SELECT ND as 年度,hc101, HC102+'本级'  as 单位名称 ," + sqlnone + " FROM HNZJ3  " + WhereClause;
+            sqlCMD = "select ND as 年度,1  as hc101,'合计' as 单位名称," + sqlsum + " FROM HNZJ3 " + WhereClause + " group by ND  union SELECT ND as 年度,hc101, HC102+'本级'  as 单位名称 ," + sqlnone + " FROM HNZJ3  " + WhereClause;
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -211,7 +217,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
             this.creatstr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " into temptable from HNZJ3 " + WhereClause + " order by HC101";
-            string sqlCMD = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " from HNZJ3 " + WhereClause + " order by HC101";
+            string sqlCMD;
+            sqlCMD = "SELECT Round(ND,9) as [年度],HC102 as [单位名称]," + sqlnone + " from HNZJ3 " + WhereClause + " order by HC101";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -231,7 +238,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
             this.creatstr = "SELECT  ND as 年度, hc101,HC102+'本级' as 单位名称," + filed + " into temptable FROM  HNZJ3 " + WhereClause + " order by HC101 ";
-            string sqlCMD = "SELECT  ND as 年度, hc101,HC102+'本级' as 单位名称," + filed + " FROM  HNZJ3 " + WhereClause + " order by HC101 ";
+            string sqlCMD;
+            sqlCMD = "SELECT  ND as 年度, hc101,HC102+'本级' as 单位名称," + filed + " FROM  HNZJ3 " + WhereClause + " order by HC101 ";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -249,7 +257,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
             this.insertstr1 = string.Empty;
             this.insertstr2 = string.Empty;
             this.creatstr = "SELECT Round(ND,9) as [年度],HC102 as [单位名称],Round(HNZJ301,9) as [现场监督检查总次数(次)],Round(HNZJ302,9) as [其中：环保设施现场检查次数(次)],Round(HNZJ303,9) as [建设项目建设期检查次数(次)],Round(HNZJ304,9) as [限期治理项目现场检查次数(次)],Round(HNZJ305,9) as [许可证现场检查次数(次)],Round(HNZJ306,9) as [其他专项检查次数(次)],Round(HNZJ307,9) as [现场检查单位数(个)],Round(HNZJ308,9) as [环境违法单位数(个)],Round(HNZJ309,9) as [生态环境监察总次数(次)],Round(HNZJ310,9) as [生态破坏案件立案数(件)],Round(HNZJ311,9) as [生态破坏案件处理数(件)],Round(HNZJ312,9) as [生态破坏案件结案数(件)],Round(HNZJ313,9) as [立案数(件)],Round(HNZJ314,9) as [其中：上级转办(件)],Round(HNZJ315,9) as [其中：总局转办(件)],Round(HNZJ316,9) as [群众投诉(件)],Round(HNZJ317,9) as [日常监管(件)],Round(HNZJ318,9) as [媒体报道(件)],Round(HNZJ319,9) as [立案数其他(件)],Round(HNZJ320,9) as [处理数(件)],Round(HNZJ321,9) as [其中：总局转办案件处理数(件)],Round(HNZJ322,9) as [结案数(件)],Round(HNZJ323,9) as [其中：总局转办案件结案数(件)],Round(HNZJ324,9) as [擅自闲置、不正常使用环保设施(件)],Round(HNZJ325,9) as [超标排污(件)],Round(HNZJ326,9) as [超总量排污(件)],Round(HNZJ327,9) as [违反“环评”、“三同时”规定(件)],Round(HNZJ328,9) as [反排污申报、收费制度规定(件)],Round(HNZJ329,9) as [反危险废物管理制度(件)],Round(HNZJ330,9) as [他违法行为(件)],Round(HNZJ331,9) as [罚款数额(万元)],Round(HNZJ332,9) as [限产停产(家)],Round(HNZJ333,9) as [限期治理(家)],Round(HNZJ334,9) as [取缔关停(家)],Round(HNZJ335,9) as [环境违法处理情况其他(家)],Round(HNZJ336,9) as [企业人员(人)],Round(HNZJ337,9) as [政府人员(人)],Round(HNZJ338,9) as [环保部门人员(人)],Round(HNZJ339,9) as [其他部门人员(人)] into temptable from HNZJ3 " + WhereClause + " order by HC101";
-            string sqlCMD = "SELECT Round(ND,9) as [年度],HC102 as [单位名称],Round(HNZJ301,9) as [现场监督检查总次数(次)],Round(HNZJ302,9) as [其中：环保设施现场检查次数(次)],Round(HNZJ303,9) as [建设项目建设期检查次数(次)],Round(HNZJ304,9) as [限期治理项目现场检查次数(次)],Round(HNZJ305,9) as [许可证现场检查次数(次)],Round(HNZJ306,9) as [其他专项检查次数(次)],Round(HNZJ307,9) as [现场检查单位数(个)],Round(HNZJ308,9) as [环境违法单位数(个)],Round(HNZJ309,9) as [生态环境监察总次数(次)],Round(HNZJ310,9) as [生态破坏案件立案数(件)],Round(HNZJ311,9) as [生态破坏案件处理数(件)],Round(HNZJ312,9) as [生态破坏案件结案数(件)],Round(HNZJ313,9) as [立案数(件)],Round(HNZJ314,9) as [其中：上级转办(件)],Round(HNZJ315,9) as [其中：总局转办(件)],Round(HNZJ316,9) as [群众投诉(件)],Round(HNZJ317,9) as [日常监管(件)],Round(HNZJ318,9) as [媒体报道(件)],Round(HNZJ319,9) as [立案数其他(件)],Round(HNZJ320,9) as [处理数(件)],Round(HNZJ321,9) as [其中：总局转办案件处理数(件)],Round(HNZJ322,9) as [结案数(件)],Round(HNZJ323,9) as [其中：总局转办案件结案数(件)],Round(HNZJ324,9) as [擅自闲置、不正常使用环保设施(件)],Round(HNZJ325,9) as [超标排污(件)],Round(HNZJ326,9) as [超总量排污(件)],Round(HNZJ327,9) as [违反“环评”、“三同时”规定(件)],Round(HNZJ328,9) as [反排污申报、收费制度规定(件)],Round(HNZJ329,9) as [反危险废物管理制度(件)],Round(HNZJ330,9) as [他违法行为(件)],Round(HNZJ331,9) as [罚款数额(万元)],Round(HNZJ332,9) as [限产停产(家)],Round(HNZJ333,9) as [限期治理(家)],Round(HNZJ334,9) as [取缔关停(家)],Round(HNZJ335,9) as [环境违法处理情况其他(家)],Round(HNZJ336,9) as [企业人员(人)],Round(HNZJ337,9) as [政府人员(人)],Round(HNZJ338,9) as [环保部门人员(人)],Round(HNZJ339,9) as [其他部门人员(人)] from HNZJ3 " + WhereClause + " order by HC101";
+            string sqlCMD;
+            sqlCMD = "SELECT Round(ND,9) as [年度],HC102 as [单位名称],Round(HNZJ301,9) as [现场监督检查总次数(次)],Round(HNZJ302,9) as [其中：环保设施现场检查次数(次)],Round(HNZJ303,9) as [建设项目建设期检查次数(次)],Round(HNZJ304,9) as [限期治理项目现场检查次数(次)],Round(HNZJ305,9) as [许可证现场检查次数(次)],Round(HNZJ306,9) as [其他专项检查次数(次)],Round(HNZJ307,9) as [现场检查单位数(个)],Round(HNZJ308,9) as [环境违法单位数(个)],Round(HNZJ309,9) as [生态环境监察总次数(次)],Round(HNZJ310,9) as [生态破坏案件立案数(件)],Round(HNZJ311,9) as [生态破坏案件处理数(件)],Round(HNZJ312,9) as [生态破坏案件结案数(件)],Round(HNZJ313,9) as [立案数(件)],Round(HNZJ314,9) as [其中：上级转办(件)],Round(HNZJ315,9) as [其中：总局转办(件)],Round(HNZJ316,9) as [群众投诉(件)],Round(HNZJ317,9) as [日常监管(件)],Round(HNZJ318,9) as [媒体报道(件)],Round(HNZJ319,9) as [立案数其他(件)],Round(HNZJ320,9) as [处理数(件)],Round(HNZJ321,9) as [其中：总局转办案件处理数(件)],Round(HNZJ322,9) as [结案数(件)],Round(HNZJ323,9) as [其中：总局转办案件结案数(件)],Round(HNZJ324,9) as [擅自闲置、不正常使用环保设施(件)],Round(HNZJ325,9) as [超标排污(件)],Round(HNZJ326,9) as [超总量排污(件)],Round(HNZJ327,9) as [违反“环评”、“三同时”规定(件)],Round(HNZJ328,9) as [反排污申报、收费制度规定(件)],Round(HNZJ329,9) as [反危险废物管理制度(件)],Round(HNZJ330,9) as [他违法行为(件)],Round(HNZJ331,9) as [罚款数额(万元)],Round(HNZJ332,9) as [限产停产(家)],Round(HNZJ333,9) as [限期治理(家)],Round(HNZJ334,9) as [取缔关停(家)],Round(HNZJ335,9) as [环境违法处理情况其他(家)],Round(HNZJ336,9) as [企业人员(人)],Round(HNZJ337,9) as [政府人员(人)],Round(HNZJ338,9) as [环保部门人员(人)],Round(HNZJ339,9) as [其他部门人员(人)] from HNZJ3 " + WhereClause + " order by HC101";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -262,9 +271,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public int JudgeChoosed(HNZJ3DataSet.HNZJ3DataTable dataTable, string path, string WhereClause) {
+            string sqlCMD;
             if((VersionDataSet.QueryTable("HNZJ3",path)))
             {
-                string sqlCMD = "SELECT HNZJ3.*  FROM [;DataBase=" + path + "].HNZJ3" + WhereClause + "";
+                sqlCMD = "SELECT HNZJ3.*  FROM [;DataBase=" + path + "].HNZJ3" + WhereClause + "";
                 this.CommandCollection[0].CommandText = sqlCMD;
                 this.Adapter.SelectCommand = this.CommandCollection[0];
                 if ((this.ClearBeforeFill == true)) {
@@ -279,7 +289,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public void Import(HNZJ3DataSet.HNZJ3DataTable dataTable, string path, string WhereClause) {
-            string sqlCMD = "INSERT INTO HNZJ3 SELECT HNZJ3.*  FROM [;DataBase=" + path + "].HNZJ3" + WhereClause + "";
+            string sqlCMD;
+            sqlCMD = "INSERT INTO HNZJ3 SELECT HNZJ3.*  FROM [;DataBase=" + path + "].HNZJ3" + WhereClause + "";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {
@@ -291,7 +302,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZJ3DataSetTableAdapters {
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public void Export(HNZJ3DataSet.HNZJ3DataTable dataTable, string path, string WhereClause) {
-            string sqlCMD = "INSERT INTO HNZJ3 in '" + path + "'  select * from HNZJ3  " + WhereClause + "";
+            string sqlCMD;
+            sqlCMD = "INSERT INTO HNZJ3 in '" + path + "'  select * from HNZJ3  " + WhereClause + "";
             this.CommandCollection[0].CommandText = sqlCMD;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) {

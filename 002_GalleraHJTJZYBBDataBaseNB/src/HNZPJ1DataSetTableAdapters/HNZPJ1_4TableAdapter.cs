@@ -21,7 +21,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters {
         
         //得到此表的数据
         public int Fill(HNZPJ1DataSet.HNZPJ1_4DataTable dataTable, string WhereClause) {
-            string comstr = "SELECT ND, HC101, HNZPJ101, HC201, HNZPJ1_401, HNZPJ1_402, HNZPJ1_403, HNZPJ1_" +
+            string comstr = "";
+            comstr = "SELECT ND, HC101, HNZPJ101, HC201, HNZPJ1_401, HNZPJ1_402, HNZPJ1_403, HNZPJ1_" +
                 "404, HNZPJ1_405, HNZPJ1_406, HNZPJ1_407, HNZPJ1_408, HNZPJ1_409, HNZPJ1_410, HNZPJ" +
                 "1_411, HNZPJ1_412, HNZPJ1_413, HNZPJ1_414, HNZPJ1_415, HNZPJ1_416, HNZPJ1_417, HNZP" +
                 "J1_418, HNZPJ1_419, HNZPJ1_420, HNZPJ1_421, HNZPJ1_422, HNZPJ1_423, HNZPJ1_424, HNZ" +
@@ -103,9 +104,10 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters {
 
         public int JudgeChoosed(HNZPJ1DataSet.HNZPJ1_4DataTable dataTable, string path, string WhereClause)
         {
+            string comstr = "";
             if (VersionDataSet.QueryTable("HNZPJ1_4", path))
             {
-                string comstr = "SELECT HNZPJ1_4.*  FROM HNZPJ1_4 IN '" + (path ?? "").Replace("'", "''") + "'" + WhereClause + "";
+                comstr = "SELECT HNZPJ1_4.*  FROM HNZPJ1_4 IN '" + (path ?? "").Replace("'", "''") + "'" + WhereClause + "";
                 CommandCollection[0].CommandText = comstr;
                 this.Adapter.SelectCommand = CommandCollection[0];
                 if ((this.ClearBeforeFill == true))
@@ -121,7 +123,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters {
 
         public void Import(HNZPJ1DataSet.HNZPJ1_4DataTable dataTable, string path,string WhereClause)
         {
-            string comstr = "INSERT INTO HNZPJ1_4 SELECT HNZPJ1_4.*  FROM HNZPJ1_4 IN '" + (path ?? "").Replace("'", "''") + "'" + WhereClause + "";
+            string comstr = "";
+            comstr = "INSERT INTO HNZPJ1_4 SELECT HNZPJ1_4.*  FROM HNZPJ1_4 IN '" + (path ?? "").Replace("'", "''") + "'" + WhereClause + "";
 
             CommandCollection[0].CommandText = comstr;
             this.Adapter.SelectCommand = CommandCollection[0];
@@ -133,7 +136,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ1DataSetTableAdapters {
         }
         public void Export(HNZPJ1DataSet.HNZPJ1_4DataTable dataTable, string path, string WhereClause)
         {
-            string comstr = "INSERT INTO HNZPJ1_4 in '" + (path ?? "").Replace("'", "''") + "'  select * from HNZPJ1_4  " + WhereClause + "";
+            string comstr = "";
+            comstr = "INSERT INTO HNZPJ1_4 in '" + (path ?? "").Replace("'", "''") + "'  select * from HNZPJ1_4  " + WhereClause + "";
 
             CommandCollection[0].CommandText = comstr;
             this.Adapter.SelectCommand = CommandCollection[0];

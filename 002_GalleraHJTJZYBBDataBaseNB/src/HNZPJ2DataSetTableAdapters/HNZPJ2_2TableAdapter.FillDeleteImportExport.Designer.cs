@@ -3,7 +3,8 @@
 namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
     public partial class HNZPJ2_2TableAdapter : global::System.ComponentModel.Component {
         public int Fill(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable, string WhereClause) {
-            string sSQL = "SELECT ND, HC101, HNZPJ201, HC201, HNZPJ2_201, HNZPJ2_202, HNZPJ2_203, HNZPJ2_204, " +
+            string sSQL;		
+            sSQL = "SELECT ND, HC101, HNZPJ201, HC201, HNZPJ2_201, HNZPJ2_202, HNZPJ2_203, HNZPJ2_204, " +
 				"HNZPJ2_205, HNZPJ2_206, HNZPJ2_207, HNZPJ2_208, HNZPJ2_209, HNZPJ2_210, HNZPJ2_2" +
 				"11, HNZPJ2_212, HNZPJ2_213, HNZPJ2_214, HNZPJ2_215, HNZPJ2_216, HNZPJ2_217, HNZP" +
 				"J2_218, HNZPJ2_219, HNZPJ2_220, HNZPJ2_221, HNZPJ2_222, HNZPJ2_223, HNZPJ2_224, " +
@@ -27,14 +28,16 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
 			if ((this.Connection.State != System.Data.ConnectionState.Open)) {
 				this.Connection.Open();
             }
-            string sSQL = "delete * FROM HNZPJ2_2" + WhereClause;
+            string sSQL;
+            sSQL = "delete * FROM HNZPJ2_2" + WhereClause;
 			this.CommandCollection[0].CommandText = sSQL;
 			this.Adapter.SelectCommand = this.CommandCollection[0];
 			this.Adapter.SelectCommand.ExecuteNonQuery();
 			this.Connection.Close();
 		}
 		public int JudgeChoosed(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable, string path, string WhereClause) {
-            string sSQL = "SELECT HNZPJ2_2.*  FROM [;DataBase=" + path + "].HNZPJ2_2" + WhereClause;
+		    string sSQL;		
+            sSQL = "SELECT HNZPJ2_2.*  FROM [;DataBase=" + path + "].HNZPJ2_2" + WhereClause;
 			this.CommandCollection[0].CommandText = sSQL;
 			this.Adapter.SelectCommand = this.CommandCollection[0];
 			if ((this.ClearBeforeFill == true)) {
@@ -45,7 +48,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
 		}
 
 		public void Import(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable, string path, string WhereClause) {
-            string sSQL = "INSERT INTO HNZPJ2_2 SELECT HNZPJ2_2.*  FROM [;DataBase=" + path + "].HNZPJ2_2" + WhereClause;
+		    string sSQL;		
+            sSQL = "INSERT INTO HNZPJ2_2 SELECT HNZPJ2_2.*  FROM [;DataBase=" + path + "].HNZPJ2_2" + WhereClause;
             this.CommandCollection[0].CommandText = sSQL;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) 
@@ -55,7 +59,8 @@ namespace Gallera.HJTJ.ZYBB.DataBase.NB.HNZPJ2DataSetTableAdapters {
             this.Adapter.Fill(dataTable);            
 		}
 		public void Export(HNZPJ2DataSet.HNZPJ2_2DataTable dataTable, string path, string WhereClause) {
-            string sSQL = "INSERT INTO HNZPJ2_2 in '" + path + "'  select * from HNZPJ2_2  " + WhereClause;
+		    string sSQL;		
+            sSQL = "INSERT INTO HNZPJ2_2 in '" + path + "'  select * from HNZPJ2_2  " + WhereClause;
             this.CommandCollection[0].CommandText = sSQL;
             this.Adapter.SelectCommand = this.CommandCollection[0];
             if ((this.ClearBeforeFill == true)) 
