@@ -74,8 +74,8 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        /// <summary>Clicks the export button, types <paramref name="file"/> into the save dialog, closes the message box, and returns the sheet's rows.</summary>
-        static List<List<string>> Export(Form q, string file)
+        /// <summary>Clicks the export button, types <paramref name="file"/> into the save dialog (for a folder: the offered name in it), and closes the message box.</summary>
+        static void ClickExport(Form q, string file)
         {
             Timer t = new Timer { Interval = 200 };
             t.Tick += delegate
@@ -86,7 +86,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null)
                     {
-                        name.Text = file;
+                        name.Text = Directory.Exists(file) ? Path.Combine(file, name.Text) : file;
                         Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
                     }
                     else
@@ -96,6 +96,12 @@ namespace Gallera.HJTJ.ZYBB.Tests
             t.Start();
             try { Get<Button>(q, "btn_导出数据").PerformClick(); }
             finally { t.Stop(); }
+        }
+
+        /// <summary>Exports to <paramref name="file"/> (ClickExport) and returns the sheet's rows.</summary>
+        static List<List<string>> Export(Form q, string file)
+        {
+            ClickExport(q, file);
             using (FileStream s = File.OpenRead(file))
             {
                 NPOI.SS.UserModel.ISheet sheet = new HSSFWorkbook(s).GetSheetAt(0);
@@ -406,27 +412,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             {
                 Form q = Open(mdi, mdi.查询HNZR2ToolStripMenuItem);
                 // in the save dialog the user keeps the offered name and picks the folder
-                bool named = false;
-                Timer t = new Timer { Interval = 200 };
-                t.Tick += delegate
-                {
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    {
-                        if (!f.Modal) continue;
-                        ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                        if (name != null && !named)
-                        {
-                            named = true;
-                            name.Text = Path.Combine(dir, name.Text);
-                            Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
-                        }
-                        else
-                            f.Close();
-                    }
-                };
-                t.Start();
-                try { Get<Button>(q, "btn_导出数据").PerformClick(); }
-                finally { t.Stop(); }
+                ClickExport(q, dir);
                 Assert.Single(Directory.GetFiles(dir, "环年专人2表查询结果*.xls"));
             }
         }

@@ -111,7 +111,6 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 main.Hide();
             }
         }
-    
 
         [Fact]
         public void QuarterlyCorrectWithNothingListedOpensNothing()

@@ -47,7 +47,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             }
         }
 
-        /// <summary>While a modal dialog runs, types <paramref name="file"/> into the save dialog and confirms it, then closes the message box.</summary>
+        /// <summary>While a modal dialog runs, types <paramref name="file"/> (for a folder: the offered name in it) into the save dialog and confirms it, then closes the message box.</summary>
         static Timer AnswerDialogs(string file)
         {
             Timer t = new Timer { Interval = 200 };
@@ -59,7 +59,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
                     ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
                     if (name != null)
                     {
-                        name.Text = file;
+                        name.Text = Directory.Exists(file) ? Path.Combine(file, name.Text) : file;
                         Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
                     }
                     else
@@ -253,27 +253,10 @@ namespace Gallera.HJTJ.ZYBB.Tests
                 {
                     Form q = Open(mdi, mdi.查询HJZPJ2ToolStripMenuItem);
                     // the user keeps the offered name and saves it in the chosen folder
-                    string offered = null;
-                    Timer t = new Timer { Interval = 200 };
-                    t.Tick += delegate
-                    {
-                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                        {
-                            ComboBox name = Controls(f).OfType<ComboBox>().FirstOrDefault(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                            if (name != null && offered == null)
-                            {
-                                offered = name.Text;
-                                name.Text = Path.Combine(folder, offered);
-                                Controls(f).OfType<Button>().First(b => f.AcceptButton == b).PerformClick();
-                            }
-                            else
-                                f.Close();
-                        }
-                    };
-                    t.Start();
+                    Timer t = AnswerDialogs(folder);
                     try { Get<Button>(q, "btn_导出数据").PerformClick(); }
                     finally { t.Stop(); }
-                    Assert.StartsWith("建设项目环境保护审批登记表查询结果", offered);
+                    // the offered name, 建设项目环境保护审批登记表查询结果 and the date, is one file in the folder
                     Assert.Single(Directory.GetFiles(folder, "建设项目环境保护审批登记表查询结果*.xls"));
                 }
             }
