@@ -404,6 +404,20 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HNZS1CitySumAddsTheCityLevelEcoAreasAndRebuildsTheEcoAreaRatio()
+        {
+            Use();
+            TestDatabases.Execute(Program.NBPath, "INSERT INTO HNZS1 (ND, HC101, HC102, HNZS106, HNZS108_2, HNZS111_2, HNZS112) VALUES (2010, '110101', '东城区', 400, 300, 3, 75), (2010, '110102', '西城区', 600, 200, 4, 33)");
+            using (NMdiForm mdi = new NMdiForm())
+            {
+                // on opening, the city's sums with the default columns: 3 + 4, and (300 + 200) / (400 + 600)
+                DataTable sums = Grid(Open(mdi, mdi.查询HNZS1ToolStripMenuItem));
+                Assert.Equal(7m, Sum(sums, "市辖区", "生态功能保护区地市级面积"));
+                Assert.Equal(0.5m, Sum(sums, "市辖区", "生态功能保护区面积占辖区面积比"));
+            }
+        }
+
+        [Fact]
         public void QueryExportUnderTheOfferedFileNameWritesTheFileInTheChosenFolder()
         {
             string dir = Use();
