@@ -76,7 +76,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
             var check = new CheckHNZJ4 { HNZJ401_1 = "10", HNZJ402_1 = "5", HNZJ403_1 = "5", HNZJ405_1 = "5", HNZJ406_1 = "5" };
             Assert.Equal("", check.CheckAll());
             check.HNZJ403_1 = "6";
-            Assert.Equal("2≥3(企业)，", check.CheckAll());
+            Assert.Equal("2≥3(企业)，3≤6+10+14(企业)，", check.CheckAll());
         }
 
         // FrmHJZPJ2 / 基表 FrmHNZPJ2: waste water 6 = 8 + 11 + 12 and 1 + 4 = 5 + 8 + 9 + 11.

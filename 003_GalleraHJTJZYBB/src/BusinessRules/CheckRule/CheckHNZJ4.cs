@@ -540,9 +540,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             string _HNZJ1403 = string.Empty;
             string _HNZJ1413 = string.Empty;
-            // The left side passed here is field 2, although the label reads 3. The message text
-            // follows the label, not the field actually compared.
-            _HNZJ1403 = CheckRules.Check小于等于加和(HNZJ402_1, new string[] { HNZJ406_1, HNZJ410_1, HNZJ414_1 }, "3≤6+10+14(企业)");
+            _HNZJ1403 = CheckRules.Check小于等于加和(HNZJ403_1, new string[] { HNZJ406_1, HNZJ410_1, HNZJ414_1 }, "3≤6+10+14(企业)");
             _HNZJ1413 = CheckRules.Check大于等于(HNZJ413_1, HNZJ414_1, "13≥14(企业)");
             if (_HNZJ1403 != string.Empty && _HNZJ1413 != string.Empty)
             {
@@ -618,8 +616,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         {
             string _HNZJ1403 = string.Empty;
             string _HNZJ1413 = string.Empty;
-            // As in the enterprise column, field 2 is compared while the label says 3.
-            _HNZJ1403 = CheckRules.Check小于等于加和(HNZJ402_2, new string[] { HNZJ406_2, HNZJ410_2, HNZJ414_2 }, "3≤6+10+14(水排放口)");
+            _HNZJ1403 = CheckRules.Check小于等于加和(HNZJ403_2, new string[] { HNZJ406_2, HNZJ410_2, HNZJ414_2 }, "3≤6+10+14(水排放口)");
             _HNZJ1413 = CheckRules.Check大于等于(HNZJ413_2, HNZJ414_2, "13≥14(水排放口)");
             if (_HNZJ1403 != string.Empty && _HNZJ1413 != string.Empty)
             {
