@@ -79,6 +79,14 @@ namespace Gallera.HJTJ.ZYBB.Tests
             Assert.Equal("2≥3(企业)，3≤6+10+14(企业)，", check.CheckAll());
         }
 
+        // FrmHNZJ4: each enterprise rule runs once, 6≥7 among them, and 3≤6+10+14 weighs field 3.
+        [Fact]
+        public void HNZJ4EnterpriseRulesRunOnceEachOnTheirOwnFields()
+        {
+            var check = new CheckHNZJ4 { HNZJ401_1 = "3", HNZJ402_1 = "3", HNZJ403_1 = "4", HNZJ405_1 = "3", HNZJ406_1 = "3", HNZJ407_1 = "4" };
+            Assert.Equal("2≥3(企业)，6≥7(企业)，3≤6+10+14(企业)，1≥3+18(企业)，", check.CheckAll());
+        }
+
         // FrmHJZPJ2 / 基表 FrmHNZPJ2: waste water 6 = 8 + 11 + 12 and 1 + 4 = 5 + 8 + 9 + 11.
         [Fact]
         public void HNZPJ2WasteWaterBalances()

@@ -336,9 +336,8 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
         /// Runs the column rules in order (enterprise, then water outlet, then air outlet) and
         /// appends each non-empty message followed by a full-width comma "，". The result keeps a
         /// trailing separator whenever any rule failed, and it is empty only when every called rule
-        /// returned empty. Some rule methods of this class are not called from here, so their rules
-        /// are not part of this result. The same rule method is called several times in a column,
-        /// so its message appears once per call.
+        /// returned empty. Every rule method of this class is called from here. CheckHNZJ418_2 is
+        /// called twice and CheckHNZJ418_3 three times, so their messages appear once per call.
         /// </summary>
         internal string CheckAll()
         {
@@ -353,17 +352,17 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
             {
                 mesg = mesg + message2 + "，";
             }
-            string message3 = CheckHNZJ418_1();
+            string message3 = CheckHNZJ407_1();
             if (message3 != string.Empty)
             {
                 mesg = mesg + message3 + "，";
             }
-            string message4 = CheckHNZJ418_1();
+            string message4 = CheckHNZJ408_1();
             if (message4 != string.Empty)
             {
                 mesg = mesg + message4 + "，";
             }
-            string message5 = CheckHNZJ418_1();
+            string message5 = CheckHNZJ410_1();
             if (message5 != string.Empty)
             {
                 mesg = mesg + message5 + "，";
@@ -413,12 +412,12 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
             {
                 mesg = mesg + message14 + "，";
             }
-            string message15 = CheckHNZJ418_2();
+            string message15 = CheckHNZJ407_2();
             if (message15 != string.Empty)
             {
                 mesg = mesg + message15 + "，";
             }
-            string message16 = CheckHNZJ418_2();
+            string message16 = CheckHNZJ408_2();
             if (message16 != string.Empty)
             {
                 mesg = mesg + message16 + "，";
@@ -468,7 +467,7 @@ namespace Gallera.HJTJ.ZYBB.BusinessRules.CheckRule
             {
                 mesg = mesg + message25 + "，";
             }
-            string message26 = CheckHNZJ418_3();
+            string message26 = CheckHNZJ410_3();
             if (message26 != string.Empty)
             {
                 mesg = mesg + message26 + "，";
