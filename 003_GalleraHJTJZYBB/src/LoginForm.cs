@@ -43,14 +43,11 @@ namespace Gallera.HJTJ.ZYBB
             #endregion
 
             #region 1.10.01版本
-            // Migration to 1.10.01 runs once, gated by a version row. The row is inserted before
-            // the conversion steps, so if a step fails the migration will not run again on the
-            // next login.
+            // Migration to 1.10.01 runs once, gated by a version row. The row is inserted after
+            // the conversion steps, so if a step fails the migration runs again on the next login.
             int num = VersionDataSet.QueryVersion("1.10.01");
             if (num == 0)
             {
-                VersionDataSet.InsertVersion("1.10.01");
-
                 //增加指标及区划到Version表
                 NInitialTable.AddField();
 
@@ -59,6 +56,8 @@ namespace Gallera.HJTJ.ZYBB
 
                 //年报数据区划逆向转换
                 NInitialTable.UpdateTable();
+
+                VersionDataSet.InsertVersion("1.10.01");
             }
             #endregion
 
@@ -73,13 +72,13 @@ namespace Gallera.HJTJ.ZYBB
             int num = JBGxVersionDataSet.QueryVersion("1.10.01");
             if (num == 0)
             {
-                JBGxVersionDataSet.InsertVersion("1.10.01");
-
                 //季报数据指标逆向转换
                 JInitialTable.AlterTable();
 
                 //季报数据区划逆向转换
                 JInitialTable.UpdateTable();
+
+                JBGxVersionDataSet.InsertVersion("1.10.01");
             }
         }
         /// <summary>
