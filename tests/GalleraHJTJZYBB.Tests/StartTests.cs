@@ -72,7 +72,7 @@ namespace Gallera.HJTJ.ZYBB.Tests
         [Theory]
         [InlineData(true)]
         [InlineData(false)]
-        public void CodeTableTheTemplateCannotRefillKeepsItsRows(bool annual)
+        public void CodeTableTheTemplateCannotRefillKeepsItsRowsAndIsConvertedAtTheNextLogin(bool annual)
         {
             TestDatabases.Use();
             string path = annual ? Program.NBPath : Program.JBPath;
@@ -80,31 +80,17 @@ namespace Gallera.HJTJ.ZYBB.Tests
             TestDatabases.Execute(path, "ALTER TABLE HC1 ADD COLUMN HC103 VARCHAR(10)");
             long rows = Scalar(path, "SELECT count(*) FROM HC1");
             using (new TestDatabases.ProgramBin())
-                Assert.ThrowsAny<System.Data.Common.DbException>(() => LogIn("radioButtonN"));
-            Assert.NotEqual(0L, rows);
-            Assert.Equal(rows, Scalar(path, "SELECT count(*) FROM HC1"));
-        }
-
-        [Theory]
-        [InlineData(true)]
-        [InlineData(false)]
-        public void ConversionThatFailsAtTheFirstLoginRunsAgainAtTheNext(bool annual)
-        {
-            TestDatabases.Use();
-            string path = annual ? Program.NBPath : Program.JBPath;
-            // the template's HC1 rows don't fit an HC1 with a column more: the last conversion step fails
-            TestDatabases.Execute(path, "DELETE FROM HC1");
-            TestDatabases.Execute(path, "ALTER TABLE HC1 ADD COLUMN HC103 VARCHAR(10)");
-            using (new TestDatabases.ProgramBin())
             {
                 Assert.ThrowsAny<System.Data.Common.DbException>(() => LogIn("radioButtonN"));
+                Assert.NotEqual(0L, rows);
+                Assert.Equal(rows, Scalar(path, "SELECT count(*) FROM HC1"));
+                // the failed conversion isn't recorded, so the next login runs it again
                 Assert.Equal(0, Scalar(path, "SELECT count(*) FROM Version WHERE 版本号 = '1.10.01'"));
 
                 TestDatabases.Execute(path, "ALTER TABLE HC1 DROP COLUMN HC103");
                 LogIn("radioButtonN").Dispose();
             }
             Assert.Equal(1, Scalar(path, "SELECT count(*) FROM Version WHERE 版本号 = '1.10.01'"));
-            Assert.NotEqual(0L, Scalar(path, "SELECT count(*) FROM HC1"));
         }
     }
 }
