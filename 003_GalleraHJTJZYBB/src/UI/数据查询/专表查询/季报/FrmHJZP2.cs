@@ -38,7 +38,7 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             JD = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.JD.ToString();
             
             ////查询原表
-            WhereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.NDHC101原表查询(System.Convert.ToInt32(ND), HC101, JD) + " ";
+            WhereClause = Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules.NDHC101原表查询(System.Convert.ToInt32(ND), HC101, JD) + (HC101.Substring(4, 2) == "00" ? " and HC201='1' " : " ");
             
             //根据权限选择树形结构查询类型
             setquerytype(HC101);

@@ -45,8 +45,9 @@ namespace Gallera.HJTJ.ZYBB.UI.数据查询.专表查询.季报
             this.HC102 = JAreaRules.HC102.ToString();
             this.ND = JAreaRules.ND.ToString();
             this.JD = JAreaRules.JD.ToString();
-            // The first query runs with this default filter, which has no HC201 condition.
-            this.WhereClause = JAreaRules.NDHC101原表查询(Convert.ToInt32(ND), HC101, JD) + " ";
+            // The first query runs with this default filter. A city or higher opens on a summary,
+            // which keeps only HC201='1' rows; a county opens on its raw rows, with every HC201.
+            this.WhereClause = JAreaRules.NDHC101原表查询(Convert.ToInt32(ND), HC101, JD) + (HC101.Substring(4, 2) == "00" ? " and HC201='1' " : " ");
             setquerytype(HC101);
         }
 
