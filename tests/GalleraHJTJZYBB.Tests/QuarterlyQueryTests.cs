@@ -239,6 +239,33 @@ namespace Gallera.HJTJ.ZYBB.Tests
         }
 
         [Fact]
+        public void HJZP2AndHJZP3OpenedByACityShowTheSubtotalsSumAndByTheCountyItsRawRows()
+        {
+            TestDatabases.Use();
+            // 110101's subtotal (HC201 '1') and one of its items (HC201 '2')
+            foreach (string t in new[] { "HJZP2", "HJZP3" })
+                TestDatabases.Execute(Program.JBPath, "INSERT INTO " + t + " (ND, HC101, HC102, JD, HC201, " + t + "01) VALUES (2010, '110101', '东城区', 4, '1', 5), (2010, '110101', '东城区', 4, '2', 3)");
+            FieldInfo own = typeof(Gallera.HJTJ.ZYBB.BusinessRules.JAreaRules).GetField("_HC101", BindingFlags.Static | BindingFlags.NonPublic);
+            own.SetValue(null, "110100");
+            try
+            {
+                using (JMdiForm mdi = new JMdiForm())
+                    foreach (ToolStripMenuItem item in new[] { mdi.查询HJZP2ToolStripMenuItem, mdi.查询HJZP3ToolStripMenuItem })
+                    {
+                        DataTable sums = (DataTable)Controls(Open(mdi, item)).OfType<DataGridView>().Single().DataSource;
+                        DataRow total = sums.Rows.Cast<DataRow>().Single(r => r["单位名称"].ToString() == "合计");
+                        Assert.Equal(5m, Convert.ToDecimal(total[3])); // the first field, after 年度, hc101 and 单位名称
+                    }
+                // the county itself opens on its raw rows: the subtotal and the item
+                own.SetValue(null, "110101");
+                using (JMdiForm mdi = new JMdiForm())
+                    foreach (ToolStripMenuItem item in new[] { mdi.查询HJZP2ToolStripMenuItem, mdi.查询HJZP3ToolStripMenuItem })
+                        Assert.Equal(2, ((DataTable)Controls(Open(mdi, item)).OfType<DataGridView>().Single().DataSource).Rows.Count);
+            }
+            finally { own.SetValue(null, null); }
+        }
+
+        [Fact]
         public void HJZPJ2ExportSavesUnderTheOfferedNameWhereTheDateHasSlashes()
         {
             string dir = TestDatabases.Use();
